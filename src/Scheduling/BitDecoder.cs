@@ -1,0 +1,52 @@
+namespace App.Scheduling
+{
+	/// <summary>
+	/// Mirror of BitEncoder. The split and prob updates must match it exactly, or decoding falls
+	/// out of step.
+	/// </summary>
+	internal struct BitDecoder
+	{
+		public const uint BitModelTotal = 2048u;
+
+		public const int NumBitModelTotalBits = 11;
+
+		private const int NumMoveBits = 5;
+
+		private uint prob;
+
+		public void Init()
+		{
+
+			this.prob = 1024u;
+		}
+
+		public uint Decode(RangeDecoder rangeDecoder)
+		{
+			uint num = (rangeDecoder.range >> 11) * this.prob;
+			// A code below the split decodes as 0, matching the encoder's lower part for 0.
+			if (rangeDecoder.code < num)
+			{
+
+				rangeDecoder.range = num;
+				this.prob += 2048u - this.prob >> 5;
+				if (rangeDecoder.range < 16777216u)
+				{
+
+					rangeDecoder.code = (rangeDecoder.code << 8 | (byte)rangeDecoder.stream.ReadByte());
+					rangeDecoder.range <<= 8;
+				}
+				return 0u;
+			}
+			rangeDecoder.range -= num;
+			rangeDecoder.code -= num;
+			this.prob -= this.prob >> 5;
+			if (rangeDecoder.range < 16777216u)
+			{
+
+				rangeDecoder.code = (rangeDecoder.code << 8 | (byte)rangeDecoder.stream.ReadByte());
+				rangeDecoder.range <<= 8;
+			}
+			return 1u;
+		}
+	}
+}

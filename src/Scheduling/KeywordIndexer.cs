@@ -1,0 +1,901 @@
+using System;
+using System.Collections.Generic;
+using localindex.index;
+using App.Forms;
+using App.Resources;
+namespace App.Scheduling
+{
+    /// <summary>
+    /// Builds keyword-set entries from a tokenized document and merges them into a list the caller
+    /// owns. Every index lookup uses the table picked by is_texttyp.
+    /// </summary>
+    class KeywordIndexer
+    {
+        /// <summary>
+        /// Passed unchanged to every KeywordBlobWriter created here, so changing it changes every
+        /// blob built by this class.
+        /// </summary>
+        public static double Threshold = 0.001;
+        public static int MaxKeywordSets = 1000;
+        public static int MaxCandidates = 100;
+        public KeywordIndexer()
+        {
+        }
+        /// <summary>
+        /// Nested levels come through this overload, which passes null for both verb lists. Only
+        /// the top level started by IndexDocumentSafely adds verb words.
+        /// </summary>
+        private static void ScanTuples(DocObject obj,
+                              string txtcontent,
+                              List<Token> allKeywordList,
+                              ref List<KeywordsetObject> noRareKeywordsetList,
+                              int tupleMaxLen,
+                              int tupleKwicRange,
+                              int tupleOcl,
+                              int arrsize,
+                              int i,
+                              int scanStart,
+                              List<Token> keywordList,
+                              string spacechars,
+                              double OclRareLimit,
+                              types typ,
+                              bool is_texttyp,
+                              bool is_homepage,
+                              bool fullcfg
+            )
+        {
+           ScanTuples(obj, txtcontent, allKeywordList, null, null, ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, arrsize, i, scanStart, keywordList, spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
+        }
+        /// <summary>
+        /// Recursively extends the tuple in keywordList by one token taken from
+        /// allKeywordList[scanStart..arrsize-1]. i is the number of tokens already in keywordList,
+        /// so i == 0 builds single-token tuples. A tuple is extended further only when
+        /// TryFindKeyword finds its term, and never past tupleMaxLen tokens.
+        /// </summary>
+        private static void ScanTuples(DocObject obj,
+                             string txtcontent,
+                             List<Token> allKeywordList,
+                    List<Token> partAFormAverbList ,
+                    List<Token> partAFormBverbList ,
+                             ref List<KeywordsetObject> noRareKeywordsetList,
+                             int tupleMaxLen,
+                             int tupleKwicRange,
+                             int tupleOcl,
+                             int arrsize,
+                             int i,
+                             int scanStart,
+                             List<Token> keywordList,
+                             string spacechars,
+                             double OclRareLimit,
+                             types typ,
+                             bool is_texttyp,
+                             bool is_homepage,
+                             bool fullcfg
+            )
+        {
+            // Only tokens from scanStart on are tried, and nested calls start at scanEnd + 1. Each
+            // combination of positions is therefore visited once, in increasing order.
+            for (int scanEnd = scanStart; scanEnd < arrsize; scanEnd++)
+            {
+                // Skips a token that Token equality reports as already in the tuple.
+                if (keywordList.Contains(allKeywordList[scanEnd]))
+                {
+                    continue;
+                }
+
+
+                // At the first level any token may start a tuple. Deeper levels only add a token
+                // that is known on its own.
+                if (i <= 0 || ContainsKeyword(TermHelper.A(TermHelper.C(allKeywordList[scanEnd].afz)) + allKeywordList[scanEnd].afz, is_texttyp))
+                {
+                    // When a third token is added, it must also form a known pair with each of the
+                    // two tokens already present.
+                    if (i == 2)
+                    {
+                        List<string> lst2 = new List<string>();
+                        lst2.Add(keywordList[0].afz);
+                        lst2.Add(allKeywordList[scanEnd].afz);
+                        // Pair keys use string sort order. "b" then "a" is looked up as "a" +
+                        // spacechars + "b", whatever order the tokens appear in.
+                        lst2.Sort();
+
+                        if (!ContainsKeyword(TermHelper.A(TermHelper.C(lst2[0]) || TermHelper.C(lst2[1])) + lst2[0] + spacechars + lst2[1], is_texttyp))
+                        { continue; }
+
+                        List<string> lst8 = new List<string>();
+                        lst8.Add(keywordList[1].afz);
+                        lst8.Add(allKeywordList[scanEnd].afz);
+                        lst8.Sort();
+
+                        if (!ContainsKeyword(TermHelper.A(TermHelper.C(lst8[0]) || TermHelper.C(lst8[1])) + lst8[0] + spacechars + lst8[1], is_texttyp))
+                        { continue; }
+                    }
+
+                    // Works on a copy, so adding the new token leaves keywordList unchanged for
+                    // the next loop iterations.
+                    List<Token> keywordList9 = keywordList.GetRange(0, keywordList.Count);
+                    keywordList9.Add(allKeywordList[scanEnd]);
+                    // Sorting by Token's own ordering gives the same term whatever order the
+                    // tokens were picked in.
+                    keywordList9.Sort();
+
+                    // The first token is appended without a separator because t9 still equals
+                    // StringEntry6. Every later token is preceded by spacechars.
+                    string t9 = StringTable.StringEntry6();
+                    bool nohighOcl = false;
+                    foreach (Token rt9 in keywordList9)
+                    {
+                        if (t9 == StringTable.StringEntry6())
+                        {
+                            t9 += rt9.afz;
+                        }
+                        else
+                        {
+                            t9 = t9 + spacechars + rt9.afz;
+                        }
+                        // nohighOcl becomes true if any token in the tuple passes TermHelper.C. It
+                        // feeds both the term prefix and the keep rule applied before the list
+                        // add.
+                        if (TermHelper.C(rt9.afz))
+                        {
+                            nohighOcl = true;
+                        }
+                    }
+
+                    KeywordsetObject keywordsetObject9 = new KeywordsetObject();
+                    keywordsetObject9.term = TermHelper.A(nohighOcl) + t9;
+                    {
+                        // Before widening, kwicEnd holds the smallest .a and kwicStart the
+                        // largest, whatever their names suggest.
+                        int kwicEnd = keywordList9[0].a;
+                        {
+                            int kwicStart = keywordList9[0].a;
+                            foreach (Token r9 in keywordList9)
+                            {
+
+                                if (kwicEnd > r9.a)
+                                { kwicEnd = r9.a; }
+                                if (kwicStart < r9.a)
+                                { kwicStart = r9.a; }
+                            }
+
+                            // Each bound moves by tupleOcl toward the other and is then clamped
+                            // into 0..Count-1. Example: .a values 3 and 9 with tupleOcl 2 give
+                            // kwicEnd 5 and kwicStart 7.
+                            kwicEnd += tupleOcl;
+                            kwicEnd = Math.Min(kwicEnd, allKeywordList.Count - 1);
+                            kwicStart -= tupleOcl;
+                            kwicStart = Math.Max(0, kwicStart);
+                            int snippetLength, cutPosition;
+                            // Text entries take the snippet from obj.content between the tokens at
+                            // kwicStart and kwicEnd. When kwicStart is 0, the snippet starts at
+                            // offset 0.
+                            if ((typ & types.typText) == types.typText)
+                            {
+                                if (kwicStart == 0)
+                                {
+                                    keywordsetObject9.kwic = obj.content.Substring(0, allKeywordList[kwicEnd].aga + allKeywordList[kwicEnd].B);
+                                }
+                                else
+                                {
+                                    keywordsetObject9.kwic = obj.content.Substring(allKeywordList[kwicStart].aga, allKeywordList[kwicEnd].aga - allKeywordList[kwicStart].aga + allKeywordList[kwicEnd].B);
+                                }
+                            }
+                            else if (!string.IsNullOrEmpty(obj.content))
+                            {
+
+                                // Other entry types use the start of the document instead: 160
+                                // characters, or 80 when the language matches StringEntry155.
+                                snippetLength = 160;
+
+                                if (obj.language == StringTable.StringEntry155())
+                                {
+
+                                    snippetLength = 80;
+                                }
+                                // Content shorter than the limit is taken whole.
+                                if (obj.content.Length < snippetLength)
+                                {
+                                    keywordsetObject9.kwic = obj.content;
+                                }
+                                else
+                                {
+                                    // Cuts at the first StringEntry62 at or after snippetLength if
+                                    // it lies below 1.25 times that length. Example with 160: a
+                                    // match at 185 gives 185 characters; a match at 210, or none,
+                                    // gives 160.
+                                    cutPosition = obj.content.IndexOf(StringTable.StringEntry62(), snippetLength);
+                                    if (cutPosition != -1 && cutPosition < snippetLength * 1.25)
+                                    {
+                                        keywordsetObject9.kwic = obj.content.Substring(0, cutPosition);
+                                    }
+                                    else
+                                    {
+                                        keywordsetObject9.kwic = obj.content.Substring(0, snippetLength);
+                                    }
+                                }
+                            }
+                            {
+                                double countOcl9 = 0d;
+                                {
+                                    int wordIndex;
+                                    // A term not found in the index becomes a rare entry. A found
+                                    // term is listed only when OclRareLimit exceeds countOcl9, and
+                                    // only found terms are extended further.
+                                    if (!TryFindKeyword(TermHelper.A(nohighOcl) + t9, ref countOcl9, is_texttyp))
+                                    {
+                                        // Whether the set is already listed depends on
+                                        // KeywordsetObject equality. The entry IndexOf finds below
+                                        // is the one merged into.
+                                        if (!noRareKeywordsetList.Contains(keywordsetObject9))
+                                        {
+                                            // Collects each distinct word from kwicStart through
+                                            // kwicEnd. Nothing is added when kwicStart is the
+                                            // larger bound.
+                                            for (wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
+                                            {
+
+                                                if (!keywordsetObject9.keywordList.Contains(allKeywordList[wordIndex].afz))
+                                                {
+                                                    keywordsetObject9.keywordList.Add(allKeywordList[wordIndex].afz);
+                                                }
+                                            }
+                                            // Both verb lists are optional; a null list adds
+                                            // nothing.
+                                            if (partAFormAverbList != null)
+                                            {
+                                                foreach (Token r11 in partAFormAverbList)
+                                                {
+                                                    if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                    {
+                                                        keywordsetObject9.keywordList.Add(r11.afz);
+                                                    }
+                                                }
+                                            }
+                                            if (partAFormBverbList != null)
+                                            {
+                                                foreach (Token r11 in partAFormBverbList)
+                                                {
+                                                    if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                    {
+                                                        keywordsetObject9.keywordList.Add(r11.afz);
+                                                    }
+                                                }
+                                            }
+
+
+                                            // With fullcfg, each adjacent word pair in the range
+                                            // is added, joined by StringTable.eU(). The loop stops
+                                            // before kwicEnd, so pairIndex + 1 never passes it.
+                                            if (fullcfg)
+                                            {
+                                                for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
+                                                {
+                                                    if (!keywordsetObject9.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                                    {
+                                                        keywordsetObject9.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                                    }
+                                                }
+                                            }
+                                            // The blob is built only after the word list is
+                                            // complete and covers the whole list.
+                                            KeywordBlobWriter blobWriter = new KeywordBlobWriter(keywordsetObject9.keywordList, Threshold);
+                                            keywordsetObject9.blob = blobWriter.a();
+                                            keywordsetObject9.typ |= typ;
+                                            // count starts at 1 for a new entry, even when the
+                                            // keep rule below drops it.
+                                            keywordsetObject9.count++;
+                                            keywordsetObject9.rare = true;
+                                            // A new entry is kept only for titles, when is_texttyp
+                                            // is false, or when IndexOptions.axz is off. Even
+                                            // then, it is kept only if no token passed
+                                            // TermHelper.C or the document is a homepage.
+                                            // Otherwise the object is discarded.
+                                            if (((typ & types.typTitle) == types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                            {
+                                                noRareKeywordsetList.Add(keywordsetObject9);                                            
+                                            }
+                                        }
+                                        else
+                                        {
+                                            // For an existing entry, new words are merged into its
+                                            // list rather than replacing it.
+                                            int indexer9 = noRareKeywordsetList.IndexOf(keywordsetObject9);
+                                            for (int existingWordIndex = kwicStart; existingWordIndex <= kwicEnd; existingWordIndex++)
+                                            {
+                                                if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingWordIndex].afz))
+                                                {
+                                                    noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingWordIndex].afz);
+                                                }
+                                            }
+                                            if (partAFormAverbList != null)
+                                            {
+                                                foreach (Token r11 in partAFormAverbList)
+                                                {
+                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                    {
+                                                        noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                    }
+                                                }
+                                            }
+                                            if (partAFormBverbList != null)
+                                            {
+                                                foreach (Token r11 in partAFormBverbList)
+                                                {
+                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                    {
+                                                        noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                    }
+                                                }
+                                            }
+                                            if (fullcfg)
+                                            {
+                                                for (int existingPairIndex = kwicStart; existingPairIndex < kwicEnd; existingPairIndex++)
+                                                {
+                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
+                                                    {
+                                                        noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
+                                                    }
+                                                }
+                                            }
+                                            // Rebuilt from the whole merged list, so the blob
+                                            // reflects words from every merged occurrence.
+                                            KeywordBlobWriter blobWriter2 = new KeywordBlobWriter(noRareKeywordsetList[indexer9].keywordList, Threshold);
+                                            noRareKeywordsetList[indexer9].blob = blobWriter2.a();
+                                            // A text snippet replaces the stored one only when the
+                                            // stored one equals StringEntry6 or came from an entry
+                                            // without typText. The first text snippet therefore
+                                            // stays.
+                                            if ((typ & types.typText) == types.typText)
+                                            {
+                                                if (noRareKeywordsetList[indexer9].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[indexer9].typ & types.typText) != types.typText)
+                                                {
+                                                    noRareKeywordsetList[indexer9].kwic = keywordsetObject9.kwic;
+                                                }
+                                            }
+                                            // This must come after the snippet check above, which
+                                            // needs the old typ flags.
+                                            noRareKeywordsetList[indexer9].typ |= typ;
+                                            // Rises once for each occurrence merged into this
+                                            // entry.
+                                            noRareKeywordsetList[indexer9].count++;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        int indexer9;
+                                        int existingWordIndex;
+                                        // A found term is listed only when OclRareLimit is above
+                                        // countOcl9. Either way, the tuple may still be extended
+                                        // below.
+                                        if (OclRareLimit > countOcl9)
+                                        {
+                                            if (!noRareKeywordsetList.Contains(keywordsetObject9))
+                                            {
+                                                for (wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
+                                                {
+                                                    if (!keywordsetObject9.keywordList.Contains(allKeywordList[wordIndex].afz))
+                                                    {
+                                                        keywordsetObject9.keywordList.Add(allKeywordList[wordIndex].afz);
+                                                    }
+                                                }
+                                                if (partAFormAverbList != null)
+                                                {
+                                                    foreach (Token r11 in partAFormAverbList)
+                                                    {
+                                                        if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                        {
+                                                            keywordsetObject9.keywordList.Add(r11.afz);
+                                                        }
+                                                    }
+                                                }
+                                                if (partAFormBverbList != null)
+                                                {
+                                                    foreach (Token r11 in partAFormBverbList)
+                                                    {
+                                                        if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                        {
+                                                            keywordsetObject9.keywordList.Add(r11.afz);
+                                                        }
+                                                    }
+                                                }
+                                                if (fullcfg)
+                                                {
+                                                    for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
+                                                    {
+                                                        if (!keywordsetObject9.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                                        {
+                                                            keywordsetObject9.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                                        }
+                                                    }
+                                                }
+                                                KeywordBlobWriter blobWriter3 = new KeywordBlobWriter(keywordsetObject9.keywordList, Threshold);
+                                                keywordsetObject9.blob = blobWriter3.a();
+                                                keywordsetObject9.typ |= typ;
+                                                keywordsetObject9.count++;
+                                                // The term was found in the index, so the entry is
+                                                // not rare.
+                                                keywordsetObject9.rare = false;
+                                                if (((typ & types.typTitle) == types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                                {
+                                                    noRareKeywordsetList.Add(keywordsetObject9);
+                                                }
+                                            }
+                                            else
+                                            {
+                                                indexer9 = noRareKeywordsetList.IndexOf(keywordsetObject9);
+                                                for (existingWordIndex = kwicStart; existingWordIndex <= kwicEnd; existingWordIndex++)
+                                                {
+                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingWordIndex].afz))
+                                                    {
+                                                        noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingWordIndex].afz);
+                                                    }
+                                                }
+                                                if (partAFormAverbList != null)
+                                                {
+                                                    foreach (Token r11 in partAFormAverbList)
+                                                    {
+                                                        if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                        {
+                                                            noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                        }
+                                                    }
+                                                }
+                                                if (partAFormBverbList != null)
+                                                {
+                                                    foreach (Token r11 in partAFormBverbList)
+                                                    {
+                                                        if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                        {
+                                                            noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                        }
+                                                    }
+                                                }
+                                                if (fullcfg)
+                                                {
+                                                    for (int existingPairIndex = kwicStart; existingPairIndex < kwicEnd; existingPairIndex++)
+                                                    {
+                                                        if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
+                                                        {
+                                                            noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
+                                                        }
+                                                    }
+                                                }
+                                                KeywordBlobWriter blobWriter4 = new KeywordBlobWriter(noRareKeywordsetList[indexer9].keywordList, Threshold);
+                                                noRareKeywordsetList[indexer9].blob = blobWriter4.a();
+                                                if ((typ & types.typText) == types.typText)
+                                                {
+                                                    if (noRareKeywordsetList[indexer9].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[indexer9].typ & types.typText) != types.typText)
+                                                    {
+                                                        noRareKeywordsetList[indexer9].kwic = keywordsetObject9.kwic;
+                                                    }
+                                                }
+                                                noRareKeywordsetList[indexer9].typ |= typ;
+                                                noRareKeywordsetList[indexer9].count++;
+                                            }
+                                        }
+                                        // keywordList9 holds i + 1 tokens, so recursion happens
+                                        // only while that count is below tupleMaxLen.
+                                        if (i < tupleMaxLen - 1)
+                                        {
+                                            // Levels after the first pass their search end on
+                                            // unchanged.
+                                            int iScanStart = arrsize;
+                                            if (i == 0)
+                                            {
+                                                // The second token must come before scanEnd +
+                                                // tupleKwicRange, and deeper tokens stay below that
+                                                // same end. Example: a first token at 10 with
+                                                // tupleKwicRange 5 limits later tokens to positions
+                                                // 11 through 14.
+                                                iScanStart = Math.Min(scanEnd + tupleKwicRange, allKeywordList.Count);
+                                            }
+                                            ScanTuples(obj, txtcontent, allKeywordList, ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, iScanStart, i + 1, scanEnd + 1, keywordList9, spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
+                                        }
+
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+
+        }
+
+        /// <summary>
+        /// Indexes a document with no verb lists.
+        /// </summary>
+        public static void IndexDocument(DocObject obj,
+                     string txtcontent,
+                     List<Token> allKeywordList,
+                     ref List<KeywordsetObject> noRareKeywordsetList,
+                     int tupleMaxLen,
+                     int tupleKwicRange,
+                     int tupleOcl,
+                     string spacechars,
+                     double OclRareLimit,
+                     types typ,
+                     bool is_texttyp,
+                     bool is_homepage,
+                     bool fullcfg
+    )
+        {
+           IndexDocumentSafely(obj, txtcontent, allKeywordList, null,null,ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
+        }
+        /// <summary>
+        /// Entry point: starts an empty tuple at level 0 over all tokens. Every exception is
+        /// swallowed, so after a failure noRareKeywordsetList keeps whatever entries and counts
+        /// were added before it.
+        /// </summary>
+        public static void IndexDocumentSafely(DocObject obj,
+                             string txtcontent,
+                             List<Token> allKeywordList,
+                             List<Token> partAFormAverbList,
+                             List<Token> partAFormBverbList,
+                             ref List<KeywordsetObject> noRareKeywordsetList,
+                             int tupleMaxLen,
+                             int tupleKwicRange,
+                             int tupleOcl,
+                             string spacechars,
+                             double OclRareLimit,
+                             localindex.index.types typ,
+                             bool is_texttyp,
+                             bool is_homepage,
+                             bool fullcfg
+            )
+        {
+            try
+            {
+                ScanTuples(obj, txtcontent, allKeywordList, partAFormAverbList, partAFormBverbList, ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, allKeywordList.Count, 0, 0, new List<Token>(), spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Builds two- and three-word phrases from consecutive tokens, each starting at a token
+        /// that is known on its own. Unlike ScanTuples, every phrase length becomes its own entry,
+        /// and word pairs are always added.
+        /// </summary>
+        public static void IndexPhrases(DocObject obj,
+                             string txtcontent,
+                             List<Token> allKeywordList,
+                             ref List<KeywordsetObject> noRareKeywordsetList,
+                             int tupleMaxLen,
+                             int tupleKwicRange,
+                             string spacechars,
+                             double OclRareLimit,
+                             types typ,
+                             bool is_texttyp,
+                             bool is_homepage
+            )
+        {
+            int n = allKeywordList.Count;
+            // The loop stops at n - 2 because a phrase needs at least one following token. With
+            // fewer than two tokens nothing happens.
+            for (int i = 0; i < n - 1; i++)
+            {
+                if (ContainsKeyword(TermHelper.A(TermHelper.C(allKeywordList[i].afz)) + allKeywordList[i].afz, is_texttyp))
+                {
+                    string t0 = allKeywordList[i].afz;
+
+                    List<Token> sk = new List<Token>();
+                    sk.Add(allKeywordList[i]);
+                    // j reaches at most two tokens past i. This gives a two-word entry and then,
+                    // if allowed, a three-word entry.
+                    for (int j = i + 1; j <= i + 2 && j < n; j++)
+                    {
+
+                        // A repeated token ends the phrase for this start position.
+                        if (sk.Contains(allKeywordList[j]))
+                        {
+                            break;
+                        }
+                        else
+                        {
+                            // The third word needs a known pair with the second word. Here the
+                            // pair key keeps text order, not sorted order.
+                            if (j == i + 2)
+                            {
+                                if (!ContainsKeyword(TermHelper.A(TermHelper.C(allKeywordList[j - 1].afz) || TermHelper.C(allKeywordList[j].afz)) + allKeywordList[j - 1].afz + spacechars + allKeywordList[j].afz, is_texttyp))
+                                {
+                                    break;
+                                }
+                            }
+                        }
+
+                        // t0 and sk grow before the entry is built, so the three-word entry
+                        // extends the two-word text.
+                        t0 = t0 + spacechars + allKeywordList[j].afz;
+                        sk.Add(allKeywordList[j]);
+
+
+                        localindex.index.KeywordsetObject keywordsetObject0 = new localindex.index.KeywordsetObject();
+                        // Only the first and last words decide nohighOcl; the middle word is not
+                        // checked.
+                        bool nohighOcl = TermHelper.C(allKeywordList[i].afz) || TermHelper.C(allKeywordList[j].afz);
+                        keywordsetObject0.term = TermHelper.A(nohighOcl) + t0;
+                        int kwicEnd = sk[0].a;
+                        int kwicStart = sk[0].a;
+                        foreach (Token r0 in sk)
+                        {
+                            if (kwicEnd > r0.a)
+                            { kwicEnd = r0.a; }
+                            if (kwicStart < r0.a)
+                            { kwicStart = r0.a; }
+                        }
+
+                        // Same widening as in ScanTuples, but by tupleKwicRange. kwicEnd again
+                        // starts from the smallest .a.
+                        kwicEnd += tupleKwicRange;
+                        kwicEnd = Math.Min(kwicEnd, allKeywordList.Count - 1);
+                        kwicStart -= tupleKwicRange;
+                        kwicStart = Math.Max(0, kwicStart);
+                        if ((typ & localindex.index.types.typText) == localindex.index.types.typText)
+                        {
+                            if (kwicStart == 0)
+                            {
+                                keywordsetObject0.kwic = obj.content.Substring(0, allKeywordList[kwicEnd].aga + allKeywordList[kwicEnd].B);
+                            }
+                            else
+                            {
+                                keywordsetObject0.kwic = obj.content.Substring(allKeywordList[kwicStart].aga, allKeywordList[kwicEnd].aga - allKeywordList[kwicStart].aga + allKeywordList[kwicEnd].B);
+                            }
+                        }
+                        else if (!string.IsNullOrEmpty(obj.content))
+                        {
+
+                            // Same snippet rule as in ScanTuples: 160 characters, or 80 for the
+                            // StringEntry155 language, cut early at StringEntry62 when that falls
+                            // below 1.25 times the limit.
+                            int num;
+                            num = 160;
+
+                            if (obj.language == StringTable.StringEntry155())
+                            {
+
+                                num = 80;
+                            }
+                            if (obj.content.Length < num)
+                            {
+                                keywordsetObject0.kwic = obj.content;
+                            }
+                            else
+                            {
+                                int templength = obj.content.IndexOf(StringTable.StringEntry62(), num);
+                                if (templength != -1 && templength < num * 1.25)
+                                {
+                                    keywordsetObject0.kwic = obj.content.Substring(0, templength);
+                                }
+                                else
+                                {
+                                    keywordsetObject0.kwic = obj.content.Substring(0, num);
+                                }
+                            }
+                        }
+                        double countOcl0 = 0d;
+                        // A term not found becomes a rare entry. A found term is listed only when
+                        // OclRareLimit exceeds countOcl0.
+                        if (!TryFindKeyword(TermHelper.A(nohighOcl) + t0, ref countOcl0, is_texttyp))
+                        {
+                            if (!noRareKeywordsetList.Contains(keywordsetObject0))
+                            {
+                                for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                {
+
+                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[k0].afz))
+                                    {
+                                        keywordsetObject0.keywordList.Add(allKeywordList[k0].afz);
+                                    }
+                                }
+                                // Adjacent pairs are always added here; there is no fullcfg
+                                // switch.
+                                for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                {
+                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                    {
+                                        keywordsetObject0.keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                    }
+                                }
+                                KeywordBlobWriter keywordlist = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
+                                keywordsetObject0.blob = keywordlist.a();
+                                keywordsetObject0.typ |= typ;
+                                keywordsetObject0.count++;
+                                keywordsetObject0.rare = true;
+                                // Same keep rule as in ScanTuples: title, is_texttyp false, or
+                                // IndexOptions.axz off, and no TermHelper.C word unless the
+                                // document is a homepage.
+                                if (((typ & localindex.index.types.typTitle) == localindex.index.types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                {
+                                    noRareKeywordsetList.Add(keywordsetObject0);
+                                }
+
+                            }
+                            else
+                            {
+
+                                int index0 = noRareKeywordsetList.IndexOf(keywordsetObject0);
+                                for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                {
+                                    if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[k0].afz))
+                                    {
+                                        noRareKeywordsetList[index0].keywordList.Add(allKeywordList[k0].afz);
+                                    }
+                                }
+                                for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                {
+                                    if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                    {
+                                        noRareKeywordsetList[index0].keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                    }
+                                }
+                                KeywordBlobWriter keywordlist = new KeywordBlobWriter(noRareKeywordsetList[index0].keywordList, Threshold);
+                                noRareKeywordsetList[index0].blob = keywordlist.a();
+                                // Replaces the stored snippet only when it equals StringEntry6 or
+                                // lacks typText. typ is ORed afterwards so this check sees the old
+                                // flags.
+                                if ((typ & localindex.index.types.typText) == localindex.index.types.typText)
+                                {
+                                    if (noRareKeywordsetList[index0].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[index0].typ & localindex.index.types.typText) != localindex.index.types.typText)
+                                    {
+                                        noRareKeywordsetList[index0].kwic = keywordsetObject0.kwic;
+                                    }
+                                }
+                                noRareKeywordsetList[index0].typ |= typ;
+                                noRareKeywordsetList[index0].count++;
+                            }
+                        }
+                        else
+                        {
+                            if (OclRareLimit > countOcl0)
+                            {
+                                if (!noRareKeywordsetList.Contains(keywordsetObject0))
+                                {
+                                    for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                    {
+                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[k0].afz))
+                                        {
+                                            keywordsetObject0.keywordList.Add(allKeywordList[k0].afz);
+                                        }
+                                    }
+                                    for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                    {
+                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                        {
+                                            keywordsetObject0.keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                        }
+                                    }
+                                    KeywordBlobWriter keywordlist = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
+                                    keywordsetObject0.blob = keywordlist.a();
+                                    keywordsetObject0.typ |= typ;
+                                    keywordsetObject0.count++;
+                                    keywordsetObject0.rare = false;
+                                    if (((typ & localindex.index.types.typTitle) == localindex.index.types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                    {
+                                        noRareKeywordsetList.Add(keywordsetObject0);
+                                    }
+
+                                }
+                                else
+                                {
+
+                                    int index0 = noRareKeywordsetList.IndexOf(keywordsetObject0);
+                                    for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                    {
+                                        if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[k0].afz))
+                                        {
+                                            noRareKeywordsetList[index0].keywordList.Add(allKeywordList[k0].afz);
+                                        }
+                                    }
+                                    for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                    {
+                                        if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                        {
+                                            noRareKeywordsetList[index0].keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                        }
+                                    }
+                                    KeywordBlobWriter keywordlist = new KeywordBlobWriter(noRareKeywordsetList[index0].keywordList, Threshold);
+                                    noRareKeywordsetList[index0].blob = keywordlist.a();
+                                    if ((typ & localindex.index.types.typText) == localindex.index.types.typText)
+                                    {
+                                        if (noRareKeywordsetList[index0].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[index0].typ & localindex.index.types.typText) != localindex.index.types.typText)
+                                        {
+                                            noRareKeywordsetList[index0].kwic = keywordsetObject0.kwic;
+                                        }
+                                    }
+                                    noRareKeywordsetList[index0].typ |= typ;
+                                    noRareKeywordsetList[index0].count++;
+                                }
+                            }
+                        }
+
+                    }
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// Returns 0 when the lookup gives null or reading the node throws. For text lookups, the
+        /// result is the larger of agz and agw.Count.
+        /// </summary>
+        public static int GetDocumentCount(string txt, bool is_texttyp)
+        {
+            IndexNode indexNode = new IndexNode();
+            indexNode = (IndexNode)localindex.index.a(StringTable.eN(), MainForm.ali.alk.c(txt), indexNode, StringTable.StringEntry6(), true);
+            if (indexNode != null)
+            {
+
+                try
+                {
+                    if (is_texttyp)
+                    {
+                        return Math.Max(indexNode.agz, indexNode.agw.Count);
+                    }
+                    else
+                    {
+
+                        return indexNode.agw.Count;
+                    }
+                }
+                catch
+                {
+                    return 0;
+                }
+            }
+            else
+            {
+                return 0;
+            }
+
+
+        }
+
+        /// <summary>
+        /// Looks up txt in the table picked by is_texttyp and reports only whether a record came
+        /// back.
+        /// </summary>
+        public static bool ContainsKeyword(string txt, bool is_texttyp)
+        {
+            string str;
+            
+            if (is_texttyp)
+            {
+                str = StringTable.eJ();
+            }
+            else
+            {
+                
+                str = StringTable.en();
+            }
+            KeywordRecord keywordRecord = new KeywordRecord();
+            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.ali.alk.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            return keywordRecord != null;
+        }
+
+        /// <summary>
+        /// Uses the same table choice and lookup as ContainsKeyword and returns whether a record
+        /// was found.
+        /// </summary>
+        public static bool TryFindKeyword(string txt, ref double ocl, bool is_texttyp)
+        {
+            string str;
+            
+            if (is_texttyp)
+            {
+                str = StringTable.eJ();
+            }
+            else
+            {
+                
+                str = StringTable.en();
+            }
+            KeywordRecord keywordRecord = new KeywordRecord();
+            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.ali.alk.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            return keywordRecord != null;
+        }
+    }
+}
