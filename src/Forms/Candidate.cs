@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using overlay.dht;
+using static overlay.dht;
 
 namespace App.Forms
 {

@@ -653,7 +653,7 @@ namespace App.Forms
 
         private void OnAutomaticUpdateChanged(object sender, EventArgs e)
         {
-            avq = apx.Checked;
+            aub = apx.Checked;
             if (apx.Checked)
             {
                 ProgressDialog guiNotify = new ProgressDialog();

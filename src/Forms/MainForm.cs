@@ -37,15 +37,15 @@ namespace App.Forms
         protected override void WndProc(ref Message m)
         {
             // Custom message registered elsewhere as ati. It shows a tray notification for 11000
-            // ms and, only when WParam is 1, also runs the same action a(...) that the hotkey
-            // triggers. It returns without calling base.WndProc.
+            // ms and, only when WParam is 1, also runs ForwardCommand(...), the same action that the
+            // hotkey triggers. It returns without calling base.WndProc.
             if (m.Msg == ati)
             {
                 App.Scheduling.E notification = new App.Scheduling.E();
                 notification.A(ali.ait, StringTable.ja(), Application.ProductName + StringTable.jB(), App.Scheduling.E.G.a, 11000u);
                 if (m.WParam.ToInt32() == 1)
                 {
-                    a(StringTable.jb());
+                    ForwardCommand(StringTable.jb());
                 }
                 return;
             }
@@ -63,7 +63,7 @@ namespace App.Forms
             // message still goes on to base.WndProc.
             if (m.Msg == 0x0312)
             {
-                a(StringTable.jb());
+                ForwardCommand(StringTable.jb());
             }
             base.WndProc(ref m);
         }
@@ -164,7 +164,7 @@ namespace App.Forms
         private void OnStopAndNotify(object sender, EventArgs e)
         {
             aqk.Stop();
-            a(StringTable.jb());
+            ForwardCommand(StringTable.jb());
         }
 
         private void OnCommandC(object sender, EventArgs e)
@@ -578,7 +578,7 @@ namespace App.Forms
                 all = new global::A.N();
                 arr = new u();
                 als = new n();
-                avg = this.L();
+                avg = this.GetAvailableLanguages();
                 // Word data and index set-up come before LoadSettings. The stored objects are
                 // loaded only after LoadSettings, because they are read under the loaded node ID.
                 WordNormalizer.LoadKnownWords();
@@ -588,7 +588,7 @@ namespace App.Forms
                 WordNormalizer.LoadRawWords();
                 global::App.Forms.n.D(dorrimex.Properties.Resources.Cw());
                 LoadSettings();
-                this.H();
+                this.DetectDataDirectory();
                 localindex.index.A();
 
                 alt = new localindex.index.W();
@@ -775,11 +775,11 @@ namespace App.Forms
                         string argument = atd.GetValue(0).ToString();
                         if (argument.IndexOf(StringTable.Fb()) != -1)
                         {
-                            a(argument.Replace(StringTable.Fb(), StringTable.StringEntry6()));
+                            ForwardCommand(argument.Replace(StringTable.Fb(), StringTable.StringEntry6()));
                         }
                         else if (argument.IndexOf(StringTable.FC()) != -1 || argument.IndexOf(StringTable.kA()) != -1)
                         {
-                            a(argument);
+                            ForwardCommand(argument);
                         }
                     }
                 }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using localindex.index;
+using static localindex.index;
 using App.Forms;
 using App.Resources;
 namespace App.Scheduling
