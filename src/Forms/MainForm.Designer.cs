@@ -79,7 +79,7 @@ namespace App.Forms
             this.air = AddLabel(this.networkPage);
             this.ams = AddLabel(this.networkPage);
 
-            // Index: word counts, crawl queue, storage and crawl rate sliders.
+            // Index: word counts, crawl queue, storage and crawl rate sliders, scheduler commands.
             this.anj = AddLabel(this.indexPage);
             this.ann = AddLabel(this.indexPage);
             this.apt = AddLabel(this.indexPage);
@@ -96,6 +96,10 @@ namespace App.Forms
             this.aoh = AddSlider(this.indexPage, 7);
             this.aos = AddSlider(this.indexPage, 4);
             this.aos.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
+            // The scheduler's commands.
+            AddButton(this.indexPage, "Pause", this.OnCommandB);
+            AddButton(this.indexPage, "Resume", this.OnCommandC);
+            AddButton(this.indexPage, "Run now", this.OnCommandD);
 
             // Options: the check boxes, lists and numbers that LoadSettings and SaveSettings keep.
             this.aip = AddCheckBox(this.optionsPage);

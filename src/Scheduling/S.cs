@@ -15,8 +15,16 @@ namespace App.Scheduling
 
         /// <summary>0 runs the jobs, 1 is paused, 2 is shutting down.</summary>
         public int bji;
-        /// <summary>Set by ShutdownApplication so that closing the form really closes it.</summary>
-        public bool bjj;
+        /// <summary>
+        /// Whether closing the form really closes it: set by WndProc, and by ShutdownApplication
+        /// when it moves bji to 2.
+        /// </summary>
+        public bool bjj
+        {
+            get { return closingAllowed || bji == 2; }
+            set { closingAllowed = value; }
+        }
+        private bool closingAllowed;
         /// <summary>The job that ran last.</summary>
         public string bjg = string.Empty;
         /// <summary>How many update checks and address refreshes have run.</summary>
