@@ -29,5 +29,10 @@ namespace App.Forms
         {
             return this.Distance.Equals(((Candidate)other).Distance);
         }
+
+        public override int GetHashCode()
+        {
+            return this.Distance.GetHashCode();
+        }
     }
 }

@@ -164,11 +164,9 @@ namespace App.Forms
                 string mod = StringTable.ResolveString1109();
                 string exp = StringTable.ResolveString1110();
 
-                FileStream file = File.OpenRead(fileName);
-
                 byte[] hash = null;
                 SHA1 sha = new SHA1CryptoServiceProvider();
-                hash = sha.ComputeHash(file);
+                using (FileStream file = File.OpenRead(fileName)) hash = sha.ComputeHash(file);
 
                 //Verify a signature against "original" data using the public key
                 RSAParameters RSAKeyInfo = new RSAParameters();
@@ -179,7 +177,6 @@ namespace App.Forms
                 byte[] signedData = Convert.FromBase64String(signature);
                 bool result = RSA.VerifyHash(hash, CryptoConfig.MapNameToOID(StringTable.ResolveString1111()), signedData);
                 
-                file.Close();
                 return result;
             }
             catch { }
@@ -231,8 +228,9 @@ namespace App.Forms
                     dialog.A(ali.ait, StringTable.ResolveString1147(), StringTable.ResolveString1148(), ProgressDialog.G.A, 11000);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Trace.WriteLine(DateTime.Now.ToString() + StringTable.ResolveString1163() + ex.Message);
             }
         }
 
@@ -260,7 +258,7 @@ namespace App.Forms
                 {
                     File.Copy(updatefile, auy, true);
                 }
-            } catch (Exception) { }
+            } catch (Exception ex) { Trace.WriteLine(DateTime.Now.ToString() + StringTable.ResolveString1163() + ex.Message); }
         }
 
         public void CheckForUpdates()
@@ -305,8 +303,7 @@ namespace App.Forms
                     atd[0] = StringTable.StringEntry6();
                     guiNotify.A(ali.ait, StringTable.ResolveString1157(), StringTable.ResolveString1158() + newVersion + StringTable.ResolveString1159() + versionMessage, ProgressDialog.G.a, 11000);
                 }
-                else if (string.Compare(System.Windows.Forms.Application.ProductVersion, newVersion) < 0 ||
-                    (string.Compare(System.Windows.Forms.Application.ProductVersion, 0, newVersion, 0, 8) < 0 && System.Windows.Forms.Application.ProductVersion.Length < newVersion.Length))
+                else if (new Version(System.Windows.Forms.Application.ProductVersion) < new Version(newVersion))
                 {
                     Trace.WriteLine(StringTable.ResolveString1160() + Application.ProductVersion + StringTable.ResolveString1155() + newVersion);
 
@@ -327,7 +324,7 @@ namespace App.Forms
                     DownloadUpdateFile(ava);
                 }
 
-                global::App.Forms.n.ayn = new KeywordBlobWriter(File.ReadAllBytes(auy), global::App.Forms.n.aym, false);
+                if (VerifyRsaSignature(auy, ava)) global::App.Forms.n.ayn = new KeywordBlobWriter(File.ReadAllBytes(auy), global::App.Forms.n.aym, false);
             }
             catch (Exception ex)
             {
@@ -531,9 +528,9 @@ namespace App.Forms
 
         public void RunNetworkQuery()
         {
-            avp++;
+            Interlocked.Increment(ref avp);
             ali.aln.abh(StringTable.StringEntry137(), 15000, auc, aud, aue, true, false);
-            avp--;
+            Interlocked.Decrement(ref avp);
         }
 
 

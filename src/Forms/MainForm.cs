@@ -233,10 +233,9 @@ namespace App.Forms
                 key.SetValue(StringTable.jv(), alr.bjg);
                 key.SetValue(StringTable.jW(), alr.bjd);
                 key.SetValue(StringTable.jw(), alr.bje);
-                // Written with the current culture's date format, and parsed back with the culture
-                // that is current at load time.
-                key.SetValue(StringTable.jX(), alr.bjn.ToString());
-                key.SetValue(StringTable.jx(), alr.bjo.ToString());
+                // Written in the invariant culture's date format, which LoadSettings parses back.
+                key.SetValue(StringTable.jX(), alr.bjn.ToString(CultureInfo.InvariantCulture));
+                key.SetValue(StringTable.jx(), alr.bjo.ToString(CultureInfo.InvariantCulture));
                 key.SetValue(StringTable.jY(), aln.aau);
                 key.SetValue(StringTable.jy(), aln.aav);
                 key.SetValue(StringTable.jZ(), aln.aaw);
@@ -347,8 +346,8 @@ namespace App.Forms
                 alr.bje = (int)key.GetValue(StringTable.jw(), 0);
                 // When the value is missing, it falls back to the string form of FromFileTime(0),
                 // which goes through the same Parse step.
-                alr.bjn = DateTime.Parse(key.GetValue(StringTable.jX(), DateTime.FromFileTime(0L).ToString()).ToString());
-                alr.bjo = DateTime.Parse(key.GetValue(StringTable.jx(), DateTime.FromFileTime(0L).ToString()).ToString());
+                alr.bjn = DateTime.Parse(key.GetValue(StringTable.jX(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
+                alr.bjo = DateTime.Parse(key.GetValue(StringTable.jx(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
                 aln.aau = key.GetValue(StringTable.jY(), StringTable.StringEntry0()).ToString();
                 aln.aav = key.GetValue(StringTable.jy(), StringTable.StringEntry1()).ToString();
                 aln.aaw = key.GetValue(StringTable.jZ(), Application.CurrentCulture.Name.ToLower()).ToString();
@@ -824,8 +823,8 @@ namespace App.Forms
         {
             try
             {
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(StringTable.kB(), true);
-                return key.GetValue(Application.ProductName) != null;
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(StringTable.kB(), true))
+                    return key.GetValue(Application.ProductName) != null;
             }
             catch
             {

@@ -72,7 +72,7 @@ namespace App.Forms
                             if (prefix + ((string) group[index]) == word)
                             {
                                 matched = true;
-                                return word.Replace((string) group[index], (string) group[0]);
+                                return prefix + (string) group[0];
                             }
                         }
                     }

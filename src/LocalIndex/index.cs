@@ -209,7 +209,8 @@ namespace localindex
 
         /// <summary>
         /// The crawl worker: fetches the document at the address it is given, indexes its words
-        /// with KeywordIndexer, stores each entry's term as known and pauses afc milliseconds.
+        /// with KeywordIndexer, adds each entry's count to its term's record and pauses afc
+        /// milliseconds.
         /// </summary>
         public void a(object item)
         {
@@ -242,7 +243,9 @@ namespace localindex
                 KeywordIndexer.IndexDocument(doc, doc.content, tokens, ref entries, 3, 5, 2, " ", 1d, types.typText, true, false, false);
                 foreach (KeywordsetObject entry in entries)
                 {
-                    A(StringTable.eJ(), MainForm.ali.alk.c(entry.term), new KeywordRecord(), StringTable.StringEntry6(), true);
+                    KeywordRecord record = (KeywordRecord)a(StringTable.eJ(), MainForm.ali.alk.c(entry.term), new KeywordRecord(), StringTable.StringEntry6(), true) ?? new KeywordRecord();
+                    record.ocl += entry.count;
+                    A(StringTable.eJ(), MainForm.ali.alk.c(entry.term), record, StringTable.StringEntry6(), true);
                 }
                 MainForm.ali.alt.ahl++;
                 MainForm.ali.alt.b += entries.Count;

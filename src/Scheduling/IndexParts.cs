@@ -10,9 +10,10 @@ namespace App.Scheduling
         public List<string> agw = new List<string>();
     }
 
-    /// <summary>Stored under a term's key: the term is known to the index.</summary>
+    /// <summary>Stored under a term's key: the term is known to the index, ocl times so far.</summary>
     public class KeywordRecord
     {
+        public double ocl;
     }
 
     /// <summary>Term rules of the keyword index.</summary>

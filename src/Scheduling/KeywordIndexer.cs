@@ -878,7 +878,7 @@ namespace App.Scheduling
 
         /// <summary>
         /// Uses the same table choice and lookup as ContainsKeyword and returns whether a record
-        /// was found.
+        /// was found; ocl gets the found record's occurrence count.
         /// </summary>
         public static bool TryFindKeyword(string txt, ref double ocl, bool is_texttyp)
         {
@@ -895,6 +895,7 @@ namespace App.Scheduling
             }
             KeywordRecord keywordRecord = new KeywordRecord();
             keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.ali.alk.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            if (keywordRecord != null) ocl = keywordRecord.ocl;
             return keywordRecord != null;
         }
     }

@@ -67,6 +67,7 @@ namespace SearchNode.Tests
             crawler.a(new Uri(second).AbsoluteUri);
             double count = 0;
             Assert.True(KeywordIndexer.TryFindKeyword("alpha beta", ref count, true));
+            Assert.Equal(1d, count);
             Assert.True(KeywordIndexer.ContainsKeyword("delta", true));
             Assert.Equal(2, form.alt.ahl);
 
@@ -75,7 +76,7 @@ namespace SearchNode.Tests
             crawler.a(new Uri(empty).AbsoluteUri);
             Assert.Empty(entries);
             Assert.Equal(3, form.alt.ahl);
-            Assert.Equal(7, form.alt.b);
+            Assert.Equal(5, form.alt.b);
         }
 
         [Fact]
