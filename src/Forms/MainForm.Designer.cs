@@ -17,13 +17,13 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Builds the window: the tab control akv with its pages, the tray icon ait with its menu,
+        /// Builds the window: the tab control tabs with its pages, the tray icon trayIcon with its menu,
         /// the timers and the option controls that LoadSettings and SaveSettings use.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.akv = new TabControl();
+            this.tabs = new TabControl();
             this.nodePage = new TabPage();
             this.networkPage = new TabPage();
             this.indexPage = new TabPage();
@@ -36,19 +36,19 @@ namespace App.Forms
             this.ajc = new TabPage();
             this.ajd = new TabPage();
             this.aqn = new TabPage();
-            this.ait = new NotifyIcon(this.components);
+            this.trayIcon = new NotifyIcon(this.components);
             this.trayMenu = new ContextMenuStrip(this.components);
             this.restoreMenuItem = new ToolStripMenuItem();
-            this.ama = new ToolStripMenuItem();
+            this.startMenuItem = new ToolStripMenuItem();
             this.exitMenuItem = new ToolStripMenuItem();
-            this.ase = new ToolTip(this.components);
+            this.toolTip = new ToolTip(this.components);
             this.syncTimer = new Timer(this.components);
-            this.aqk = new Timer(this.components);
-            this.akv.SuspendLayout();
+            this.commandTimer = new Timer(this.components);
+            this.tabs.SuspendLayout();
             this.SuspendLayout();
 
-            this.akv.Dock = DockStyle.Fill;
-            this.akv.TabPages.AddRange(new TabPage[] { this.nodePage, this.networkPage, this.indexPage, this.optionsPage, this.aboutPage, this.aiy, this.aiz, this.aja, this.ajb, this.ajc, this.ajd, this.aqn });
+            this.tabs.Dock = DockStyle.Fill;
+            this.tabs.TabPages.AddRange(new TabPage[] { this.nodePage, this.networkPage, this.indexPage, this.optionsPage, this.aboutPage, this.aiy, this.aiz, this.aja, this.ajb, this.ajc, this.ajd, this.aqn });
             this.nodePage.Text = "Node";
             this.networkPage.Text = "Network";
             this.indexPage.Text = "Index";
@@ -56,50 +56,50 @@ namespace App.Forms
             this.aboutPage.Text = "About";
 
             // Node: this node's ID, the two owner-drawn peer lists and the node commands.
-            this.amq = AddLabel(this.nodePage);
-            this.api = AddPeerList(this.nodePage);
-            this.api.DrawItem += new DrawItemEventHandler(this.DrawHighScoreItems);
-            this.aph = AddPeerList(this.nodePage);
-            this.aph.DrawItem += new DrawItemEventHandler(this.DrawHighScoreItems2);
-            this.aje = AddButton(this.nodePage, "Start", this.OnStartNodeClicked);
-            this.aje.Enabled = false;
+            this.nodeIdLabel = AddLabel(this.nodePage);
+            this.routingTableList = AddPeerList(this.nodePage);
+            this.routingTableList.DrawItem += new DrawItemEventHandler(this.DrawRoutingTableItem);
+            this.lookupResultList = AddPeerList(this.nodePage);
+            this.lookupResultList.DrawItem += new DrawItemEventHandler(this.DrawLookupResultItem);
+            this.startButton = AddButton(this.nodePage, "Start", this.OnStartNodeClicked);
+            this.startButton.Enabled = false;
             AddButton(this.nodePage, "Bootstrap", this.OnBootstrapClicked);
-            AddButton(this.nodePage, "Leave", this.OnCommandE);
-            AddButton(this.nodePage, "Stop", this.OnCommandF);
+            AddButton(this.nodePage, "Leave", this.OnLeaveClicked);
+            AddButton(this.nodePage, "Stop", this.OnStopClicked);
             AddButton(this.nodePage, "Reset", this.OnResetClicked);
             AddButton(this.nodePage, "Client", this.OnLaunchClientClicked);
 
-            // Network: addresses, ports and the NAT flag shown as the tooltip of aY.
-            this.amm = AddLabel(this.networkPage);
-            this.amg = AddLabel(this.networkPage);
-            this.aV = AddLabel(this.networkPage);
-            this.aY = AddLabel(this.networkPage);
-            this.aY.Text = "NAT";
-            this.aoz = AddLabel(this.networkPage);
-            this.air = AddLabel(this.networkPage);
-            this.ams = AddLabel(this.networkPage);
+            // Network: addresses, ports and the NAT flag shown as the tooltip of natLabel.
+            this.internalAddressLabel = AddLabel(this.networkPage);
+            this.nodePortLabel = AddLabel(this.networkPage);
+            this.externalPortLabel = AddLabel(this.networkPage);
+            this.natLabel = AddLabel(this.networkPage);
+            this.natLabel.Text = "NAT";
+            this.ipv6Label = AddLabel(this.networkPage);
+            this.cultureLabel = AddLabel(this.networkPage);
+            this.frameworkLabel = AddLabel(this.networkPage);
 
             // Index: word counts, crawl queue, storage and crawl rate sliders, scheduler commands.
             this.anj = AddLabel(this.indexPage);
             this.ann = AddLabel(this.indexPage);
             this.apt = AddLabel(this.indexPage);
             this.BF = AddLabel(this.indexPage);
-            this.aps = AddLabel(this.indexPage);
-            this.apr = new ListBox();
-            this.apr.Size = new Size(560, 90);
-            AddTo(this.indexPage, this.apr);
+            this.crawlQueueCountLabel = AddLabel(this.indexPage);
+            this.crawlQueueList = new ListBox();
+            this.crawlQueueList.Size = new Size(560, 90);
+            AddTo(this.indexPage, this.crawlQueueList);
             this.logLinkLabel = new LinkLabel();
             this.logLinkLabel.AutoSize = true;
             this.logLinkLabel.Text = "Crawl queue";
             this.logLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.OnLogLinkClicked);
             AddTo(this.indexPage, this.logLinkLabel);
-            this.aoh = AddSlider(this.indexPage, 7);
-            this.aos = AddSlider(this.indexPage, 4);
-            this.aos.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
+            this.storageLimitSlider = AddSlider(this.indexPage, 7);
+            this.crawlPauseSlider = AddSlider(this.indexPage, 4);
+            this.crawlPauseSlider.ValueChanged += new System.EventHandler(this.OnCrawlPauseChanged);
             // The scheduler's commands.
-            AddButton(this.indexPage, "Pause", this.OnCommandB);
-            AddButton(this.indexPage, "Resume", this.OnCommandC);
-            AddButton(this.indexPage, "Run now", this.OnCommandD);
+            AddButton(this.indexPage, "Pause", this.OnPauseClicked);
+            AddButton(this.indexPage, "Resume", this.OnResumeClicked);
+            AddButton(this.indexPage, "Run now", this.OnRunNowClicked);
 
             // Options: the check boxes, lists and numbers that LoadSettings and SaveSettings keep.
             this.aip = AddCheckBox(this.optionsPage);
@@ -107,15 +107,15 @@ namespace App.Forms
             this.alf = AddCheckBox(this.optionsPage);
             this.ami = AddCheckBox(this.optionsPage);
             this.amj = AddCheckBox(this.optionsPage);
-            this.amk = AddCheckBox(this.optionsPage);
-            this.amk.CheckedChanged += new System.EventHandler(this.ToggleAutostart);
+            this.autostartBox = AddCheckBox(this.optionsPage);
+            this.autostartBox.CheckedChanged += new System.EventHandler(this.ToggleAutostart);
             this.anq = AddCheckBox(this.optionsPage);
             this.anq.CheckedChanged += new System.EventHandler(this.OnOptionCheckedChanged);
             this.apm = AddCheckBox(this.optionsPage);
-            this.apx = AddCheckBox(this.optionsPage);
-            this.apx.CheckedChanged += new System.EventHandler(this.OnAutomaticUpdateChanged);
-            this.aqb = AddCheckBox(this.optionsPage);
-            this.aqb.CheckedChanged += new System.EventHandler(this.OnHotkeyOptionChanged);
+            this.automaticUpdateBox = AddCheckBox(this.optionsPage);
+            this.automaticUpdateBox.CheckedChanged += new System.EventHandler(this.OnAutomaticUpdateChanged);
+            this.hotkeyBox = AddCheckBox(this.optionsPage);
+            this.hotkeyBox.CheckedChanged += new System.EventHandler(this.OnHotkeyOptionChanged);
             this.aru = AddCheckBox(this.optionsPage);
             this.ary = AddCheckBox(this.optionsPage);
             this.asb = AddCheckBox(this.optionsPage);
@@ -129,12 +129,12 @@ namespace App.Forms
             this.asz = AddCheckBox(this.optionsPage);
             this.atb = AddCheckBox(this.optionsPage);
             // The update period: one day, one week or one month.
-            this.aqa = AddList(this.optionsPage, "1", "7", "30");
-            this.aqa.SelectedIndexChanged += new System.EventHandler(this.OnPeriodChanged);
+            this.updatePeriodList = AddList(this.optionsPage, "1", "7", "30");
+            this.updatePeriodList.SelectedIndexChanged += new System.EventHandler(this.OnPeriodChanged);
             this.asq = AddList(this.optionsPage, "0", "1", "2");
             this.asv = AddList(this.optionsPage, "0", "1", "2");
-            this.aqc = AddButton(this.optionsPage, "Update", this.OnUpdateNowClicked);
-            this.aqc.Visible = false;
+            this.updateButton = AddButton(this.optionsPage, "Update", this.OnUpdateNowClicked);
+            this.updateButton.Visible = false;
             this.asl = new TextBox();
             AddTo(this.optionsPage, this.asl);
             this.ask = AddNumber(this.optionsPage, 65535);
@@ -151,42 +151,42 @@ namespace App.Forms
             AddTo(this.optionsPage, this.arv);
 
             // About: product, version, copyright, description and the link label.
-            this.amu = AddLabel(this.aboutPage);
-            this.amt = AddLabel(this.aboutPage);
-            this.amv = AddLabel(this.aboutPage);
-            this.amy = AddLabel(this.aboutPage);
+            this.productLabel = AddLabel(this.aboutPage);
+            this.versionLabel = AddLabel(this.aboutPage);
+            this.copyrightLabel = AddLabel(this.aboutPage);
+            this.descriptionLabel = AddLabel(this.aboutPage);
             this.ane = AddLabel(this.aboutPage);
-            this.ana = new LinkLabel();
-            this.ana.AutoSize = true;
-            this.ana.LinkClicked += new LinkLabelLinkClickedEventHandler(this.OnLinkClicked);
-            AddTo(this.aboutPage, this.ana);
+            this.linkLabel = new LinkLabel();
+            this.linkLabel.AutoSize = true;
+            this.linkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.OnLinkClicked);
+            AddTo(this.aboutPage, this.linkLabel);
 
             // Tray icon and its menu.
             this.restoreMenuItem.Text = "Restore";
             this.restoreMenuItem.Click += new System.EventHandler(this.OnRestoreClicked);
-            this.ama.Text = "Start";
-            this.ama.Click += new System.EventHandler(this.OnStartNodeClicked);
+            this.startMenuItem.Text = "Start";
+            this.startMenuItem.Click += new System.EventHandler(this.OnStartNodeClicked);
             this.exitMenuItem.Text = "Exit";
             this.exitMenuItem.Click += new System.EventHandler(this.OnExitClicked);
-            this.trayMenu.Items.AddRange(new ToolStripItem[] { this.restoreMenuItem, this.ama, this.exitMenuItem });
-            this.trayMenu.Opening += new System.ComponentModel.CancelEventHandler(this.CanClose);
-            this.ait.ContextMenuStrip = this.trayMenu;
-            this.ait.Icon = SystemIcons.Application;
-            this.ait.DoubleClick += new System.EventHandler(this.OnRestoreClicked);
+            this.trayMenu.Items.AddRange(new ToolStripItem[] { this.restoreMenuItem, this.startMenuItem, this.exitMenuItem });
+            this.trayMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnTrayMenuOpening);
+            this.trayIcon.ContextMenuStrip = this.trayMenu;
+            this.trayIcon.Icon = SystemIcons.Application;
+            this.trayIcon.DoubleClick += new System.EventHandler(this.OnRestoreClicked);
 
-            // The sync timer drives the scheduler; aqk runs the hotkey action once after start.
+            // The sync timer drives the scheduler; commandTimer runs the hotkey action once after start.
             this.syncTimer.Interval = 10000;
             this.syncTimer.Enabled = true;
             this.syncTimer.Tick += new System.EventHandler(this.OnSyncTick);
-            this.aqk.Interval = 2000;
-            this.aqk.Enabled = true;
-            this.aqk.Tick += new System.EventHandler(this.OnStopAndNotify);
+            this.commandTimer.Interval = 2000;
+            this.commandTimer.Enabled = true;
+            this.commandTimer.Tick += new System.EventHandler(this.OnStopAndNotify);
 
             this.ClientSize = new Size(640, 480);
-            this.Controls.Add(this.akv);
+            this.Controls.Add(this.tabs);
             this.Icon = SystemIcons.Application;
             this.Closing += new System.ComponentModel.CancelEventHandler(this.OnFormClosing);
-            this.akv.ResumeLayout(false);
+            this.tabs.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
@@ -262,7 +262,7 @@ namespace App.Forms
             return button;
         }
 
-        internal TabControl akv;
+        internal TabControl tabs;
         private TabPage nodePage;
         private TabPage networkPage;
         private TabPage indexPage;
@@ -275,44 +275,44 @@ namespace App.Forms
         private TabPage ajc;
         private TabPage ajd;
         private TabPage aqn;
-        internal NotifyIcon ait;
+        internal NotifyIcon trayIcon;
         private ContextMenuStrip trayMenu;
         private ToolStripMenuItem restoreMenuItem;
-        internal ToolStripMenuItem ama;
+        internal ToolStripMenuItem startMenuItem;
         private ToolStripMenuItem exitMenuItem;
-        internal ToolTip ase;
+        internal ToolTip toolTip;
         private Timer syncTimer;
-        internal Timer aqk;
-        internal Label amq;
-        internal ListBox api;
-        internal ListBox aph;
-        internal Button aje;
-        internal Label amm;
-        internal Label amg;
-        internal Label aV;
-        internal Label aY;
-        internal Label aoz;
-        internal Label air;
-        internal Label ams;
+        internal Timer commandTimer;
+        internal Label nodeIdLabel;
+        internal ListBox routingTableList;
+        internal ListBox lookupResultList;
+        internal Button startButton;
+        internal Label internalAddressLabel;
+        internal Label nodePortLabel;
+        internal Label externalPortLabel;
+        internal Label natLabel;
+        internal Label ipv6Label;
+        internal Label cultureLabel;
+        internal Label frameworkLabel;
         internal Label anj;
         internal Label ann;
         internal Label apt;
         internal Label BF;
-        internal Label aps;
-        internal ListBox apr;
+        internal Label crawlQueueCountLabel;
+        internal ListBox crawlQueueList;
         private LinkLabel logLinkLabel;
-        internal TrackBar aoh;
-        internal TrackBar aos;
+        internal TrackBar storageLimitSlider;
+        internal TrackBar crawlPauseSlider;
         internal CheckBox aip;
         internal CheckBox akw;
         internal CheckBox alf;
         internal CheckBox ami;
         internal CheckBox amj;
-        internal CheckBox amk;
+        internal CheckBox autostartBox;
         internal CheckBox anq;
         internal CheckBox apm;
-        internal CheckBox apx;
-        internal CheckBox aqb;
+        internal CheckBox automaticUpdateBox;
+        internal CheckBox hotkeyBox;
         internal CheckBox aru;
         internal CheckBox ary;
         internal CheckBox asb;
@@ -325,10 +325,10 @@ namespace App.Forms
         internal CheckBox asp;
         internal CheckBox asz;
         internal CheckBox atb;
-        internal ComboBox aqa;
+        internal ComboBox updatePeriodList;
         internal ComboBox asq;
         internal ComboBox asv;
-        internal Button aqc;
+        internal Button updateButton;
         internal TextBox asl;
         internal NumericUpDown ask;
         internal NumericUpDown arw;
@@ -340,11 +340,11 @@ namespace App.Forms
         internal NumericUpDown ash;
         internal Panel art;
         internal Panel arv;
-        internal Label amu;
-        internal Label amt;
-        internal Label amv;
-        internal Label amy;
+        internal Label productLabel;
+        internal Label versionLabel;
+        internal Label copyrightLabel;
+        internal Label descriptionLabel;
         internal Label ane;
-        internal LinkLabel ana;
+        internal LinkLabel linkLabel;
     }
 }

@@ -17,34 +17,34 @@ namespace App.Forms
     /// </summary>
     public partial class MainForm
     {
-        public static MainForm ali;
+        public static MainForm instance;
 
-        public global::A.g alj;
-        public overlay.dht alk;
+        public global::A.g receiver;
+        public overlay.dht node;
         public global::A.N all;
         public M alm;
-        public global::A.A aln;
-        public N alo;
-        public localindex.index alp;
-        public App.Scheduling.FeedReader alq;
-        public App.Scheduling.S alr;
-        public n als;
+        public global::A.A transport;
+        public N urlText;
+        public localindex.index localIndex;
+        public App.Scheduling.FeedReader feedReader;
+        public App.Scheduling.Scheduler scheduler;
+        public n contentFilter;
         public localindex.index.W alt;
         public localindex.index.WordListObject alu;
         public localindex.index.WordListObject alv;
-        public localindex.index.CrawlQueueObject alw;
-        public localindex.index.ProfileObject alx;
+        public localindex.index.CrawlQueueObject crawlQueue;
+        public localindex.index.ProfileObject profile;
         public u arr;
-        public ArrayList avg;
+        public ArrayList languages;
 
         /// <summary>The command-line arguments; only the first is inspected.</summary>
-        public string[] atd;
+        public string[] arguments;
         /// <summary>Name of the settings key under the current-user and machine keys.</summary>
-        public string aty = Application.ProductName;
+        public string settingsKeyName = Application.ProductName;
         /// <summary>The data directory chosen in the settings; empty means the default folder.</summary>
-        public static string awc = string.Empty;
+        public static string dataDirectory = string.Empty;
 
-        public TimeSpan atc;
+        public TimeSpan storedUptime;
         public int atl, atm, atn, ato = 100, atr = 100;
         /// <summary>Numerators and denominators of the two ratios that SaveSettings stores.</summary>
         public long atp = 1, atq = 1, ats = 1, att = 1;
@@ -52,41 +52,41 @@ namespace App.Forms
         public long atv, atw;
         public bool atx;
 
-        /// <summary>Whether a newer version is downloaded and applied at once (the apx box).</summary>
-        public bool aub;
+        /// <summary>Whether a newer version is downloaded and applied at once (the automaticUpdateBox box).</summary>
+        public bool automaticUpdate;
         public string auc = string.Empty, aud = string.Empty, aue = string.Empty;
         public int auf = 100;
         /// <summary>The five ports read from the port file: node, second, client, fourth, fifth.</summary>
-        public static int aui, auj, auk, aul, aum;
-        public string aun = string.Empty, auo = string.Empty, aup = string.Empty, auq = string.Empty, aus = string.Empty, auu = string.Empty;
-        /// <summary>Host of the local client that auk serves.</summary>
-        public static string aur = IPAddress.Loopback.ToString();
+        public static int nodePort, auj, clientPort, aul, aum;
+        public string internalAddress = string.Empty, ipv6Address = string.Empty, ipv6Error = string.Empty, auq = string.Empty, ipv6Scope = string.Empty, allAddresses = string.Empty;
+        /// <summary>Host of the local client that clientPort serves.</summary>
+        public static string clientHost = IPAddress.Loopback.ToString();
         public static bool auv;
         /// <summary>The signed word filter file that CheckForUpdates keeps current.</summary>
-        public string auy = Path.Combine(GetDataDirectory(), "filter");
-        public string auz = string.Empty, ava = string.Empty;
+        public string filterFile = Path.Combine(GetDataDirectory(), "filter");
+        public string updateSignature = string.Empty, filterSignature = string.Empty;
         /// <summary>Which of the update addresses is in use; a failed check moves it on.</summary>
-        public int avb, avc;
+        public int updateAddressIndex, avc;
         /// <summary>
         /// The update, filter and download addresses of the update service. The program names
         /// none in plain text, so each holds blanks and every check fails and is traced.
         /// </summary>
-        public string[] avd = { string.Empty, string.Empty }, ave = { string.Empty, string.Empty }, avf = { string.Empty, string.Empty };
-        public List<PeerEntry> avh = new List<PeerEntry>();
-        public int avj, avp;
+        public string[] updateAddresses = { string.Empty, string.Empty }, filterAddresses = { string.Empty, string.Empty }, downloadAddresses = { string.Empty, string.Empty };
+        public List<PeerEntry> peers = new List<PeerEntry>();
+        public int avj, runningQueries;
         public bool avk;
-        /// <summary>The update period chosen in aqa: 0 a day, 1 a week, 2 a month.</summary>
-        public int avr;
+        /// <summary>The update period chosen in updatePeriodList: 0 a day, 1 a week, 2 a month.</summary>
+        public int updatePeriod;
         public static string awb = string.Empty;
-        public ClientWindow avo = new ClientWindow();
+        public ClientWindow clientWindow = new ClientWindow();
 
-        /// <summary>Window messages: ati asks for a tray notice, atj and ath end the program.</summary>
-        public const int ati = 0x8001, atj = 0x0011, ath = 0x0016;
+        /// <summary>Window messages: TrayNoticeMessage asks for a tray notice, WM_QUERYENDSESSION and WM_ENDSESSION end the program.</summary>
+        public const int TrayNoticeMessage = 0x8001, WM_QUERYENDSESSION = 0x0011, WM_ENDSESSION = 0x0016;
 
         public MainForm(string[] args)
         {
-            atd = args;
-            ali = this;
+            arguments = args;
+            instance = this;
             InitializeComponent();
             InitializeMainWindow();
         }
@@ -100,7 +100,7 @@ namespace App.Forms
         /// <summary>
         /// Registers the hotkey. Where user32 is absent (Mono on Linux) nothing is registered.
         /// </summary>
-        public bool A(IntPtr handle, int id, zi modifiers, Keys key)
+        public bool TryRegisterHotKey(IntPtr handle, int id, zi modifiers, Keys key)
         {
             try
             {
@@ -112,7 +112,7 @@ namespace App.Forms
             }
         }
 
-        public bool A(IntPtr handle, int id)
+        public bool TryUnregisterHotKey(IntPtr handle, int id)
         {
             try
             {
@@ -125,7 +125,7 @@ namespace App.Forms
         }
 
         /// <summary>Starts the index loop once the node's information is complete.</summary>
-        private void o()
+        private void StartIndexLoop()
         {
             Thread thread = new Thread(new ThreadStart(RunIndexLoop));
             thread.IsBackground = true;
@@ -134,19 +134,19 @@ namespace App.Forms
         }
 
         /// <summary>The IPv6 address with its scope, or why there is none.</summary>
-        private string J()
+        private string GetIpv6Text()
         {
-            return auo + App.Resources.StringTable.StringEntry62() + aus + aup;
+            return ipv6Address + App.Resources.StringTable.StringEntry62() + ipv6Scope + ipv6Error;
         }
 
         /// <summary>The port file in the data directory.</summary>
-        public static string g()
+        public static string GetPortFilePath()
         {
             return Path.Combine(GetDataDirectory(), "ports");
         }
 
         /// <summary>Whether files can be written in the folder, as applying an update needs.</summary>
-        public static bool d(string folder)
+        public static bool IsFolderWritable(string folder)
         {
             try
             {

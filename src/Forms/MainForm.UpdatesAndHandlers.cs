@@ -47,16 +47,16 @@ namespace App.Forms
 
         public void ForwardCommand(string command)
         {
-            if (auk != 0) avo.a(StringTable.StringEntry340() + aur + StringTable.StringEntry58() + auk.ToString() + StringTable.StringEntry108() + command);
-            else avo.a(GetStartupExecutablePath() + StringTable.ResolveString1099());
+            if (clientPort != 0) clientWindow.a(StringTable.StringEntry340() + clientHost + StringTable.StringEntry58() + clientPort.ToString() + StringTable.StringEntry108() + command);
+            else clientWindow.a(GetStartupExecutablePath() + StringTable.ResolveString1099());
         }
         public static void LaunchClient(string command)
         {
             ProcessStartInfo startInfo;
-            if (auk != 0)
+            if (clientPort != 0)
             {
-                if (command == StringTable.StringEntry6() || command == StringTable.LookupText991()) if (ali.asz.Checked) command = StringTable.ResolveString1100();
-                startInfo = new ProcessStartInfo(StringTable.StringEntry340() + aur + StringTable.StringEntry58() + auk.ToString() + StringTable.StringEntry108() + command);
+                if (command == StringTable.StringEntry6() || command == StringTable.LookupText991()) if (instance.asz.Checked) command = StringTable.ResolveString1100();
+                startInfo = new ProcessStartInfo(StringTable.StringEntry340() + clientHost + StringTable.StringEntry58() + clientPort.ToString() + StringTable.StringEntry108() + command);
             }
             else
             {
@@ -124,8 +124,8 @@ namespace App.Forms
 
         public static string GetDataDirectory()
         {
-            if (awc == StringTable.StringEntry6()) return GetAppDataFolder();
-            return awc;
+            if (dataDirectory == StringTable.StringEntry6()) return GetAppDataFolder();
+            return dataDirectory;
         }
         public static string GetNodeDataPath()
         {
@@ -198,14 +198,14 @@ namespace App.Forms
         {
             try
             {
-                string downloadLink = avf[avb] + StringTable.ResolveString1112() + ali.alk.bek.nodeID + StringTable.ResolveString1113()
-                    + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + ali.alt.D.ToString() + StringTable.ResolveString1115() + ali.alt.A.ToString() + StringTable.ResolveString1116() + ali.alt.B.ToString()
-                    + StringTable.ResolveString1117() + ali.alt.b.ToString() + StringTable.ResolveString1118() + ali.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
-                    + StringTable.ResolveString1120() + ali.alk.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + ali.alk.bek.startCount.ToString() + StringTable.ResolveString1123() + ali.alk.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)alk.bek.uptimeSum.TotalMinutes).ToString()
-                    + StringTable.ResolveString1125() + this.BoolToStatusText(ali.alk.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(ali.alk.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(ali.alk.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(ali.alk.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(ali.alk.bek.isUpnp)
-                    + StringTable.ResolveString1130() + ali.alk.bek.internalPort.ToString() + StringTable.ResolveString1131() + ali.alk.bek.region + StringTable.ResolveString1132() + ali.alk.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
-                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + ali.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(ali.alk.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(ali.atx)
-                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(ali.alk.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + aui.ToString();
+                string downloadLink = downloadAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.bek.nodeID + StringTable.ResolveString1113()
+                    + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + instance.alt.D.ToString() + StringTable.ResolveString1115() + instance.alt.A.ToString() + StringTable.ResolveString1116() + instance.alt.B.ToString()
+                    + StringTable.ResolveString1117() + instance.alt.b.ToString() + StringTable.ResolveString1118() + instance.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
+                    + StringTable.ResolveString1120() + instance.node.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.bek.startCount.ToString() + StringTable.ResolveString1123() + instance.node.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.bek.uptimeSum.TotalMinutes).ToString()
+                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.bek.isUpnp)
+                    + StringTable.ResolveString1130() + instance.node.bek.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.bek.region + StringTable.ResolveString1132() + instance.node.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
+                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(instance.node.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
+                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
 
                 string updatefile = System.IO.Path.GetTempPath() + StringTable.ResolveString1145();
 
@@ -220,12 +220,12 @@ namespace App.Forms
                     process.UseShellExecute = true;
                     Process.Start(process);                    
 
-                    ali.ShutdownApplication();
+                    instance.ShutdownApplication();
                 }
                 else
                 {
-                    ProgressDialog dialog = new ProgressDialog();
-                    dialog.A(ali.ait, StringTable.ResolveString1147(), StringTable.ResolveString1148(), ProgressDialog.G.A, 11000);
+                    TrayNotice dialog = new TrayNotice();
+                    dialog.Show(instance.trayIcon, StringTable.ResolveString1147(), StringTable.ResolveString1148(), TrayNotice.NoticeKind.A, 11000);
                 }
             }
             catch (Exception ex)
@@ -238,14 +238,14 @@ namespace App.Forms
         {
             try
             {
-                string downloadLink = ave[avb] + StringTable.ResolveString1112() + ali.alk.bek.nodeID + StringTable.ResolveString1113()
-                    + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + ali.alt.D.ToString() + StringTable.ResolveString1115() + ali.alt.A.ToString() + StringTable.ResolveString1116() + ali.alt.B.ToString()
-                    + StringTable.ResolveString1117() + ali.alt.b.ToString() + StringTable.ResolveString1118() + ali.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
-                    + StringTable.ResolveString1120() + ali.alk.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + ali.alk.bek.startCount.ToString() + StringTable.ResolveString1123() + ali.alk.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)alk.bek.uptimeSum.TotalMinutes).ToString()
-                    + StringTable.ResolveString1125() + this.BoolToStatusText(ali.alk.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(ali.alk.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(ali.alk.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(ali.alk.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(ali.alk.bek.isUpnp)
-                    + StringTable.ResolveString1130() + ali.alk.bek.internalPort.ToString() + StringTable.ResolveString1131() + ali.alk.bek.region + StringTable.ResolveString1132() + ali.alk.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
-                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + ali.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(ali.alk.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(ali.atx)
-                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(ali.alk.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + aui.ToString();
+                string downloadLink = filterAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.bek.nodeID + StringTable.ResolveString1113()
+                    + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + instance.alt.D.ToString() + StringTable.ResolveString1115() + instance.alt.A.ToString() + StringTable.ResolveString1116() + instance.alt.B.ToString()
+                    + StringTable.ResolveString1117() + instance.alt.b.ToString() + StringTable.ResolveString1118() + instance.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
+                    + StringTable.ResolveString1120() + instance.node.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.bek.startCount.ToString() + StringTable.ResolveString1123() + instance.node.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.bek.uptimeSum.TotalMinutes).ToString()
+                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.bek.isUpnp)
+                    + StringTable.ResolveString1130() + instance.node.bek.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.bek.region + StringTable.ResolveString1132() + instance.node.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
+                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(instance.node.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
+                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
 
                 string updatefile = System.IO.Path.GetTempPath() + StringTable.CachedString512();
 
@@ -256,7 +256,7 @@ namespace App.Forms
 
                 if (VerifyRsaSignature(updatefile, signature) == true)
                 {
-                    File.Copy(updatefile, auy, true);
+                    File.Copy(updatefile, filterFile, true);
                 }
             } catch (Exception ex) { Trace.WriteLine(DateTime.Now.ToString() + StringTable.ResolveString1163() + ex.Message); }
         }
@@ -267,17 +267,17 @@ namespace App.Forms
             try
             {
                 DateTime tempTime = DateTime.Now;
-                Trace.WriteLine(tempTime.ToString() + StringTable.ResolveString1149() + avd[avb]);
-                avc = avb;
+                Trace.WriteLine(tempTime.ToString() + StringTable.ResolveString1149() + updateAddresses[updateAddressIndex]);
+                avc = updateAddressIndex;
 
-                string downloadLink = avd[avb] + StringTable.ResolveString1112() + ali.alk.bek.nodeID + StringTable.ResolveString1113()
-                    + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + ali.alt.D.ToString() + StringTable.ResolveString1115() + ali.alt.A.ToString() + StringTable.ResolveString1116() + ali.alt.B.ToString()
-                    + StringTable.ResolveString1117() + ali.alt.b.ToString() + StringTable.ResolveString1118() + ali.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
-                    + StringTable.ResolveString1120() + ali.alk.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + ali.alk.bek.startCount.ToString() + StringTable.ResolveString1123() + ali.alk.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)alk.bek.uptimeSum.TotalMinutes).ToString()
-                    + StringTable.ResolveString1125() + this.BoolToStatusText(ali.alk.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(ali.alk.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(ali.alk.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(ali.alk.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(ali.alk.bek.isUpnp)
-                    + StringTable.ResolveString1130() + ali.alk.bek.internalPort.ToString() + StringTable.ResolveString1131() + ali.alk.bek.region + StringTable.ResolveString1132() + ali.alk.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
-                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + ali.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(ali.alk.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(ali.atx)
-                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(ali.alk.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + aui.ToString();
+                string downloadLink = updateAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.bek.nodeID + StringTable.ResolveString1113()
+                    + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + instance.alt.D.ToString() + StringTable.ResolveString1115() + instance.alt.A.ToString() + StringTable.ResolveString1116() + instance.alt.B.ToString()
+                    + StringTable.ResolveString1117() + instance.alt.b.ToString() + StringTable.ResolveString1118() + instance.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
+                    + StringTable.ResolveString1120() + instance.node.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.bek.startCount.ToString() + StringTable.ResolveString1123() + instance.node.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.bek.uptimeSum.TotalMinutes).ToString()
+                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.bek.isUpnp)
+                    + StringTable.ResolveString1130() + instance.node.bek.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.bek.region + StringTable.ResolveString1132() + instance.node.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
+                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(instance.node.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
+                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
 
                 downloadLink = HttpUtility.UrlDecode(downloadLink);
 
@@ -291,46 +291,46 @@ namespace App.Forms
                 string newVersion = xDoc.SelectSingleNode(StringTable.ResolveString1150()).InnerText;
                 string versionMessage = xDoc.SelectSingleNode(StringTable.ResolveString1151()).InnerText;
 
-                auz = xDoc.SelectSingleNode(StringTable.ResolveString1152()).InnerText;
-                ava = xDoc.SelectSingleNode(StringTable.ResolveString1153()).InnerText;
+                updateSignature = xDoc.SelectSingleNode(StringTable.ResolveString1152()).InnerText;
+                filterSignature = xDoc.SelectSingleNode(StringTable.ResolveString1153()).InnerText;
 
                 Trace.WriteLine(StringTable.ResolveString1154() + Application.ProductVersion + StringTable.ResolveString1155() + newVersion);
 
-                ProgressDialog guiNotify = new ProgressDialog();
+                TrayNotice guiNotify = new TrayNotice();
 
-                if (atd.Length > 0 && atd[0].ToString() == StringTable.ResolveString1156())
+                if (arguments.Length > 0 && arguments[0].ToString() == StringTable.ResolveString1156())
                 {
-                    atd[0] = StringTable.StringEntry6();
-                    guiNotify.A(ali.ait, StringTable.ResolveString1157(), StringTable.ResolveString1158() + newVersion + StringTable.ResolveString1159() + versionMessage, ProgressDialog.G.a, 11000);
+                    arguments[0] = StringTable.StringEntry6();
+                    guiNotify.Show(instance.trayIcon, StringTable.ResolveString1157(), StringTable.ResolveString1158() + newVersion + StringTable.ResolveString1159() + versionMessage, TrayNotice.NoticeKind.a, 11000);
                 }
                 else if (new Version(System.Windows.Forms.Application.ProductVersion) < new Version(newVersion))
                 {
                     Trace.WriteLine(StringTable.ResolveString1160() + Application.ProductVersion + StringTable.ResolveString1155() + newVersion);
 
-                    if (aub == true && d(GetStartupPath()) == true)
+                    if (automaticUpdate == true && IsFolderWritable(GetStartupPath()) == true)
                     {
-                        guiNotify.A(ali.ait, StringTable.ResolveString1157(), StringTable.ResolveString1158() + newVersion + StringTable.ResolveString1161(), ProgressDialog.G.a, 11000);
+                        guiNotify.Show(instance.trayIcon, StringTable.ResolveString1157(), StringTable.ResolveString1158() + newVersion + StringTable.ResolveString1161(), TrayNotice.NoticeKind.a, 11000);
 
-                        DownloadAndApplyUpdate(auz);
+                        DownloadAndApplyUpdate(updateSignature);
                     }
                     else
                     {
-                        aqc.Visible = true;
-                        guiNotify.A(ali.ait, StringTable.ResolveString1157(), StringTable.ResolveString1158() + newVersion + StringTable.ResolveString1162(), ProgressDialog.G.a, 11000);
+                        updateButton.Visible = true;
+                        guiNotify.Show(instance.trayIcon, StringTable.ResolveString1157(), StringTable.ResolveString1158() + newVersion + StringTable.ResolveString1162(), TrayNotice.NoticeKind.a, 11000);
                     }
                 }
-                if (!File.Exists(auy) || !VerifyRsaSignature(auy, ava))
+                if (!File.Exists(filterFile) || !VerifyRsaSignature(filterFile, filterSignature))
                 {
-                    DownloadUpdateFile(ava);
+                    DownloadUpdateFile(filterSignature);
                 }
 
-                if (VerifyRsaSignature(auy, ava)) global::App.Forms.n.ayn = new KeywordBlobWriter(File.ReadAllBytes(auy), global::App.Forms.n.aym, false);
+                if (VerifyRsaSignature(filterFile, filterSignature)) global::App.Forms.n.ayn = new KeywordBlobWriter(File.ReadAllBytes(filterFile), global::App.Forms.n.aym, false);
             }
             catch (Exception ex)
             {
                 Trace.WriteLine(DateTime.Now.ToString() + StringTable.ResolveString1163() + ex.Message);
 
-                if (avb < avd.Length - 1) avb++;
+                if (updateAddressIndex < updateAddresses.Length - 1) updateAddressIndex++;
             }
         }
 
@@ -393,10 +393,10 @@ namespace App.Forms
             PeerEntry closest = new PeerEntry();
             BitArray highdistance = new BitArray(160, true);
 
-            foreach (PeerEntry entry in avh)
+            foreach (PeerEntry entry in peers)
             {
-                BitArray localdistance = ali.alk.A(ali.alk.d(countryCode), ali.alk.B(entry.A));
-                if (ali.alk.a(highdistance, localdistance) > 0)
+                BitArray localdistance = instance.node.A(instance.node.d(countryCode), instance.node.B(entry.A));
+                if (instance.node.a(highdistance, localdistance) > 0)
                 {
                     closest = entry;
                     highdistance = localdistance;
@@ -427,14 +427,14 @@ namespace App.Forms
         private void NoOpHandlerFourteen(object sender, EventArgs e)
         {
         }
-        private void OnCommandE(object sender, EventArgs e)
+        private void OnLeaveClicked(object sender, EventArgs e)
         {
-            ali.alk.e();
+            instance.node.e();
         }
 
-        private void OnCommandF(object sender, EventArgs e)
+        private void OnStopClicked(object sender, EventArgs e)
         {
-            ali.alk.E();
+            instance.node.E();
         }
 
         private void OnLaunchClientClicked(object sender, EventArgs e)
@@ -446,7 +446,7 @@ namespace App.Forms
         {
             overlay.dht.bfj = 3;
             avj = 0;
-            Thread t = new Thread(new ThreadStart(ali.alk.d));
+            Thread t = new Thread(new ThreadStart(instance.node.d));
             t.IsBackground = true;
             t.Priority = ThreadPriority.Lowest;
             t.Start();
@@ -461,11 +461,11 @@ namespace App.Forms
             ShutdownApplication();
         }
 
-        private void CanClose(object sender, System.ComponentModel.CancelEventArgs e)
+        private void OnTrayMenuOpening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {
-                if (ali != null && ali.alk != null) ama.Enabled = !ali.alk.H();
+                if (instance != null && instance.node != null) startMenuItem.Enabled = !instance.node.H();
             }
             catch { }
         }
@@ -528,9 +528,9 @@ namespace App.Forms
 
         public void RunNetworkQuery()
         {
-            Interlocked.Increment(ref avp);
-            ali.aln.abh(StringTable.StringEntry137(), 15000, auc, aud, aue, true, false);
-            Interlocked.Decrement(ref avp);
+            Interlocked.Increment(ref runningQueries);
+            instance.transport.abh(StringTable.StringEntry137(), 15000, auc, aud, aue, true, false);
+            Interlocked.Decrement(ref runningQueries);
         }
 
 
@@ -550,29 +550,29 @@ namespace App.Forms
 
         }
 
-        private void DrawHighScoreItems(object sender, DrawItemEventArgs e)
+        private void DrawRoutingTableItem(object sender, DrawItemEventArgs e)
         {
             try
             {
-                lock (api)
+                lock (routingTableList)
                 {
                     e.DrawBackground();
-                    if (e.Index < api.Items.Count)
-                        e.Graphics.DrawString(ali.alk.E(((overlay.dht.PeerObject)api.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
+                    if (e.Index < routingTableList.Items.Count)
+                        e.Graphics.DrawString(instance.node.E(((overlay.dht.PeerObject)routingTableList.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
                             e.Font, System.Drawing.Brushes.Black, e.Bounds, StringFormat.GenericDefault);
                     e.DrawFocusRectangle();
                 }
             }
             catch { }
         }
-        private void DrawHighScoreItems2(object sender, DrawItemEventArgs e)
+        private void DrawLookupResultItem(object sender, DrawItemEventArgs e)
         {
             try
             {
                 {
                     e.DrawBackground();
-                    if (e.Index < aph.Items.Count)
-                        e.Graphics.DrawString(ali.alk.E(((overlay.dht.PeerObject)aph.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
+                    if (e.Index < lookupResultList.Items.Count)
+                        e.Graphics.DrawString(instance.node.E(((overlay.dht.PeerObject)lookupResultList.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
                             e.Font, System.Drawing.Brushes.Black, e.Bounds, StringFormat.GenericDefault);
                     e.DrawFocusRectangle();
                 }
@@ -581,15 +581,15 @@ namespace App.Forms
         }
 
 
-        private void trackBar1_ValueChanged(object sender, EventArgs e)
+        private void OnCrawlPauseChanged(object sender, EventArgs e)
         {
-            switch (aos.Value)
+            switch (crawlPauseSlider.Value)
             {
-                case 0: ali.alp.afc = 500; break;
-                case 1: ali.alp.afc = 2000; break;
-                case 2: ali.alp.afc = 5000; break;
-                case 3: ali.alp.afc = 10000; break;
-                default: ali.alp.afc = 1000; break;
+                case 0: instance.localIndex.afc = 500; break;
+                case 1: instance.localIndex.afc = 2000; break;
+                case 2: instance.localIndex.afc = 5000; break;
+                case 3: instance.localIndex.afc = 10000; break;
+                default: instance.localIndex.afc = 1000; break;
             }
         }
 
@@ -597,23 +597,23 @@ namespace App.Forms
         {
             while (true)
             {
-                if (alk.H() == false) ali.alk.d();
+                if (node.H() == false) instance.node.d();
                 else
                 {
                     if (index.afj >= 10) Thread.Sleep(100);
                     else
                     {
-                        Thread thread = new Thread(new ParameterizedThreadStart(ali.alp.a));
+                        Thread thread = new Thread(new ParameterizedThreadStart(instance.localIndex.a));
                         thread.IsBackground = true;
                         thread.Priority = ThreadPriority.Lowest;
-                        thread.Start(ali.alk.b());
+                        thread.Start(instance.node.b());
                     }
                 }
             }
         }
         private void OnResetClicked(object sender, EventArgs e)
         {
-            ali.alk.e();
+            instance.node.e();
             MessageBox.Show(StringTable.ResolveString1168());
         }
 
@@ -627,7 +627,7 @@ namespace App.Forms
 
         private void OnBootstrapClicked(object sender, EventArgs e)
         {
-            alj = new global::A.g();
+            receiver = new global::A.g();
         }
         private void NoOpHandlerTwentySix(object sender, EventArgs e)
         {
@@ -637,7 +637,7 @@ namespace App.Forms
         {
             try
             {
-                index.a(ali.alw, GetUserDataRoot() + StringTable.ResolveString1169(), StringTable.StringEntry6());
+                index.a(instance.crawlQueue, GetUserDataRoot() + StringTable.ResolveString1169(), StringTable.StringEntry6());
                 System.Diagnostics.Process.Start(StringTable.ResolveString1170(), GetUserDataRoot() + StringTable.ResolveString1169());
             }
             catch { }
@@ -650,29 +650,29 @@ namespace App.Forms
 
         private void OnAutomaticUpdateChanged(object sender, EventArgs e)
         {
-            aub = apx.Checked;
-            if (apx.Checked)
+            automaticUpdate = automaticUpdateBox.Checked;
+            if (automaticUpdateBox.Checked)
             {
-                ProgressDialog guiNotify = new ProgressDialog();
-                guiNotify.A(ali.ait, StringTable.ResolveString1171(), StringTable.ResolveString1172(), ProgressDialog.G.a, 11000);
+                TrayNotice guiNotify = new TrayNotice();
+                guiNotify.Show(instance.trayIcon, StringTable.ResolveString1171(), StringTable.ResolveString1172(), TrayNotice.NoticeKind.a, 11000);
             }
         }
 
         private void OnPeriodChanged(object sender, EventArgs e)
         {
-            avr = aqa.SelectedIndex;
+            updatePeriod = updatePeriodList.SelectedIndex;
         }
 
         private void OnHotkeyOptionChanged(object sender, EventArgs e)
         {
-            if (aqb.Checked) A(Handle, 20, zi.b, Keys.S);
+            if (hotkeyBox.Checked) TryRegisterHotKey(Handle, 20, zi.b, Keys.S);
         }
 
         private void OnUpdateNowClicked(object sender, EventArgs e)
         {
-            ProgressDialog guiNotify = new ProgressDialog();
-            guiNotify.A(ali.ait, StringTable.ResolveString1157(), StringTable.ResolveString1173(), ProgressDialog.G.a, 11000);
-            DownloadAndApplyUpdate(auz);
+            TrayNotice guiNotify = new TrayNotice();
+            guiNotify.Show(instance.trayIcon, StringTable.ResolveString1157(), StringTable.ResolveString1173(), TrayNotice.NoticeKind.a, 11000);
+            DownloadAndApplyUpdate(updateSignature);
         }
 
         public long GetVolumeCapacity(string path)
@@ -712,13 +712,13 @@ namespace App.Forms
             if (awb == StringTable.CachedString519()) available = Math.Min(available, 4000000000);
 
             long limit = 0;
-            if (aoh.Value == 0) limit = 1000000000;
-            else if (aoh.Value == 1) limit = 2000000000;
-            else if (aoh.Value == 2) limit = 5000000000;
-            else if (aoh.Value == 3) limit = 10000000000;
-            else if (aoh.Value == 4) limit = 20000000000;
-            else if (aoh.Value == 5) limit = 50000000000;
-            else if (aoh.Value == 6) limit = 100000000000;
+            if (storageLimitSlider.Value == 0) limit = 1000000000;
+            else if (storageLimitSlider.Value == 1) limit = 2000000000;
+            else if (storageLimitSlider.Value == 2) limit = 5000000000;
+            else if (storageLimitSlider.Value == 3) limit = 10000000000;
+            else if (storageLimitSlider.Value == 4) limit = 20000000000;
+            else if (storageLimitSlider.Value == 5) limit = 50000000000;
+            else if (storageLimitSlider.Value == 6) limit = 100000000000;
             else return available;
             return Math.Min(limit, available);
         }

@@ -36,13 +36,13 @@ namespace App.Forms
 
         protected override void WndProc(ref Message m)
         {
-            // Custom message registered elsewhere as ati. It shows a tray notification for 11000
+            // Custom message registered elsewhere as TrayNoticeMessage. It shows a tray notification for 11000
             // ms and, only when WParam is 1, also runs ForwardCommand(...), the same action that the
             // hotkey triggers. It returns without calling base.WndProc.
-            if (m.Msg == ati)
+            if (m.Msg == TrayNoticeMessage)
             {
-                App.Scheduling.E notification = new App.Scheduling.E();
-                notification.A(ali.ait, StringTable.ja(), Application.ProductName + StringTable.jB(), App.Scheduling.E.G.a, 11000u);
+                TrayNotice notification = new TrayNotice();
+                notification.Show(instance.trayIcon, StringTable.ja(), Application.ProductName + StringTable.jB(), TrayNotice.NoticeKind.a, 11000u);
                 if (m.WParam.ToInt32() == 1)
                 {
                     ForwardCommand(StringTable.jb());
@@ -50,12 +50,12 @@ namespace App.Forms
                 return;
             }
             // Either of these two messages ends the application. The message is answered with 1,
-            // and alr.bjj is set before shutdown so that OnFormClosing lets the form close instead
+            // and scheduler.AllowClose is set before shutdown so that OnFormClosing lets the form close instead
             // of hiding it.
-            if (m.Msg == atj || m.Msg == ath)
+            if (m.Msg == WM_QUERYENDSESSION || m.Msg == WM_ENDSESSION)
             {
                 m.Result = (IntPtr)1;
-                alr.bjj = true;
+                scheduler.AllowClose = true;
                 ShutdownApplication();
                 return;
             }
@@ -69,7 +69,7 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Orderly shutdown. It stops the node, writes the index objects and settings, closes avo
+        /// Orderly shutdown. It stops the node, writes the index objects and settings, closes clientWindow
         /// and exits. Any exception is only traced, so a failure part way through leaves the
         /// remaining steps undone and the application running.
         /// </summary>
@@ -83,33 +83,33 @@ namespace App.Forms
                 // the shutdown has begun.
                 global::A.A.aai = true;
 
-                ali.alr.bji = 2;
+                instance.scheduler.state = 2;
 
-                alk.e();
-                alk.E();
+                node.e();
+                node.E();
 
                 // The same five objects under the same names that InitializeMainWindow loads. They
                 // are written under the node ID, so a different ID at the next start would not
                 // find them.
-                localindex.index.A(StringTable.jc(), StringTable.jD(), alt, alk.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.jd(), alu, alk.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.jE(), alv, alk.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.je(), ali.alw, alk.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.hj(), ali.alx, alk.bek.nodeID, true);
+                localindex.index.A(StringTable.jc(), StringTable.jD(), alt, node.bek.nodeID, true);
+                localindex.index.A(StringTable.jc(), StringTable.jd(), alu, node.bek.nodeID, true);
+                localindex.index.A(StringTable.jc(), StringTable.jE(), alv, node.bek.nodeID, true);
+                localindex.index.A(StringTable.jc(), StringTable.je(), instance.crawlQueue, node.bek.nodeID, true);
+                localindex.index.A(StringTable.jc(), StringTable.hj(), instance.profile, node.bek.nodeID, true);
                 // Called only after all five objects are stored.
                 localindex.index.a();
-                aln.abh();
-                this.ait.Visible = false;
+                transport.abh();
+                this.trayIcon.Visible = false;
                 // Incremented before SaveSettings so the new count is written. LoadSettings reads
                 // it back without changing it.
-                alk.bek.shutdownCount++;
+                node.bek.shutdownCount++;
                 this.SaveSettings();
 
-                avo.Close ();
+                clientWindow.Close ();
 
                 // Uses the same handle and id 20 that RestoreWindow passes with its key arguments.
-                // Only done while aqb is checked.
-                if (aqb.Checked) A(this.Handle, 20);
+                // Only done while hotkeyBox is checked.
+                if (hotkeyBox.Checked) TryUnregisterHotKey(this.Handle, 20);
 
                 // Lets queued messages be handled before the message loop is told to exit.
                 System.Windows.Forms.Application.DoEvents();
@@ -137,16 +137,16 @@ namespace App.Forms
             catch
             {
             }
-            // Done on every restore while aqb is checked, with the same id 20 that
+            // Done on every restore while hotkeyBox is checked, with the same id 20 that
             // ShutdownApplication uses.
-            if (aqb.Checked) A(this.Handle, 20, zi.b, Keys.F);
+            if (hotkeyBox.Checked) TryRegisterHotKey(this.Handle, 20, zi.b, Keys.F);
 
         }
 
         #region overlayj
         private void OnSyncTick(object sender, EventArgs e)
         {
-            alr.e();
+            scheduler.Tick();
         }
 
         private void NoOpHandlerSix(object sender, EventArgs e)
@@ -159,26 +159,26 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Timer handler. The timer is stopped first, so the action runs once per start of aqk.
+        /// Timer handler. The timer is stopped first, so the action runs once per start of commandTimer.
         /// </summary>
         private void OnStopAndNotify(object sender, EventArgs e)
         {
-            aqk.Stop();
+            commandTimer.Stop();
             ForwardCommand(StringTable.jb());
         }
 
-        private void OnCommandC(object sender, EventArgs e)
+        private void OnResumeClicked(object sender, EventArgs e)
         {
-            alr.C();
+            scheduler.Resume();
         }
 
-        private void OnCommandB(object sender, EventArgs e)
+        private void OnPauseClicked(object sender, EventArgs e)
         {
-            alr.b();
+            scheduler.Pause();
         }
-        private void OnCommandD(object sender, EventArgs e)
+        private void OnRunNowClicked(object sender, EventArgs e)
         {
-            alr.d();
+            scheduler.RunNow();
         }
         #endregion
 
@@ -195,16 +195,16 @@ namespace App.Forms
                 Trace.WriteLine(DateTime.Now.ToString() + StringTable.jf());
                 // CreateSubKey opens the key if it already exists, so this creates it only on the
                 // first save.
-                RegistryKey key = Registry.CurrentUser.CreateSubKey(StringTable.jG() + aty);
-                key.SetValue(StringTable.jg(), awc);
-                key.SetValue(StringTable.jH(), aqa.SelectedIndex);
+                RegistryKey key = Registry.CurrentUser.CreateSubKey(StringTable.jG() + settingsKeyName);
+                key.SetValue(StringTable.jg(), dataDirectory);
+                key.SetValue(StringTable.jH(), updatePeriodList.SelectedIndex);
                 key.SetValue(StringTable.jh(), asq.SelectedIndex);
                 key.SetValue(StringTable.jI(), asv.SelectedIndex);
                 key.SetValue(StringTable.ji(), aru.Checked.ToString());
                 key.SetValue(StringTable.jJ(), asd.Checked.ToString());
                 key.SetValue(StringTable.jj(), asb.Checked.ToString());
                 key.SetValue(StringTable.jK(), atb.Checked.ToString());
-                key.SetValue(StringTable.jk(), amk.Checked.ToString());
+                key.SetValue(StringTable.jk(), autostartBox.Checked.ToString());
                 key.SetValue(StringTable.jL(), asi.Checked.ToString());
                 key.SetValue(StringTable.jl(), asm.Checked.ToString());
                 key.SetValue(StringTable.jM(), asl.Text);
@@ -217,7 +217,7 @@ namespace App.Forms
                 key.SetValue(StringTable.jp(), (int)asc.Value);
                 key.SetValue(StringTable.jQ(), (int)ash.Value);
                 key.SetValue(StringTable.jq(), (int)asg.Value);
-                key.SetValue(StringTable.jR(), aqb.Checked.ToString());
+                key.SetValue(StringTable.jR(), hotkeyBox.Checked.ToString());
                 key.SetValue(StringTable.jr(), apm.Checked.ToString());
                 key.SetValue(StringTable.jS(), asp.Checked.ToString());
                 key.SetValue(StringTable.js(), asn.Checked.ToString());
@@ -228,26 +228,26 @@ namespace App.Forms
                 key.SetValue(StringTable.Fm(), akw.Checked.ToString());
                 key.SetValue(StringTable.Fe(), alf.Checked.ToString());
                 key.SetValue(StringTable.jV(), aip.Checked.ToString());
-                // Written here, but LoadSettings always overwrites alr.bjg with StringEntry6
+                // Written here, but LoadSettings always overwrites scheduler.lastJob with StringEntry6
                 // rather than reading it back.
-                key.SetValue(StringTable.jv(), alr.bjg);
-                key.SetValue(StringTable.jW(), alr.bjd);
-                key.SetValue(StringTable.jw(), alr.bje);
+                key.SetValue(StringTable.jv(), scheduler.lastJob);
+                key.SetValue(StringTable.jW(), scheduler.updateCheckCount);
+                key.SetValue(StringTable.jw(), scheduler.refreshCount);
                 // Written in the invariant culture's date format, which LoadSettings parses back.
-                key.SetValue(StringTable.jX(), alr.bjn.ToString(CultureInfo.InvariantCulture));
-                key.SetValue(StringTable.jx(), alr.bjo.ToString(CultureInfo.InvariantCulture));
-                key.SetValue(StringTable.jY(), aln.aau);
-                key.SetValue(StringTable.jy(), aln.aav);
-                key.SetValue(StringTable.jZ(), aln.aaw);
+                key.SetValue(StringTable.jX(), scheduler.lastUpdateCheck.ToString(CultureInfo.InvariantCulture));
+                key.SetValue(StringTable.jx(), scheduler.lastRefresh.ToString(CultureInfo.InvariantCulture));
+                key.SetValue(StringTable.jY(), transport.aau);
+                key.SetValue(StringTable.jy(), transport.aav);
+                key.SetValue(StringTable.jZ(), transport.aaw);
                 // Only an ID of exactly 28 characters is stored. This is the same length
                 // LoadSettings requires before it accepts an ID.
-                if (alk.bek.nodeID.Length == 28)
+                if (node.bek.nodeID.Length == 28)
                 {
-                    key.SetValue(StringTable.jz(), alk.bek.nodeID);
-                    key.SetValue(StringTable.KA(), alk.bek.nodeIDSig);
+                    key.SetValue(StringTable.jz(), node.bek.nodeID);
+                    key.SetValue(StringTable.KA(), node.bek.nodeIDSig);
                 }
-                key.SetValue(StringTable.Ka(), aoh.Value);
-                key.SetValue(StringTable.KB(), aos.Value);
+                key.SetValue(StringTable.Ka(), storageLimitSlider.Value);
+                key.SetValue(StringTable.KB(), crawlPauseSlider.Value);
                 // Ratio stored as a whole percentage. The multiply is done in long before the
                 // divide, so atp=3 and atq=4 give 300/4 = 75. If atq is 0 the divide throws, and
                 // the rest of the save is skipped.
@@ -259,27 +259,27 @@ namespace App.Forms
                 key.SetValue(StringTable.KE(), alt.D);
                 key.SetValue(StringTable.Ke(), alt.ahl);
                 key.SetValue(StringTable.KF(), alt.ahm);
-                if (!string.IsNullOrEmpty(alk.bek.externalIP))
+                if (!string.IsNullOrEmpty(node.bek.externalIP))
                 {
-                    key.SetValue(StringTable.Kf(), alk.bek.externalIP);
+                    key.SetValue(StringTable.Kf(), node.bek.externalIP);
                 }
-                key.SetValue(StringTable.KG(), alk.bek.isDynamic.ToString());
-                key.SetValue(StringTable.Kg(), alk.bek.installDate.ToString());
-                key.SetValue(StringTable.KH(), alk.bek.startDate.ToString());
-                key.SetValue(StringTable.Kh(), alk.bek.startCount);
-                key.SetValue(StringTable.KI(), alk.bek.shutdownCount);
-                key.SetValue(StringTable.Ki(), alk.bek.isUpnp.ToString());
-                key.SetValue(StringTable.KJ(), alk.bek.full.ToString());
-                key.SetValue(StringTable.Kj(), alk.bek.nat.ToString());
+                key.SetValue(StringTable.KG(), node.bek.isDynamic.ToString());
+                key.SetValue(StringTable.Kg(), node.bek.installDate.ToString());
+                key.SetValue(StringTable.KH(), node.bek.startDate.ToString());
+                key.SetValue(StringTable.Kh(), node.bek.startCount);
+                key.SetValue(StringTable.KI(), node.bek.shutdownCount);
+                key.SetValue(StringTable.Ki(), node.bek.isUpnp.ToString());
+                key.SetValue(StringTable.KJ(), node.bek.full.ToString());
+                key.SetValue(StringTable.Kj(), node.bek.nat.ToString());
                 // The stored uptime is the earlier total plus the minutes since startDate, clamped
                 // at zero. For example, 120 stored minutes plus 45 minutes running gives 165. The
                 // result is truncated to whole minutes.
-                key.SetValue(StringTable.KK(), (int)atc.Add(TimeSpan.FromMinutes(Math.Max(0d, DateTime.UtcNow.Subtract(ali.alk.bek.startDate).TotalMinutes))).TotalMinutes);
-                key.SetValue(StringTable.Kk(), ali.alk.bek.mode);
-                key.SetValue(StringTable.StringEntry202(), alk.bek.active.ToString());
-                key.SetValue(StringTable.KL(), alk.bek.region);
-                key.SetValue(StringTable.Kl(), alk.bek.alias);
-                key.SetValue(StringTable.KM(), alk.bek.team);
+                key.SetValue(StringTable.KK(), (int)storedUptime.Add(TimeSpan.FromMinutes(Math.Max(0d, DateTime.UtcNow.Subtract(instance.node.bek.startDate).TotalMinutes))).TotalMinutes);
+                key.SetValue(StringTable.Kk(), instance.node.bek.mode);
+                key.SetValue(StringTable.StringEntry202(), node.bek.active.ToString());
+                key.SetValue(StringTable.KL(), node.bek.region);
+                key.SetValue(StringTable.Kl(), node.bek.alias);
+                key.SetValue(StringTable.KM(), node.bek.team);
                 key.Close();
             }
             catch (Exception exc)
@@ -289,7 +289,7 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Restores the options and node identity. It must run after alk, aln and alr exist,
+        /// Restores the options and node identity. It must run after node, transport and scheduler exist,
         /// because it writes into them. It also decides the node ID under which the index objects
         /// are loaded.
         /// </summary>
@@ -297,22 +297,22 @@ namespace App.Forms
         {
             try
             {
-                RegistryKey key = Registry.CurrentUser.CreateSubKey(StringTable.jG() + aty);
+                RegistryKey key = Registry.CurrentUser.CreateSubKey(StringTable.jG() + settingsKeyName);
                 // Missing values fall back to the defaults given here. The (int) casts need DWORD
                 // values, so a value of another kind throws and the outer catch skips everything
                 // after it.
-                awc = key.GetValue(StringTable.jg(), StringTable.StringEntry6()).ToString();
+                dataDirectory = key.GetValue(StringTable.jg(), StringTable.StringEntry6()).ToString();
                 int selectedIndex = (int)key.GetValue(StringTable.jH(), 0);
                 // Indexes above 2 are reset to 0. Negative values are not reset here.
                 if (selectedIndex > 2)
                 {
                     selectedIndex = 0;
                 }
-                aqa.SelectedIndex = selectedIndex;
+                updatePeriodList.SelectedIndex = selectedIndex;
                 asq.SelectedIndex = (int)key.GetValue(StringTable.jh(), 0);
                 asv.SelectedIndex = (int)key.GetValue(StringTable.jI(), 0);
                 atb.Checked = bool.Parse((string)key.GetValue(StringTable.jK(), StringTable.StringEntry238()));
-                amk.Checked = bool.Parse((string)key.GetValue(StringTable.jk(), StringTable.StringEntry238()));
+                autostartBox.Checked = bool.Parse((string)key.GetValue(StringTable.jk(), StringTable.StringEntry238()));
                 asi.Checked = bool.Parse((string)key.GetValue(StringTable.jL(), StringTable.StringEntry238()));
                 asm.Checked = bool.Parse((string)key.GetValue(StringTable.jl(), StringTable.KN()));
                 asl.Text = key.GetValue(StringTable.jM(), StringTable.StringEntry22()).ToString();
@@ -329,32 +329,32 @@ namespace App.Forms
                 apm.Checked = bool.Parse((string)key.GetValue(StringTable.jr(), StringTable.KN()));
                 aru.Checked = bool.Parse((string)key.GetValue(StringTable.ji(), StringTable.StringEntry238()));
                 asd.Checked = bool.Parse((string)key.GetValue(StringTable.jJ(), StringTable.StringEntry238()));
-                aqb.Checked = bool.Parse((string)key.GetValue(StringTable.jR(), StringTable.StringEntry238()));
+                hotkeyBox.Checked = bool.Parse((string)key.GetValue(StringTable.jR(), StringTable.StringEntry238()));
                 asp.Checked = bool.Parse((string)key.GetValue(StringTable.jS(), StringTable.StringEntry238()));
                 asn.Checked = bool.Parse((string)key.GetValue(StringTable.js(), StringTable.StringEntry238()));
                 aso.Checked = bool.Parse((string)key.GetValue(StringTable.jT(), StringTable.StringEntry238()));
                 asf.Checked = bool.Parse((string)key.GetValue(StringTable.jt(), StringTable.StringEntry238()));
-                aoh.Value = (int)key.GetValue(StringTable.Ka(), 3);
+                storageLimitSlider.Value = (int)key.GetValue(StringTable.Ka(), 3);
                 amj.Checked = bool.Parse((string)key.GetValue(StringTable.jU(), StringTable.StringEntry238()));
                 ami.Checked = bool.Parse((string)key.GetValue(StringTable.ju(), StringTable.KN()));
                 akw.Checked = bool.Parse((string)key.GetValue(StringTable.Fm(), StringTable.StringEntry238()));
                 alf.Checked = bool.Parse((string)key.GetValue(StringTable.Fe(), StringTable.StringEntry238()));
                 aip.Checked = bool.Parse((string)key.GetValue(StringTable.jV(), StringTable.StringEntry238()));
                 // Always reset at start. The value saved by SaveSettings is not read back.
-                alr.bjg = StringTable.StringEntry6();
-                alr.bjd = (int)key.GetValue(StringTable.jW(), 0);
-                alr.bje = (int)key.GetValue(StringTable.jw(), 0);
+                scheduler.lastJob = StringTable.StringEntry6();
+                scheduler.updateCheckCount = (int)key.GetValue(StringTable.jW(), 0);
+                scheduler.refreshCount = (int)key.GetValue(StringTable.jw(), 0);
                 // When the value is missing, it falls back to the string form of FromFileTime(0),
                 // which goes through the same Parse step.
-                alr.bjn = DateTime.Parse(key.GetValue(StringTable.jX(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
-                alr.bjo = DateTime.Parse(key.GetValue(StringTable.jx(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
-                aln.aau = key.GetValue(StringTable.jY(), StringTable.StringEntry0()).ToString();
-                aln.aav = key.GetValue(StringTable.jy(), StringTable.StringEntry1()).ToString();
-                aln.aaw = key.GetValue(StringTable.jZ(), Application.CurrentCulture.Name.ToLower()).ToString();
-                alk.bek.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
-                alk.bek.nodeIDBits = alk.B(alk.bek.nodeID);
-                alk.bek.nodeIDSig = key.GetValue(StringTable.KA(), StringTable.StringEntry6()).ToString();
-                aos.Value = (int)key.GetValue(StringTable.KB(), 0);
+                scheduler.lastUpdateCheck = DateTime.Parse(key.GetValue(StringTable.jX(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
+                scheduler.lastRefresh = DateTime.Parse(key.GetValue(StringTable.jx(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
+                transport.aau = key.GetValue(StringTable.jY(), StringTable.StringEntry0()).ToString();
+                transport.aav = key.GetValue(StringTable.jy(), StringTable.StringEntry1()).ToString();
+                transport.aaw = key.GetValue(StringTable.jZ(), Application.CurrentCulture.Name.ToLower()).ToString();
+                node.bek.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
+                node.bek.nodeIDBits = node.B(node.bek.nodeID);
+                node.bek.nodeIDSig = key.GetValue(StringTable.KA(), StringTable.StringEntry6()).ToString();
+                crawlPauseSlider.Value = (int)key.GetValue(StringTable.KB(), 0);
                 atl = (int)key.GetValue(StringTable.Kc(), 0);
                 atm = (int)key.GetValue(StringTable.KD(), 0);
                 atn = (int)key.GetValue(StringTable.Kd(), 0);
@@ -363,53 +363,53 @@ namespace App.Forms
                 atu = (int)key.GetValue(StringTable.KE(), 0);
                 atv = long.Parse((string)key.GetValue(StringTable.Ke(), StringTable.eV()));
                 atw = long.Parse((string)key.GetValue(StringTable.KF(), StringTable.eV()));
-                alk.bek.lastExternalIP = key.GetValue(StringTable.Kf(), StringTable.StringEntry6()).ToString();
-                alk.bek.isDynamic = bool.Parse((string)key.GetValue(StringTable.KG(), StringTable.KN()));
+                node.bek.lastExternalIP = key.GetValue(StringTable.Kf(), StringTable.StringEntry6()).ToString();
+                node.bek.isDynamic = bool.Parse((string)key.GetValue(StringTable.KG(), StringTable.KN()));
                 // Inner try block. A bad value among these fields is only traced, and the node-ID
                 // checks below still run.
                 try
                 {
                     // The date is written back at once. The first start therefore keeps its
                     // install date even if the application never reaches a normal shutdown.
-                    alk.bek.installDate = DateTime.Parse(key.GetValue(StringTable.Kg(), DateTime.Now.ToUniversalTime()).ToString());
-                    key.SetValue(StringTable.Kg(), alk.bek.installDate.ToString());
-                    alk.bek.startCount = long.Parse((string)key.GetValue(StringTable.Kh(), StringTable.eV()));
+                    node.bek.installDate = DateTime.Parse(key.GetValue(StringTable.Kg(), DateTime.Now.ToUniversalTime()).ToString());
+                    key.SetValue(StringTable.Kg(), node.bek.installDate.ToString());
+                    node.bek.startCount = long.Parse((string)key.GetValue(StringTable.Kh(), StringTable.eV()));
                     // Counted and stored at start. shutdownCount is counted only at shutdown, so
                     // comparing the two shows how many runs did not end normally.
-                    alk.bek.startCount++;
-                    key.SetValue(StringTable.Kh(), alk.bek.startCount);
-                    alk.bek.shutdownCount = long.Parse((string)key.GetValue(StringTable.KI(), StringTable.eV()));
+                    node.bek.startCount++;
+                    key.SetValue(StringTable.Kh(), node.bek.startCount);
+                    node.bek.shutdownCount = long.Parse((string)key.GetValue(StringTable.KI(), StringTable.eV()));
                     // A zero value leaves bek.vendor unchanged. InitializeMainWindow later sets
                     // bek.vendor to 0 in any case.
                     int vendor = (int)key.GetValue(StringTable.Kn(), 0);
                     if (vendor != 0)
                     {
-                        alk.bek.vendor = vendor;
+                        node.bek.vendor = vendor;
                     }
-                    alk.bek.isUpnp = bool.Parse((string)key.GetValue(StringTable.Ki(), StringTable.KN()));
-                    alk.bek.full = bool.Parse((string)key.GetValue(StringTable.KJ(), StringTable.KN()));
-                    alk.bek.nat = bool.Parse((string)key.GetValue(StringTable.Kj(), StringTable.StringEntry238()));
+                    node.bek.isUpnp = bool.Parse((string)key.GetValue(StringTable.Ki(), StringTable.KN()));
+                    node.bek.full = bool.Parse((string)key.GetValue(StringTable.KJ(), StringTable.KN()));
+                    node.bek.nat = bool.Parse((string)key.GetValue(StringTable.Kj(), StringTable.StringEntry238()));
                     // Negative stored minutes are clamped to 0. This total is the base that
                     // SaveSettings adds the current session to.
-                    atc = TimeSpan.FromMinutes(Math.Max((int)key.GetValue(StringTable.KK(), 0), 0));
-                    alk.bek.uptimeSum = atc;
-                    global::A.A.abh(alk.bek);
-                    alk.bek.mode = (string)key.GetValue(StringTable.Kk(), StringTable.StringEntry213());
+                    storedUptime = TimeSpan.FromMinutes(Math.Max((int)key.GetValue(StringTable.KK(), 0), 0));
+                    node.bek.uptimeSum = storedUptime;
+                    global::A.A.abh(node.bek);
+                    node.bek.mode = (string)key.GetValue(StringTable.Kk(), StringTable.StringEntry213());
                     // The stored mode is handed to n.C, and the in-memory mode is then reset to
                     // StringEntry213.
-                    global::App.Forms.n.C(ali.alk.bek.mode);
-                    ali.alk.bek.mode = StringTable.StringEntry213();
-                    alk.bek.region = key.GetValue(StringTable.KL(), RegionInfo.CurrentRegion.TwoLetterISORegionName).ToString();
-                    alk.bek.alias = key.GetValue(StringTable.Kl(), StringTable.StringEntry6()).ToString();
+                    global::App.Forms.n.C(instance.node.bek.mode);
+                    instance.node.bek.mode = StringTable.StringEntry213();
+                    node.bek.region = key.GetValue(StringTable.KL(), RegionInfo.CurrentRegion.TwoLetterISORegionName).ToString();
+                    node.bek.alias = key.GetValue(StringTable.Kl(), StringTable.StringEntry6()).ToString();
                     // Alias and team are cut to at most 16 characters.
-                    if (alk.bek.alias.Length > 16)
+                    if (node.bek.alias.Length > 16)
                     {
-                        alk.bek.alias = alk.bek.alias.Substring(0, 16);
+                        node.bek.alias = node.bek.alias.Substring(0, 16);
                     }
-                    alk.bek.team = key.GetValue(StringTable.KM(), StringTable.StringEntry6()).ToString();
-                    if (alk.bek.team.Length > 16)
+                    node.bek.team = key.GetValue(StringTable.KM(), StringTable.StringEntry6()).ToString();
+                    if (node.bek.team.Length > 16)
                     {
-                        alk.bek.team = alk.bek.team.Substring(0, 16);
+                        node.bek.team = node.bek.team.Substring(0, 16);
                     }
                 }
                 catch (Exception exc)
@@ -417,36 +417,36 @@ namespace App.Forms
                     Trace.WriteLine(DateTime.Now.ToString() + StringTable.KO() + exc.Message);
                 }
                 key.Close();
-                // When a signature was stored, the ID is passed through alk.C, and its signature
+                // When a signature was stored, the ID is passed through node.C, and its signature
                 // and bits are recomputed from the result.
-                if (alk.bek.nodeIDSig != StringTable.StringEntry6())
+                if (node.bek.nodeIDSig != StringTable.StringEntry6())
                 {
-                    alk.bek.nodeID = alk.C(alk.bek.nodeID);
-                    alk.bek.nodeIDSig = alk.b(alk.bek.nodeID);
-                    alk.bek.nodeIDBits = alk.B(alk.bek.nodeID);
+                    node.bek.nodeID = node.C(node.bek.nodeID);
+                    node.bek.nodeIDSig = node.b(node.bek.nodeID);
+                    node.bek.nodeIDBits = node.B(node.bek.nodeID);
                 }
                 // Fallback for an ID without the required 28 characters. First the machine-wide
                 // key is tried, and its failure, for example a missing key, is ignored. Then a new
-                // ID is made with alk.C.
-                if (alk.bek.nodeID.Length != 28)
+                // ID is made with node.C.
+                if (node.bek.nodeID.Length != 28)
                 {
                     try
                     {
-                        key = Registry.LocalMachine.OpenSubKey(StringTable.jG() + aty);
-                        alk.bek.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
+                        key = Registry.LocalMachine.OpenSubKey(StringTable.jG() + settingsKeyName);
+                        node.bek.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
                         key.Close();
                     }
                     catch
                     {
                     }
-                    if (alk.bek.nodeID.Length != 28)
+                    if (node.bek.nodeID.Length != 28)
                     {
-                        alk.bek.nodeID = alk.C(StringTable.StringEntry6());
-                        alk.bek.nodeIDSig = alk.b(alk.bek.nodeID);
+                        node.bek.nodeID = node.C(StringTable.StringEntry6());
+                        node.bek.nodeIDSig = node.b(node.bek.nodeID);
                     }
                     // Bits are recomputed from whichever ID was kept, so nodeIDBits always matches
                     // the final nodeID.
-                    alk.bek.nodeIDBits = alk.B(alk.bek.nodeID);
+                    node.bek.nodeIDBits = node.B(node.bek.nodeID);
                 }
             }
             catch (Exception exc)
@@ -456,8 +456,8 @@ namespace App.Forms
         }
 
         /// <summary>
-        /// Called before alk is created, which is why alk is checked for null. If alk is null, the
-        /// alk.bek.nat read in the tooltip throws, and the empty catch ends the method at that
+        /// Called before node is created, which is why node is checked for null. If node is null, the
+        /// node.bek.nat read in the tooltip throws, and the empty catch ends the method at that
         /// point.
         /// </summary>
         public void RefreshNetworkAddresses()
@@ -465,37 +465,37 @@ namespace App.Forms
             try
             {
                 IPAddress[] addresses = Dns.Resolve(Dns.GetHostName()).AddressList;
-                auu = StringTable.StringEntry6();
-                aun = global::A.A.D();
+                allAddresses = StringTable.StringEntry6();
+                internalAddress = global::A.A.D();
                 foreach (IPAddress address in addresses)
                 {
                     // The first resolved address is used only when A.D() returned StringEntry6.
-                    // auu collects all addresses, each followed by StringEntry62.
-                    if (aun == StringTable.StringEntry6())
+                    // allAddresses collects all addresses, each followed by StringEntry62.
+                    if (internalAddress == StringTable.StringEntry6())
                     {
-                        aun = address.ToString();
+                        internalAddress = address.ToString();
                     }
-                    auu = auu + address.ToString() + StringTable.StringEntry62();
+                    allAddresses = allAddresses + address.ToString() + StringTable.StringEntry62();
                 }
-                if (alk != null)
+                if (node != null)
                 {
-                    alk.bek.internalIP = aun;
+                    node.bek.internalIP = internalAddress;
                 }
-                amm.Text = aun;
-                if (alk != null)
+                internalAddressLabel.Text = internalAddress;
+                if (node != null)
                 {
-                    ali.aV.Text = alk.bek.externalPort.ToString();
+                    instance.externalPortLabel.Text = node.bek.externalPort.ToString();
                 }
                 if (global::A.A.a())
                 {
-                    // Runs only when A.a() is true. nat is the negation of A.D(aun).
-                    alk.bek.nat = !global::A.A.D(aun);
-                    if (!alk.bek.nat && auq == StringTable.StringEntry6())
+                    // Runs only when A.a() is true. nat is the negation of A.D(internalAddress).
+                    node.bek.nat = !global::A.A.D(internalAddress);
+                    if (!node.bek.nat && auq == StringTable.StringEntry6())
                     {
-                        global::App.Forms.n.c(aun);
+                        global::App.Forms.n.c(internalAddress);
                     }
                 }
-                ase.SetToolTip(aY, StringTable.KP() + alk.bek.nat.ToString() + StringTable.Kp() + global::A.A.a().ToString());
+                toolTip.SetToolTip(natLabel, StringTable.KP() + node.bek.nat.ToString() + StringTable.Kp() + global::A.A.a().ToString());
             }
             catch
             {
@@ -516,39 +516,39 @@ namespace App.Forms
             {
                 // Only the first command-line argument is inspected, both here and in the check at
                 // the end.
-                if (atd.Length > 0 && atd.GetValue(0).ToString().IndexOf(StringTable.jb()) != -1)
+                if (arguments.Length > 0 && arguments.GetValue(0).ToString().IndexOf(StringTable.jb()) != -1)
                 {
                     overlay.dht.bfk = true;
                 }
-                if (atd.Length > 0 && atd.GetValue(0).ToString().IndexOf(StringTable.KQ()) != -1)
+                if (arguments.Length > 0 && arguments.GetValue(0).ToString().IndexOf(StringTable.KQ()) != -1)
                 {
                     Trace.Listeners.Add(new TextWriterTraceListener(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.Kq()));
                 }
                 Trace.AutoFlush = true;
                 Trace.WriteLine(DateTime.Now.ToString() + StringTable.KR());
-                ait.Text = Application.ProductName;
+                trayIcon.Text = Application.ProductName;
                 apm.Text = Application.ProductName + StringTable.Kr();
                 ane.Text = Application.ProductName + StringTable.KS();
-                ait.Visible = true;
+                trayIcon.Visible = true;
                 this.Text = StringTable.StringEntry131();
-                akv.TabPages.Remove(aiy);
-                akv.TabPages.Remove(aja);
-                akv.TabPages.Remove(aiz);
-                akv.TabPages.Remove(ajc);
-                akv.TabPages.Remove(ajd);
+                tabs.TabPages.Remove(aiy);
+                tabs.TabPages.Remove(aja);
+                tabs.TabPages.Remove(aiz);
+                tabs.TabPages.Remove(ajc);
+                tabs.TabPages.Remove(ajd);
                 art.Visible = false;
                 arv.Visible = false;
-                akv.TabPages.Remove(aqn);
-                akv.TabPages.Remove(ajb);
-                akv.ResumeLayout(false);
+                tabs.TabPages.Remove(aqn);
+                tabs.TabPages.Remove(ajb);
+                tabs.ResumeLayout(false);
                 // Cross-thread checks are turned off for every control, so other threads can write
                 // to controls directly.
                 Control.CheckForIllegalCrossThreadCalls = false;
-                // Runs while alk is still null, so the internal IP is assigned again further down.
+                // Runs while node is still null, so the internal IP is assigned again further down.
                 RefreshNetworkAddresses();
 
                 CultureInfo culture = Application.CurrentCulture;
-                air.Text = string.Concat(new object[]
+                cultureLabel.Text = string.Concat(new object[]
                 {
                     culture.DisplayName,
                     StringTable.StringEntry62(),
@@ -568,16 +568,16 @@ namespace App.Forms
 
                 Application.AddMessageFilter(this);
                 alm = new M();
-                aln = new global::A.A();
-                alk = new overlay.dht();
-                alo = new N();
-                alp = new localindex.index();
-                alr = new App.Scheduling.S();
-                alq = new App.Scheduling.FeedReader();
+                transport = new global::A.A();
+                node = new overlay.dht();
+                urlText = new N();
+                localIndex = new localindex.index();
+                scheduler = new App.Scheduling.Scheduler();
+                feedReader = new App.Scheduling.FeedReader();
                 all = new global::A.N();
                 arr = new u();
-                als = new n();
-                avg = this.GetAvailableLanguages();
+                contentFilter = new n();
+                languages = this.GetAvailableLanguages();
                 // Word data and index set-up come before LoadSettings. The stored objects are
                 // loaded only after LoadSettings, because they are read under the loaded node ID.
                 WordNormalizer.LoadKnownWords();
@@ -593,19 +593,19 @@ namespace App.Forms
                 alt = new localindex.index.W();
                 // A stored object that is missing or cannot be read comes back as null and is
                 // replaced by a new, empty one. The same applies to each of the loads below.
-                alt = (localindex.index.W)localindex.index.a(StringTable.jc(), StringTable.jD(), alt, alk.bek.nodeID, true);
+                alt = (localindex.index.W)localindex.index.a(StringTable.jc(), StringTable.jD(), alt, node.bek.nodeID, true);
                 if (alt == null)
                 {
                     alt = new localindex.index.W();
                 }
                 alu = new localindex.index.WordListObject();
-                alu = (localindex.index.WordListObject)localindex.index.a(StringTable.jc(), StringTable.jd(), alu, alk.bek.nodeID, true);
+                alu = (localindex.index.WordListObject)localindex.index.a(StringTable.jc(), StringTable.jd(), alu, node.bek.nodeID, true);
                 if (alu == null)
                 {
                     alu = new localindex.index.WordListObject();
                 }
                 alv = new localindex.index.WordListObject();
-                alv = (localindex.index.WordListObject)localindex.index.a(StringTable.jc(), StringTable.jE(), alv, alk.bek.nodeID, true);
+                alv = (localindex.index.WordListObject)localindex.index.a(StringTable.jc(), StringTable.jE(), alv, node.bek.nodeID, true);
                 if (alv == null)
                 {
                     alv = new localindex.index.WordListObject();
@@ -624,42 +624,42 @@ namespace App.Forms
                 {
                     alt.ahm = atw;
                 }
-                ali.anj.Text = ali.alu.wordList.Count.ToString();
-                ali.ann.Text = ali.alv.wordList.Count.ToString();
-                ali.apt.Text = ali.alt.ahl.ToString(StringTable.KT());
-                ali.BF.Text = ali.alt.ahm.ToString(StringTable.KT());
+                instance.anj.Text = instance.alu.wordList.Count.ToString();
+                instance.ann.Text = instance.alv.wordList.Count.ToString();
+                instance.apt.Text = instance.alt.ahl.ToString(StringTable.KT());
+                instance.BF.Text = instance.alt.ahm.ToString(StringTable.KT());
 
-                alw = new localindex.index.CrawlQueueObject();
-                alw = (localindex.index.CrawlQueueObject)localindex.index.a(StringTable.jc(), StringTable.je(), alw, alk.bek.nodeID, true);
-                if (alw == null)
+                crawlQueue = new localindex.index.CrawlQueueObject();
+                crawlQueue = (localindex.index.CrawlQueueObject)localindex.index.a(StringTable.jc(), StringTable.je(), crawlQueue, node.bek.nodeID, true);
+                if (crawlQueue == null)
                 {
-                    alw = new localindex.index.CrawlQueueObject();
+                    crawlQueue = new localindex.index.CrawlQueueObject();
                 }
-                aps.Text = alw.links.Count.ToString();
+                crawlQueueCountLabel.Text = crawlQueue.links.Count.ToString();
                 // At most the first five crawl-queue links are listed. A shorter queue lists all
                 // of its links.
                 for (int i = 0; i < 5; i++)
                 {
-                    if (i < alw.links.Count)
+                    if (i < crawlQueue.links.Count)
                     {
-                        apr.Items.Add(ali.alo.B(alw.links[i].url));
+                        crawlQueueList.Items.Add(instance.urlText.B(crawlQueue.links[i].url));
                     }
                 }
-                alx = new localindex.index.ProfileObject();
-                alx = (localindex.index.ProfileObject)localindex.index.a(StringTable.jc(), StringTable.hj(), alx, alk.bek.nodeID, true);
-                if (alx == null)
+                profile = new localindex.index.ProfileObject();
+                profile = (localindex.index.ProfileObject)localindex.index.a(StringTable.jc(), StringTable.hj(), profile, node.bek.nodeID, true);
+                if (profile == null)
                 {
-                    alx = new localindex.index.ProfileObject();
+                    profile = new localindex.index.ProfileObject();
                 }
 
                 // Overrides any vendor value read by LoadSettings.
-                alk.bek.vendor = 0;
-                alk.bek.tested = 2;
-                alk.bek.programVersion = Application.ProductVersion.ToString();
-                alk.bek.wordCountDht = alt.b;
-                alk.bek.docCountCrawler = alt.ahl;
-                alk.bek.searchCountDht = alt.E;
-                this.o();
+                node.bek.vendor = 0;
+                node.bek.tested = 2;
+                node.bek.programVersion = Application.ProductVersion.ToString();
+                node.bek.wordCountDht = alt.b;
+                node.bek.docCountCrawler = alt.ahl;
+                node.bek.searchCountDht = alt.E;
+                this.StartIndexLoop();
 
                 // Only these revisions get an extra label. Any other revision shows the version
                 // alone.
@@ -689,81 +689,81 @@ namespace App.Forms
                 {
                     frameworkLabel = StringTable.Kv();
                 }
-                ams.Text = StringTable.KW() + Environment.Version.ToString() + StringTable.StringEntry62() + frameworkLabel;
+                this.frameworkLabel.Text = StringTable.KW() + Environment.Version.ToString() + StringTable.StringEntry62() + frameworkLabel;
 
                 AssemblyDescriptionAttribute descriptionAttribute = (AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyDescriptionAttribute));
                 AssemblyCopyrightAttribute copyrightAttribute = (AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyCopyrightAttribute));
                 string description = descriptionAttribute.Description;
                 string copyright = copyrightAttribute.Copyright;
-                amu.Text = Application.ProductName;
-                amt.Text = Application.ProductVersion + StringTable.Kw();
-                amv.Text = copyright;
-                amy.Text = description;
+                productLabel.Text = Application.ProductName;
+                versionLabel.Text = Application.ProductVersion + StringTable.Kw();
+                copyrightLabel.Text = copyright;
+                descriptionLabel.Text = description;
                 // The first link is replaced by one that covers the whole label text.
-                ana.Links.Remove(ana.Links[0]);
-                ana.Links.Add(0, ana.Text.Length, StringTable.KX());
-                amq.Text = alk.bek.nodeID;
+                linkLabel.Links.Remove(linkLabel.Links[0]);
+                linkLabel.Links.Add(0, linkLabel.Text.Length, StringTable.KX());
+                nodeIdLabel.Text = node.bek.nodeID;
 
-                aln.zy = new FileInfo(g());
-                aln.abh(ref aui, ref auj, ref auk, ref aul, ref aum);
-                amg.Text = aui.ToString();
-                alk.bek.internalPort = aui;
-                alk.bek.internalIP = aun;
+                transport.zy = new FileInfo(GetPortFilePath());
+                transport.abh(ref nodePort, ref auj, ref clientPort, ref aul, ref aum);
+                nodePortLabel.Text = nodePort.ToString();
+                node.bek.internalPort = nodePort;
+                node.bek.internalIP = internalAddress;
                 // External port is set to the internal port only when A.D accepts the internal IP.
-                if (global::A.A.D(alk.bek.internalIP))
+                if (global::A.A.D(node.bek.internalIP))
                 {
-                    alk.bek.externalPort = aui;
+                    node.bek.externalPort = nodePort;
                 }
 
                 if (Socket.OSSupportsIPv6)
                 {
                     try
                     {
-                        auo = global::A.A.C().ToString();
+                        ipv6Address = global::A.A.C().ToString();
                         // The hex digit at index 17 of the IPv6 text is read as flags. Bit 8 is
                         // tested last, so it wins over bit 4. If the string is too short or not
-                        // hex, an exception is thrown, and its message goes to aup.
-                        uint scopeFlags = Convert.ToUInt32(auo.Substring(17, 1), 16);
-                        aus = StringTable.Kx();
+                        // hex, an exception is thrown, and its message goes to ipv6Error.
+                        uint scopeFlags = Convert.ToUInt32(ipv6Address.Substring(17, 1), 16);
+                        ipv6Scope = StringTable.Kx();
                         if ((scopeFlags & 4u) > 0u)
                         {
-                            aus = StringTable.KY();
+                            ipv6Scope = StringTable.KY();
                         }
                         if ((scopeFlags & 8u) > 0u)
                         {
-                            aus = StringTable.Ky();
+                            ipv6Scope = StringTable.Ky();
                         }
                     }
                     catch (Exception exc)
                     {
-                        aup = exc.Message;
+                        ipv6Error = exc.Message;
                     }
                 }
                 else
                 {
-                    aup = StringTable.StringEntry260();
+                    ipv6Error = StringTable.StringEntry260();
                 }
-                // IPv6 is reported whenever auo differs from StringEntry6, including when the
-                // scope test above failed after auo was set.
-                alk.bek.ip6 = auo != StringTable.StringEntry6();
-                aoz.Text = J();
+                // IPv6 is reported whenever ipv6Address differs from StringEntry6, including when the
+                // scope test above failed after ipv6Address was set.
+                node.bek.ip6 = ipv6Address != StringTable.StringEntry6();
+                ipv6Label.Text = GetIpv6Text();
                 // A port of 0 means no g instance is created.
-                if (aui != 0)
+                if (nodePort != 0)
                 {
-                    alj = new global::A.g();
+                    receiver = new global::A.g();
                 }
-                aje.Enabled = true;
+                startButton.Enabled = true;
 
                 // The command-line argument is acted on only when the downloaded reply contains
                 // the Kz marker. A failed request counts as not confirmed.
-                if (atd.Length > 0)
+                if (arguments.Length > 0)
                 {
                     bool confirmed = false;
                     try
                     {
                         using (WebClient client = new WebClient())
                         {
-                            confirmed = client.DownloadString(StringTable.StringEntry340() + aur + StringTable.StringEntry58() + auk.ToString() + StringTable.KZ()).Contains(StringTable.Kz());
+                            confirmed = client.DownloadString(StringTable.StringEntry340() + clientHost + StringTable.StringEntry58() + clientPort.ToString() + StringTable.KZ()).Contains(StringTable.Kz());
                         }
                     }
                     catch
@@ -771,7 +771,7 @@ namespace App.Forms
                     }
                     if (confirmed)
                     {
-                        string argument = atd.GetValue(0).ToString();
+                        string argument = arguments.GetValue(0).ToString();
                         if (argument.IndexOf(StringTable.Fb()) != -1)
                         {
                             ForwardCommand(argument.Replace(StringTable.Fb(), StringTable.StringEntry6()));
@@ -790,7 +790,7 @@ namespace App.Forms
                 payload = new byte[1];
                 try
                 {
-                    ali.aln.abh(payload, StringTable.StringEntry22(), aui, (byte)2);
+                    instance.transport.abh(payload, StringTable.StringEntry22(), nodePort, (byte)2);
                 }
                 catch
                 {
@@ -804,11 +804,11 @@ namespace App.Forms
 
         /// <summary>
         /// Closing only hides the window to the tray. It really closes only after
-        /// ShutdownApplication has set alr.bjj.
+        /// ShutdownApplication has set scheduler.AllowClose.
         /// </summary>
         private void OnFormClosing(object sender, CancelEventArgs e)
         {
-            if (!ali.alr.bjj)
+            if (!instance.scheduler.AllowClose)
             {
                 WindowState = FormWindowState.Minimized;
                 this.Hide();
@@ -836,7 +836,7 @@ namespace App.Forms
         {
             try
             {
-                if (amk.Checked)
+                if (autostartBox.Checked)
                 {
                     if (!HasAutostartEntry())
                     {

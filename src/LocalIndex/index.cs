@@ -243,12 +243,12 @@ namespace localindex
                 KeywordIndexer.IndexDocument(doc, doc.content, tokens, ref entries, 3, 5, 2, " ", 1d, types.typText, true, false, false);
                 foreach (KeywordsetObject entry in entries)
                 {
-                    KeywordRecord record = (KeywordRecord)a(StringTable.eJ(), MainForm.ali.alk.c(entry.term), new KeywordRecord(), StringTable.StringEntry6(), true) ?? new KeywordRecord();
+                    KeywordRecord record = (KeywordRecord)a(StringTable.eJ(), MainForm.instance.node.c(entry.term), new KeywordRecord(), StringTable.StringEntry6(), true) ?? new KeywordRecord();
                     record.ocl += entry.count;
-                    A(StringTable.eJ(), MainForm.ali.alk.c(entry.term), record, StringTable.StringEntry6(), true);
+                    A(StringTable.eJ(), MainForm.instance.node.c(entry.term), record, StringTable.StringEntry6(), true);
                 }
-                MainForm.ali.alt.ahl++;
-                MainForm.ali.alt.b += entries.Count;
+                MainForm.instance.alt.ahl++;
+                MainForm.instance.alt.b += entries.Count;
                 Thread.Sleep(afc);
             }
             catch (Exception exc)

@@ -206,8 +206,8 @@ namespace A
 
         public g()
         {
-            transport = MainForm.ali.aln;
-            node = MainForm.ali.alk;
+            transport = MainForm.instance.transport;
+            node = MainForm.instance.node;
             node.transport = transport;
             transport.receiver = this;
             Thread thread = new Thread(new ThreadStart(Receive));

@@ -50,7 +50,7 @@ namespace overlay
             public int port;
         }
 
-        /// <summary>A peer of the routing table, as the peer lists api and aph show it.</summary>
+        /// <summary>A peer of the routing table, as the peer lists routingTableList and lookupResultList show it.</summary>
         public class PeerObject : DhtPeer
         {
         }
@@ -200,7 +200,7 @@ namespace overlay
 
         /// <summary>
         /// Looks up the peers closest to the key: asks the closest known peers in turn for closer
-        /// ones. Returns the peers that answered, closest first, and lists them in aph.
+        /// ones. Returns the peers that answered, closest first, and lists them in lookupResultList.
         /// </summary>
         public List<DhtNode> FindClosest(string key)
         {
@@ -252,7 +252,7 @@ namespace overlay
                 }
             }
             List<DhtNode> found = candidates.Select(candidate => candidate.Node).ToList();
-            Show(MainForm.ali == null ? null : MainForm.ali.aph, found.Select(node => new PeerObject { nodeID = node.nodeID, ip = node.externalIP, port = node.externalPort }));
+            Show(MainForm.instance == null ? null : MainForm.instance.lookupResultList, found.Select(node => new PeerObject { nodeID = node.nodeID, ip = node.externalIP, port = node.externalPort }));
             return found;
         }
 
@@ -276,7 +276,7 @@ namespace overlay
         {
             while (true)
             {
-                localindex.index.CrawlQueueObject queue = MainForm.ali.alw;
+                localindex.index.CrawlQueueObject queue = MainForm.instance.crawlQueue;
                 if (queue != null)
                 {
                     lock (queue)
@@ -307,7 +307,7 @@ namespace overlay
             {
                 Send(Leave, null, new List<DhtPeer>(), peer.ip, peer.port);
             }
-            Show(MainForm.ali == null ? null : MainForm.ali.api, new PeerObject[0]);
+            Show(MainForm.instance == null ? null : MainForm.instance.routingTableList, new PeerObject[0]);
         }
 
         /// <summary>Stops the node: no further join rounds until the start button.</summary>
@@ -367,7 +367,7 @@ namespace overlay
             }
         }
 
-        /// <summary>Keeps the peers that pass the filter, adds the new one and lists the table in api.</summary>
+        /// <summary>Keeps the peers that pass the filter, adds the new one and lists the table in routingTableList.</summary>
         private void Update(Func<PeerObject, bool> keep, PeerObject added = null)
         {
             PeerObject[] table;
@@ -386,7 +386,7 @@ namespace overlay
                 bfi = peers.Count;
                 table = peers.ToArray();
             }
-            Show(MainForm.ali == null ? null : MainForm.ali.api, table);
+            Show(MainForm.instance == null ? null : MainForm.instance.routingTableList, table);
         }
 
         private static void Show(ListBox list, IEnumerable<PeerObject> items)

@@ -825,7 +825,7 @@ namespace App.Scheduling
         public static int GetDocumentCount(string txt, bool is_texttyp)
         {
             IndexNode indexNode = new IndexNode();
-            indexNode = (IndexNode)localindex.index.a(StringTable.eN(), MainForm.ali.alk.c(txt), indexNode, StringTable.StringEntry6(), true);
+            indexNode = (IndexNode)localindex.index.a(StringTable.eN(), MainForm.instance.node.c(txt), indexNode, StringTable.StringEntry6(), true);
             if (indexNode != null)
             {
 
@@ -872,7 +872,7 @@ namespace App.Scheduling
                 str = StringTable.en();
             }
             KeywordRecord keywordRecord = new KeywordRecord();
-            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.ali.alk.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
             return keywordRecord != null;
         }
 
@@ -894,7 +894,7 @@ namespace App.Scheduling
                 str = StringTable.en();
             }
             KeywordRecord keywordRecord = new KeywordRecord();
-            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.ali.alk.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
             if (keywordRecord != null) ocl = keywordRecord.ocl;
             return keywordRecord != null;
         }

@@ -13,14 +13,14 @@ namespace SearchNode.Tests
         {
             port = Given.FreePort();
             var form = Given.Form();
-            form.aln = new global::A.A();
-            form.aln.zy = Given.PortFile(port);
+            form.transport = new global::A.A();
+            form.transport.zy = Given.PortFile(port);
             int node = 0, second = 0, client = 0, fourth = 0, fifth = 0;
-            form.aln.abh(ref node, ref second, ref client, ref fourth, ref fifth);
-            form.alk.bek.nodeID = form.alk.C(string.Empty);
-            form.alk.bek.nodeIDBits = form.alk.B(form.alk.bek.nodeID);
-            form.alj = new global::A.g();
-            return form.alk;
+            form.transport.abh(ref node, ref second, ref client, ref fourth, ref fifth);
+            form.node.bek.nodeID = form.node.C(string.Empty);
+            form.node.bek.nodeIDBits = form.node.B(form.node.bek.nodeID);
+            form.receiver = new global::A.g();
+            return form.node;
         }
 
         [Fact]

@@ -21,8 +21,8 @@ namespace SearchNode.Tests
         public static MainForm Form()
         {
             MainForm form = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
-            form.alk = new overlay.dht();
-            MainForm.ali = form;
+            form.node = new overlay.dht();
+            MainForm.instance = form;
             return form;
         }
 
@@ -31,7 +31,7 @@ namespace SearchNode.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
-            MainForm.awc = folder;
+            MainForm.dataDirectory = folder;
             return folder;
         }
 

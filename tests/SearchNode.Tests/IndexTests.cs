@@ -36,14 +36,14 @@ namespace SearchNode.Tests
         {
             Given.DataDirectory();
             var form = Given.Form();
-            form.aoh = new TrackBar();
-            form.aoh.Maximum = 7;
+            form.storageLimitSlider = new TrackBar();
+            form.storageLimitSlider.Maximum = 7;
 
-            form.aoh.Value = 0;
+            form.storageLimitSlider.Value = 0;
             Assert.Equal(1000000000, form.GetStorageLimit());
-            form.aoh.Value = 3;
+            form.storageLimitSlider.Value = 3;
             Assert.Equal(10000000000, form.GetStorageLimit());
-            form.aoh.Value = 7;
+            form.storageLimitSlider.Value = 7;
             Assert.Equal(form.GetIndexSize() + form.GetVolumeCapacity(MainForm.GetDataDirectory()), form.GetStorageLimit());
         }
 

@@ -14,15 +14,15 @@ namespace SearchNode.Tests
         {
             int port = Given.FreePort();
             var form = Given.Form();
-            form.aln = new global::A.A();
-            form.aln.zy = Given.PortFile(port);
+            form.transport = new global::A.A();
+            form.transport.zy = Given.PortFile(port);
             int node = 0, second = 0, client = 0, fourth = 0, fifth = 0;
-            form.aln.abh(ref node, ref second, ref client, ref fourth, ref fifth);
-            form.alj = new global::A.g();
+            form.transport.abh(ref node, ref second, ref client, ref fourth, ref fifth);
+            form.receiver = new global::A.g();
             long received = overlay.dht.bez;
 
             // The one-byte probe that InitializeMainWindow sends, here to this node's own port.
-            form.aln.abh(new byte[1], IPAddress.Loopback.ToString(), port, (byte)2);
+            form.transport.abh(new byte[1], IPAddress.Loopback.ToString(), port, (byte)2);
             for (int i = 0; i < 20 && overlay.dht.bez == received; i++)
             {
                 Thread.Sleep(100);
@@ -30,8 +30,8 @@ namespace SearchNode.Tests
 
             Assert.Equal(port, node);
             Assert.Equal(received + 1, overlay.dht.bez);
-            form.aln.abh();
-            Assert.Null(form.aln.socket);
+            form.transport.abh();
+            Assert.Null(form.transport.socket);
             new UdpClient(port).Close();
         }
 

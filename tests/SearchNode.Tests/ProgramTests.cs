@@ -19,54 +19,54 @@ namespace SearchNode.Tests
         [Fact]
         public void TheMainWindowStartsHidesOnCloseAndExitOnTheTrayMenuEndsIt()
         {
-            MainForm.awc = string.Empty;
+            MainForm.dataDirectory = string.Empty;
             var form = new MainForm(new string[0]);
 
-            Assert.Same(form, MainForm.ali);
-            Assert.Equal(5, form.akv.TabPages.Count);
-            Assert.Equal("SearchNode", form.amu.Text);
-            Assert.StartsWith("1.0.0", form.amt.Text);
-            Assert.Equal(MainForm.aui.ToString(), form.amg.Text);
-            Assert.True(form.ait.Visible);
-            Assert.NotNull(form.alj);
+            Assert.Same(form, MainForm.instance);
+            Assert.Equal(5, form.tabs.TabPages.Count);
+            Assert.Equal("SearchNode", form.productLabel.Text);
+            Assert.StartsWith("1.0.0", form.versionLabel.Text);
+            Assert.Equal(MainForm.nodePort.ToString(), form.nodePortLabel.Text);
+            Assert.True(form.trayIcon.Visible);
+            Assert.NotNull(form.receiver);
 
             // The scheduler's run refreshes the network tab: address, port and the NAT flag.
-            form.alr.d();
-            Assert.Equal(form.alk.bek.internalIP, form.amm.Text);
-            Assert.Equal(form.alk.bek.externalPort.ToString(), form.aV.Text);
-            Assert.Contains(form.alk.bek.nat.ToString(), form.ase.GetToolTip(form.aY));
+            form.scheduler.RunNow();
+            Assert.Equal(form.node.bek.internalIP, form.internalAddressLabel.Text);
+            Assert.Equal(form.node.bek.externalPort.ToString(), form.externalPortLabel.Text);
+            Assert.Contains(form.node.bek.nat.ToString(), form.toolTip.GetToolTip(form.natLabel));
 
             form.Show();
             form.Close();
             Assert.False(form.Visible);
             Assert.False(form.IsDisposed);
 
-            form.ait.ContextMenuStrip.Items[2].PerformClick();
+            form.trayIcon.ContextMenuStrip.Items[2].PerformClick();
             global::A.A.aai = false;
 
-            Assert.True(form.alr.bjj);
+            Assert.True(form.scheduler.AllowClose);
             Assert.True(form.IsDisposed);
-            Assert.False(form.ait.Visible);
-            Assert.Null(form.aln.socket);
-            Assert.Equal(1L, form.alk.bek.shutdownCount);
-            Assert.NotNull(Registry.CurrentUser.OpenSubKey(form.aty));
+            Assert.False(form.trayIcon.Visible);
+            Assert.Null(form.transport.socket);
+            Assert.Equal(1L, form.node.bek.shutdownCount);
+            Assert.NotNull(Registry.CurrentUser.OpenSubKey(form.settingsKeyName));
         }
 
         [Fact]
         public void TheNoticeMessageKeepsTheProgramAndTheEndMessagesEndIt()
         {
-            MainForm.awc = string.Empty;
+            MainForm.dataDirectory = string.Empty;
             var form = new MainForm(new string[0]);
 
-            Send(form, MainForm.ati);
-            Assert.False(form.alr.bjj);
-            Assert.True(form.ait.Visible);
+            Send(form, MainForm.TrayNoticeMessage);
+            Assert.False(form.scheduler.AllowClose);
+            Assert.True(form.trayIcon.Visible);
 
-            Assert.Equal((IntPtr)1, Send(form, MainForm.ath).Result);
+            Assert.Equal((IntPtr)1, Send(form, MainForm.WM_ENDSESSION).Result);
             global::A.A.aai = false;
-            Assert.True(form.alr.bjj);
-            Assert.False(form.ait.Visible);
-            Assert.Null(form.aln.socket);
+            Assert.True(form.scheduler.AllowClose);
+            Assert.False(form.trayIcon.Visible);
+            Assert.Null(form.transport.socket);
         }
     }
 }

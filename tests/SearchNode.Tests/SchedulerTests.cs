@@ -17,9 +17,9 @@ namespace SearchNode.Tests
             Given.DataDirectory();
             var form = Given.Form();
             form.alt = new index.W();
-            form.aoh = new TrackBar();
-            form.atd = new string[0];
-            form.avd = new[] { string.Empty, string.Empty };
+            form.storageLimitSlider = new TrackBar();
+            form.arguments = new string[0];
+            form.updateAddresses = new[] { string.Empty, string.Empty };
             return form;
         }
 
@@ -30,30 +30,30 @@ namespace SearchNode.Tests
             var trace = new StringWriter();
             var listener = new TextWriterTraceListener(trace);
             Trace.Listeners.Add(listener);
-            var scheduler = new S();
+            var scheduler = new Scheduler();
 
-            scheduler.b();
-            scheduler.e();
-            Assert.Equal(0, scheduler.bjd);
+            scheduler.Pause();
+            scheduler.Tick();
+            Assert.Equal(0, scheduler.updateCheckCount);
 
-            scheduler.C();
-            scheduler.e();
-            for (int i = 0; i < 50 && form.avb == 0; i++)
+            scheduler.Resume();
+            scheduler.Tick();
+            for (int i = 0; i < 50 && form.updateAddressIndex == 0; i++)
             {
                 Thread.Sleep(100);
             }
             Trace.Listeners.Remove(listener);
 
-            Assert.Equal(1, scheduler.bjd);
-            Assert.Equal(nameof(form.CheckForUpdates), scheduler.bjg);
-            Assert.Equal(1, form.avb);
+            Assert.Equal(1, scheduler.updateCheckCount);
+            Assert.Equal(nameof(form.CheckForUpdates), scheduler.lastJob);
+            Assert.Equal(1, form.updateAddressIndex);
             Assert.NotEqual(string.Empty, trace.ToString());
 
-            // Not due again within the period chosen in aqa.
-            scheduler.e();
-            Assert.Equal(1, scheduler.bjd);
+            // Not due again within the period chosen in updatePeriodList.
+            scheduler.Tick();
+            Assert.Equal(1, scheduler.updateCheckCount);
             form.CheckForUpdates();
-            Assert.Equal(1, form.avb);
+            Assert.Equal(1, form.updateAddressIndex);
         }
 
         [Fact]
@@ -69,8 +69,8 @@ namespace SearchNode.Tests
         public void WithoutUser32TheHotkeyCallsDoNothing()
         {
             var form = Given.Form();
-            Assert.False(form.A(IntPtr.Zero, 20, zi.b, Keys.S));
-            Assert.False(form.A(IntPtr.Zero, 20));
+            Assert.False(form.TryRegisterHotKey(IntPtr.Zero, 20, zi.b, Keys.S));
+            Assert.False(form.TryUnregisterHotKey(IntPtr.Zero, 20));
         }
     }
 }

@@ -6,75 +6,75 @@ namespace App.Scheduling
 {
     /// <summary>
     /// The scheduler. Each tick of the sync timer refreshes the network addresses once a minute
-    /// and starts the update check when the period chosen in aqa is over.
+    /// and starts the update check when the period chosen in updatePeriodList is over.
     /// </summary>
-    public class S
+    public class Scheduler
     {
         private static readonly TimeSpan RefreshPeriod = TimeSpan.FromMinutes(1);
         private static readonly TimeSpan[] UpdatePeriods = { TimeSpan.FromDays(1), TimeSpan.FromDays(7), TimeSpan.FromDays(30) };
 
         /// <summary>0 runs the jobs, 1 is paused, 2 is shutting down.</summary>
-        public int bji;
+        public int state;
         /// <summary>
         /// Whether closing the form really closes it: set by WndProc, and by ShutdownApplication
-        /// when it moves bji to 2.
+        /// when it moves state to 2.
         /// </summary>
-        public bool bjj
+        public bool AllowClose
         {
-            get { return closingAllowed || bji == 2; }
+            get { return closingAllowed || state == 2; }
             set { closingAllowed = value; }
         }
         private bool closingAllowed;
         /// <summary>The job that ran last.</summary>
-        public string bjg = string.Empty;
+        public string lastJob = string.Empty;
         /// <summary>How many update checks and address refreshes have run.</summary>
-        public int bjd, bje;
+        public int updateCheckCount, refreshCount;
         /// <summary>When the update check and the address refresh ran last.</summary>
-        public DateTime bjn, bjo;
+        public DateTime lastUpdateCheck, lastRefresh;
 
         /// <summary>The sync timer's tick: runs the jobs that are due.</summary>
-        public void e()
+        public void Tick()
         {
-            if (bji == 0)
+            if (state == 0)
             {
                 Run(false);
             }
         }
 
         /// <summary>Pauses the jobs.</summary>
-        public void b()
+        public void Pause()
         {
-            bji = 1;
+            state = 1;
         }
 
         /// <summary>Resumes the jobs.</summary>
-        public void C()
+        public void Resume()
         {
-            bji = 0;
+            state = 0;
         }
 
         /// <summary>Runs every job now, due or not.</summary>
-        public void d()
+        public void RunNow()
         {
             Run(true);
         }
 
         private void Run(bool all)
         {
-            MainForm form = MainForm.ali;
+            MainForm form = MainForm.instance;
             DateTime now = DateTime.Now;
-            if (all || now - bjo >= RefreshPeriod)
+            if (all || now - lastRefresh >= RefreshPeriod)
             {
-                bjo = now;
-                bje++;
-                bjg = nameof(form.RefreshNetworkAddresses);
+                lastRefresh = now;
+                refreshCount++;
+                lastJob = nameof(form.RefreshNetworkAddresses);
                 form.RefreshNetworkAddresses();
             }
-            if (all || now - bjn >= UpdatePeriods[Math.Max(0, Math.Min(form.avr, 2))])
+            if (all || now - lastUpdateCheck >= UpdatePeriods[Math.Max(0, Math.Min(form.updatePeriod, 2))])
             {
-                bjn = now;
-                bjd++;
-                bjg = nameof(form.CheckForUpdates);
+                lastUpdateCheck = now;
+                updateCheckCount++;
+                lastJob = nameof(form.CheckForUpdates);
                 Thread thread = new Thread(new ThreadStart(form.CheckForUpdates));
                 thread.IsBackground = true;
                 thread.Start();
