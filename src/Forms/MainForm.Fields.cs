@@ -24,11 +24,11 @@ namespace App.Forms
         public global::A.N all;
         public M alm;
         public global::A.A transport;
-        public N urlText;
+        public LinkFormatter urlText;
         public localindex.index localIndex;
         public App.Scheduling.FeedReader feedReader;
         public App.Scheduling.Scheduler scheduler;
-        public n contentFilter;
+        public ContentFilter contentFilter;
         public localindex.index.W alt;
         public localindex.index.WordListObject alu;
         public localindex.index.WordListObject alv;
@@ -100,7 +100,7 @@ namespace App.Forms
         /// <summary>
         /// Registers the hotkey. Where user32 is absent (Mono on Linux) nothing is registered.
         /// </summary>
-        public bool TryRegisterHotKey(IntPtr handle, int id, zi modifiers, Keys key)
+        public bool TryRegisterHotKey(IntPtr handle, int id, HotkeyModifiers modifiers, Keys key)
         {
             try
             {

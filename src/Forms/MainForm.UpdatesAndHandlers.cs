@@ -324,7 +324,7 @@ namespace App.Forms
                     DownloadUpdateFile(filterSignature);
                 }
 
-                if (VerifyRsaSignature(filterFile, filterSignature)) global::App.Forms.n.ayn = new KeywordBlobWriter(File.ReadAllBytes(filterFile), global::App.Forms.n.aym, false);
+                if (VerifyRsaSignature(filterFile, filterSignature)) ContentFilter.signedFilter = new KeywordBlobWriter(File.ReadAllBytes(filterFile), ContentFilter.falsePositiveRate, false);
             }
             catch (Exception ex)
             {
@@ -395,14 +395,14 @@ namespace App.Forms
 
             foreach (PeerEntry entry in peers)
             {
-                BitArray localdistance = instance.node.A(instance.node.d(countryCode), instance.node.B(entry.A));
+                BitArray localdistance = instance.node.A(instance.node.d(countryCode), instance.node.B(entry.nodeID));
                 if (instance.node.a(highdistance, localdistance) > 0)
                 {
                     closest = entry;
                     highdistance = localdistance;
                 }
             }
-            closest.a = closest.a + countryCode + StringTable.StringEntry62();
+            closest.countryCodes = closest.countryCodes + countryCode + StringTable.StringEntry62();
         }
 
         private void NoOpHandlerEleven(object sender, EventArgs e)
@@ -665,7 +665,7 @@ namespace App.Forms
 
         private void OnHotkeyOptionChanged(object sender, EventArgs e)
         {
-            if (hotkeyBox.Checked) TryRegisterHotKey(Handle, 20, zi.b, Keys.S);
+            if (hotkeyBox.Checked) TryRegisterHotKey(Handle, 20, HotkeyModifiers.b, Keys.S);
         }
 
         private void OnUpdateNowClicked(object sender, EventArgs e)

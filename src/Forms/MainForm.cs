@@ -139,7 +139,7 @@ namespace App.Forms
             }
             // Done on every restore while hotkeyBox is checked, with the same id 20 that
             // ShutdownApplication uses.
-            if (hotkeyBox.Checked) TryRegisterHotKey(this.Handle, 20, zi.b, Keys.F);
+            if (hotkeyBox.Checked) TryRegisterHotKey(this.Handle, 20, HotkeyModifiers.b, Keys.F);
 
         }
 
@@ -395,9 +395,9 @@ namespace App.Forms
                     node.bek.uptimeSum = storedUptime;
                     global::A.A.abh(node.bek);
                     node.bek.mode = (string)key.GetValue(StringTable.Kk(), StringTable.StringEntry213());
-                    // The stored mode is handed to n.C, and the in-memory mode is then reset to
+                    // The stored mode is handed to ContentFilter.SetMode, and the in-memory mode is then reset to
                     // StringEntry213.
-                    global::App.Forms.n.C(instance.node.bek.mode);
+                    ContentFilter.SetMode(instance.node.bek.mode);
                     instance.node.bek.mode = StringTable.StringEntry213();
                     node.bek.region = key.GetValue(StringTable.KL(), RegionInfo.CurrentRegion.TwoLetterISORegionName).ToString();
                     node.bek.alias = key.GetValue(StringTable.Kl(), StringTable.StringEntry6()).ToString();
@@ -492,7 +492,7 @@ namespace App.Forms
                     node.bek.nat = !global::A.A.D(internalAddress);
                     if (!node.bek.nat && auq == StringTable.StringEntry6())
                     {
-                        global::App.Forms.n.c(internalAddress);
+                        ContentFilter.SetAddress(internalAddress);
                     }
                 }
                 toolTip.SetToolTip(natLabel, StringTable.KP() + node.bek.nat.ToString() + StringTable.Kp() + global::A.A.a().ToString());
@@ -570,13 +570,13 @@ namespace App.Forms
                 alm = new M();
                 transport = new global::A.A();
                 node = new overlay.dht();
-                urlText = new N();
+                urlText = new LinkFormatter();
                 localIndex = new localindex.index();
                 scheduler = new App.Scheduling.Scheduler();
                 feedReader = new App.Scheduling.FeedReader();
                 all = new global::A.N();
                 arr = new u();
-                contentFilter = new n();
+                contentFilter = new ContentFilter();
                 languages = this.GetAvailableLanguages();
                 // Word data and index set-up come before LoadSettings. The stored objects are
                 // loaded only after LoadSettings, because they are read under the loaded node ID.
@@ -585,7 +585,7 @@ namespace App.Forms
                 WordNormalizer.LoadStopWords();
                 localindex.index.D();
                 WordNormalizer.LoadRawWords();
-                global::App.Forms.n.D(dorrimex.Properties.Resources.Cw());
+                ContentFilter.LoadWords(dorrimex.Properties.Resources.Cw());
                 LoadSettings();
                 this.DetectDataDirectory();
                 localindex.index.A();
@@ -642,7 +642,7 @@ namespace App.Forms
                 {
                     if (i < crawlQueue.links.Count)
                     {
-                        crawlQueueList.Items.Add(instance.urlText.B(crawlQueue.links[i].url));
+                        crawlQueueList.Items.Add(instance.urlText.ToHostAndPath(crawlQueue.links[i].url));
                     }
                 }
                 profile = new localindex.index.ProfileObject();

@@ -8,16 +8,16 @@ using App.Scheduling;
 namespace App.Forms
 {
     /// <summary>Modifier keys of the hotkey; b is the Control key.</summary>
-    public enum zi : uint
+    public enum HotkeyModifiers : uint
     {
         b = 2
     }
 
-    /// <summary>A known peer: A its node ID, a the country codes that lie closest to it.</summary>
+    /// <summary>A known peer: its node ID and the country codes that lie closest to it.</summary>
     public class PeerEntry
     {
-        public string A = string.Empty;
-        public string a = string.Empty;
+        public string nodeID = string.Empty;
+        public string countryCodes = string.Empty;
     }
 
     /// <summary>Created by InitializeMainWindow; the program calls none of its members.</summary>
@@ -31,10 +31,10 @@ namespace App.Forms
     }
 
     /// <summary>Display texts of addresses.</summary>
-    public class N
+    public class LinkFormatter
     {
         /// <summary>The host and path of a link, as the crawl-queue list shows it.</summary>
-        public string B(string url)
+        public string ToHostAndPath(string url)
         {
             Uri uri;
             if (Uri.TryCreate(url, UriKind.Absolute, out uri))
@@ -49,34 +49,34 @@ namespace App.Forms
     /// The content filter: its mode, this node's public address, the filter word list and the
     /// signed filter that CheckForUpdates loads.
     /// </summary>
-    public class n
+    public class ContentFilter
     {
         public static string mode = string.Empty;
         public static string address = string.Empty;
         public static ArrayList words = new ArrayList();
         /// <summary>False-positive rate of the signed filter.</summary>
-        public static double aym = 0.001;
-        public static KeywordBlobWriter ayn;
+        public static double falsePositiveRate = 0.001;
+        public static KeywordBlobWriter signedFilter;
 
-        public static void C(string filterMode)
+        public static void SetMode(string filterMode)
         {
             mode = filterMode;
         }
 
-        public static void c(string ip)
+        public static void SetAddress(string ip)
         {
             address = ip;
         }
 
         /// <summary>Loads the word list, one word a line, in the form WordNormalizer keeps.</summary>
-        public static void D(string list)
+        public static void LoadWords(string list)
         {
             ArrayList loaded = new ArrayList();
             StringReader reader = new StringReader(list);
             string line;
             while ((line = reader.ReadLine()) != null)
             {
-                loaded.Add(TextNormalizer.D(line.Trim().ToLower()));
+                loaded.Add(TextNormalizer.RemoveDiacritics(line.Trim().ToLower()));
             }
             words = loaded;
         }
@@ -86,7 +86,7 @@ namespace App.Forms
     public class TextNormalizer
     {
         /// <summary>Drops diacritics: decomposes the text and keeps all but the combining marks.</summary>
-        public static string D(string text)
+        public static string RemoveDiacritics(string text)
         {
             StringBuilder folded = new StringBuilder(text.Length);
             foreach (char c in text.Normalize(NormalizationForm.FormD))

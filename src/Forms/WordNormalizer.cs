@@ -53,7 +53,7 @@ namespace App.Forms
                 for (int index = 0; index < group.Count; index++)
                 {
                     // This is an ordinal comparison. The word must already be trimmed, lowercased
-                    // and passed through TextNormalizer.D like the stored members, or it never
+                    // and passed through TextNormalizer.RemoveDiacritics like the stored members, or it never
                     // matches.
                     if ((string) group[index] == word)
                     {
@@ -155,8 +155,8 @@ namespace App.Forms
 					{
 					    // This is the form MatchVariant's ordinal comparison expects: trimmed,
 					    // lowercased with the current culture, then passed through
-					    // TextNormalizer.D.
-					    string normalized = (TextNormalizer.D((part.Trim().ToLower())));
+					    // TextNormalizer.RemoveDiacritics.
+					    string normalized = (TextNormalizer.RemoveDiacritics((part.Trim().ToLower())));
 						
 						// Parts that come out equal to StringEntry6 are not stored.
 						if (normalized != (StringTable.StringEntry6()))
@@ -183,7 +183,7 @@ namespace App.Forms
 		
 		/// <summary>
 		/// Rebuilds KnownWords from the Cx resource, one entry per line, in the same trimmed,
-		/// lowercased, TextNormalizer.D form. Unlike word groups, no line is skipped, so blank
+		/// lowercased, TextNormalizer.RemoveDiacritics form. Unlike word groups, no line is skipped, so blank
 		/// lines also add an entry. Failures are swallowed and keep the lines read so far.
 		/// </summary>
 		public static void LoadKnownWords()
@@ -197,7 +197,7 @@ namespace App.Forms
 				
 				while((line = reader.ReadLine()) != null)
 				{
-					line = (TextNormalizer.D((line.Trim().ToLower())));
+					line = (TextNormalizer.RemoveDiacritics((line.Trim().ToLower())));
 					
 					KnownWords.Add(line);
 				}
@@ -224,7 +224,7 @@ namespace App.Forms
 				
 				while((line = reader.ReadLine()) != null)
 				{
-					line = (TextNormalizer.D((line.Trim().ToLower())));
+					line = (TextNormalizer.RemoveDiacritics((line.Trim().ToLower())));
 					
 					StopWords.Add(line);
 				}
@@ -239,7 +239,7 @@ namespace App.Forms
 		
 		/// <summary>
 		/// Fills RawWords from the CX resource with each line exactly as read. There is no
-		/// trimming, lowercasing or TextNormalizer.D, so these entries are not in the form the
+		/// trimming, lowercasing or TextNormalizer.RemoveDiacritics, so these entries are not in the form the
 		/// other lists use.
 		/// </summary>
 		public static void LoadRawWords()

@@ -233,7 +233,7 @@ namespace localindex
                 {
                     bool matched = false;
                     Token token = new Token();
-                    token.afz = WordNormalizer.Normalize(WordNormalizer.MatchVariant(TextNormalizer.D(word.Value.ToLower()), ref matched));
+                    token.afz = WordNormalizer.Normalize(WordNormalizer.MatchVariant(TextNormalizer.RemoveDiacritics(word.Value.ToLower()), ref matched));
                     token.a = tokens.Count;
                     token.aga = word.Index;
                     token.B = word.Length;

@@ -1,7 +1,7 @@
 namespace dorrimex.Properties
 {
     /// <summary>
-    /// The word lists that WordNormalizer and n.D read line by line. Like the string table, the
+    /// The word lists that WordNormalizer and ContentFilter.LoadWords read line by line. Like the string table, the
     /// resources are hidden: each list is empty here.
     /// </summary>
     internal class Resources

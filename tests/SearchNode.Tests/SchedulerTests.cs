@@ -69,7 +69,7 @@ namespace SearchNode.Tests
         public void WithoutUser32TheHotkeyCallsDoNothing()
         {
             var form = Given.Form();
-            Assert.False(form.TryRegisterHotKey(IntPtr.Zero, 20, zi.b, Keys.S));
+            Assert.False(form.TryRegisterHotKey(IntPtr.Zero, 20, HotkeyModifiers.b, Keys.S));
             Assert.False(form.TryUnregisterHotKey(IntPtr.Zero, 20));
         }
     }
