@@ -22,12 +22,12 @@ namespace App.Scheduling
 
 		public uint Decode(RangeDecoder rangeDecoder)
 		{
-			uint num = (rangeDecoder.range >> 11) * this.prob;
+			uint bound = (rangeDecoder.range >> 11) * this.prob;
 			// A code below the split decodes as 0, matching the encoder's lower part for 0.
-			if (rangeDecoder.code < num)
+			if (rangeDecoder.code < bound)
 			{
 
-				rangeDecoder.range = num;
+				rangeDecoder.range = bound;
 				this.prob += 2048u - this.prob >> 5;
 				if (rangeDecoder.range < 16777216u)
 				{
@@ -37,8 +37,8 @@ namespace App.Scheduling
 				}
 				return 0u;
 			}
-			rangeDecoder.range -= num;
-			rangeDecoder.code -= num;
+			rangeDecoder.range -= bound;
+			rangeDecoder.code -= bound;
 			this.prob -= this.prob >> 5;
 			if (rangeDecoder.range < 16777216u)
 			{

@@ -26,20 +26,20 @@ namespace App.Scheduling
 			BitEncoder.ProbPrices = new uint[512];
 			// ProbPrices[prob >> 2] holds the cost in 1/64 bit, linear within each power-of-two
 			// band. Example: index 256 gives 64 (one bit) and index 1 gives 576 (nine bits).
-			int num = 8;
-			while (num >= 0)
+			int wholeBits = 8;
+			while (wholeBits >= 0)
 			{
 
-				uint num2 = 1u << 9 - num - 1;
-				uint num3 = 1u << 9 - num;
-				uint num4 = num2;
-				while (num4 < num3)
+				uint bandStart = 1u << 9 - wholeBits - 1;
+				uint bandEnd = 1u << 9 - wholeBits;
+				uint index = bandStart;
+				while (index < bandEnd)
 				{
 
-					BitEncoder.ProbPrices[(int)num4] = (uint)((int)num << 6) + (num3 - num4 << 6 >> 9 - num - 1);
-					num4 += 1u;
+					BitEncoder.ProbPrices[(int)index] = (uint)((int)wholeBits << 6) + (bandEnd - index << 6 >> 9 - wholeBits - 1);
+					index += 1u;
 				}
-				num--;
+				wholeBits--;
 			}
 		}
 
@@ -52,18 +52,18 @@ namespace App.Scheduling
 		public void Encode(RangeEncoder encoder, uint symbol)
 		{
 			// A 0 takes the lower part of the range, split in proportion to prob.
-			uint num = (encoder.range >> 11) * this.prob;
+			uint bound = (encoder.range >> 11) * this.prob;
 			if (symbol == 0u)
 			{
 
-				encoder.range = num;
+				encoder.range = bound;
 				this.prob += 2048u - this.prob >> 5;
 			}
 			else
 			{
 
-				encoder.low += (ulong)num;
-				encoder.range -= num;
+				encoder.low += (ulong)bound;
+				encoder.range -= bound;
 				this.prob -= this.prob >> 5;
 			}
 			if (encoder.range < 16777216u)

@@ -13,23 +13,23 @@ namespace App.Scheduling
 		static Crc32()
 		{
 			Crc32.Table = new uint[256];
-			for (uint num = 0u; num < 256u; num += 1u)
+			for (uint index = 0u; index < 256u; index += 1u)
 			{
-				uint num2 = num;
+				uint entry = index;
 				for (int i = 0; i < 8; i++)
 				{
-					if ((num2 & 1u) != 0u)
+					if ((entry & 1u) != 0u)
 					{
 
-						num2 = (num2 >> 1 ^ 3988292384u);
+						entry = (entry >> 1 ^ 3988292384u);
 					}
 					else
 					{
 
-						num2 >>= 1;
+						entry >>= 1;
 					}
 				}
-				Crc32.Table[(int)num] = num2;
+				Crc32.Table[(int)index] = entry;
 			}
 		}
 
@@ -51,10 +51,10 @@ namespace App.Scheduling
 		/// </summary>
 		public void UpdateRange(byte[] data, uint offset, uint size)
 		{
-			for (uint num = 0u; num < size; num += 1u)
+			for (uint i = 0u; i < size; i += 1u)
 			{
 
-				this.value = (Crc32.Table[(int)((byte)this.value) ^ (int)data[offset + num]] ^ this.value >> 8);
+				this.value = (Crc32.Table[(int)((byte)this.value) ^ (int)data[offset + i]] ^ this.value >> 8);
 			}
 		}
 

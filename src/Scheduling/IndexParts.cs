@@ -20,13 +20,13 @@ namespace App.Scheduling
     public class TermHelper
     {
         /// <summary>The prefix of a term that holds a high-occurrence word.</summary>
-        public static string A(bool highOccurrence)
+        public static string TermPrefix(bool highOccurrence)
         {
             return highOccurrence ? "~" : string.Empty;
         }
 
         /// <summary>Whether the word is a high-occurrence word: one of the stop words.</summary>
-        public static bool C(string word)
+        public static bool IsHighOccurrence(string word)
         {
             return WordNormalizer.StopWords != null && WordNormalizer.StopWords.Contains(word);
         }
@@ -35,6 +35,6 @@ namespace App.Scheduling
     public class IndexOptions
     {
         /// <summary>When set, new text entries are kept only for titles.</summary>
-        public static bool axz;
+        public static bool TitlesOnly;
     }
 }

@@ -50,7 +50,7 @@ namespace App.Scheduling
             }
         }
 
-        public byte[] a()
+        public byte[] ToPackedBytes()
         {
             MemoryStream stream = new MemoryStream();
             stream.Write(BitConverter.GetBytes(bits.Length), 0, 4);

@@ -32,8 +32,8 @@ namespace App.Scheduling
                               int tupleMaxLen,
                               int tupleKwicRange,
                               int tupleOcl,
-                              int arrsize,
-                              int i,
+                              int scanLimit,
+                              int depth,
                               int scanStart,
                               List<Token> keywordList,
                               string spacechars,
@@ -44,12 +44,12 @@ namespace App.Scheduling
                               bool fullcfg
             )
         {
-           ScanTuples(obj, txtcontent, allKeywordList, null, null, ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, arrsize, i, scanStart, keywordList, spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
+           ScanTuples(obj, txtcontent, allKeywordList, null, null, ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, scanLimit, depth, scanStart, keywordList, spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
         }
         /// <summary>
         /// Recursively extends the tuple in keywordList by one token taken from
-        /// allKeywordList[scanStart..arrsize-1]. i is the number of tokens already in keywordList,
-        /// so i == 0 builds single-token tuples. A tuple is extended further only when
+        /// allKeywordList[scanStart..scanLimit-1]. depth is the number of tokens already in keywordList,
+        /// so depth == 0 builds single-token tuples. A tuple is extended further only when
         /// TryFindKeyword finds its term, and never past tupleMaxLen tokens.
         /// </summary>
         private static void ScanTuples(DocObject obj,
@@ -61,8 +61,8 @@ namespace App.Scheduling
                              int tupleMaxLen,
                              int tupleKwicRange,
                              int tupleOcl,
-                             int arrsize,
-                             int i,
+                             int scanLimit,
+                             int depth,
                              int scanStart,
                              List<Token> keywordList,
                              string spacechars,
@@ -75,7 +75,7 @@ namespace App.Scheduling
         {
             // Only tokens from scanStart on are tried, and nested calls start at scanEnd + 1. Each
             // combination of positions is therefore visited once, in increasing order.
-            for (int scanEnd = scanStart; scanEnd < arrsize; scanEnd++)
+            for (int scanEnd = scanStart; scanEnd < scanLimit; scanEnd++)
             {
                 // Skips a token that Token equality reports as already in the tuple.
                 if (keywordList.Contains(allKeywordList[scanEnd]))
@@ -86,77 +86,77 @@ namespace App.Scheduling
 
                 // At the first level any token may start a tuple. Deeper levels only add a token
                 // that is known on its own.
-                if (i <= 0 || ContainsKeyword(TermHelper.A(TermHelper.C(allKeywordList[scanEnd].afz)) + allKeywordList[scanEnd].afz, is_texttyp))
+                if (depth <= 0 || ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[scanEnd].afz)) + allKeywordList[scanEnd].afz, is_texttyp))
                 {
                     // When a third token is added, it must also form a known pair with each of the
                     // two tokens already present.
-                    if (i == 2)
+                    if (depth == 2)
                     {
-                        List<string> lst2 = new List<string>();
-                        lst2.Add(keywordList[0].afz);
-                        lst2.Add(allKeywordList[scanEnd].afz);
+                        List<string> firstPair = new List<string>();
+                        firstPair.Add(keywordList[0].afz);
+                        firstPair.Add(allKeywordList[scanEnd].afz);
                         // Pair keys use string sort order. "b" then "a" is looked up as "a" +
                         // spacechars + "b", whatever order the tokens appear in.
-                        lst2.Sort();
+                        firstPair.Sort();
 
-                        if (!ContainsKeyword(TermHelper.A(TermHelper.C(lst2[0]) || TermHelper.C(lst2[1])) + lst2[0] + spacechars + lst2[1], is_texttyp))
+                        if (!ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(firstPair[0]) || TermHelper.IsHighOccurrence(firstPair[1])) + firstPair[0] + spacechars + firstPair[1], is_texttyp))
                         { continue; }
 
-                        List<string> lst8 = new List<string>();
-                        lst8.Add(keywordList[1].afz);
-                        lst8.Add(allKeywordList[scanEnd].afz);
-                        lst8.Sort();
+                        List<string> secondPair = new List<string>();
+                        secondPair.Add(keywordList[1].afz);
+                        secondPair.Add(allKeywordList[scanEnd].afz);
+                        secondPair.Sort();
 
-                        if (!ContainsKeyword(TermHelper.A(TermHelper.C(lst8[0]) || TermHelper.C(lst8[1])) + lst8[0] + spacechars + lst8[1], is_texttyp))
+                        if (!ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(secondPair[0]) || TermHelper.IsHighOccurrence(secondPair[1])) + secondPair[0] + spacechars + secondPair[1], is_texttyp))
                         { continue; }
                     }
 
                     // Works on a copy, so adding the new token leaves keywordList unchanged for
                     // the next loop iterations.
-                    List<Token> keywordList9 = keywordList.GetRange(0, keywordList.Count);
-                    keywordList9.Add(allKeywordList[scanEnd]);
+                    List<Token> extendedList = keywordList.GetRange(0, keywordList.Count);
+                    extendedList.Add(allKeywordList[scanEnd]);
                     // Sorting by Token's own ordering gives the same term whatever order the
                     // tokens were picked in.
-                    keywordList9.Sort();
+                    extendedList.Sort();
 
-                    // The first token is appended without a separator because t9 still equals
+                    // The first token is appended without a separator because tupleText still equals
                     // StringEntry6. Every later token is preceded by spacechars.
-                    string t9 = StringTable.StringEntry6();
-                    bool nohighOcl = false;
-                    foreach (Token rt9 in keywordList9)
+                    string tupleText = StringTable.StringEntry6();
+                    bool hasHighOcl = false;
+                    foreach (Token token in extendedList)
                     {
-                        if (t9 == StringTable.StringEntry6())
+                        if (tupleText == StringTable.StringEntry6())
                         {
-                            t9 += rt9.afz;
+                            tupleText += token.afz;
                         }
                         else
                         {
-                            t9 = t9 + spacechars + rt9.afz;
+                            tupleText = tupleText + spacechars + token.afz;
                         }
-                        // nohighOcl becomes true if any token in the tuple passes TermHelper.C. It
+                        // hasHighOcl becomes true if any token in the tuple passes TermHelper.IsHighOccurrence. It
                         // feeds both the term prefix and the keep rule applied before the list
                         // add.
-                        if (TermHelper.C(rt9.afz))
+                        if (TermHelper.IsHighOccurrence(token.afz))
                         {
-                            nohighOcl = true;
+                            hasHighOcl = true;
                         }
                     }
 
                     KeywordsetObject keywordsetObject9 = new KeywordsetObject();
-                    keywordsetObject9.term = TermHelper.A(nohighOcl) + t9;
+                    keywordsetObject9.term = TermHelper.TermPrefix(hasHighOcl) + tupleText;
                     {
                         // Before widening, kwicEnd holds the smallest .a and kwicStart the
                         // largest, whatever their names suggest.
-                        int kwicEnd = keywordList9[0].a;
+                        int kwicEnd = extendedList[0].a;
                         {
-                            int kwicStart = keywordList9[0].a;
-                            foreach (Token r9 in keywordList9)
+                            int kwicStart = extendedList[0].a;
+                            foreach (Token token in extendedList)
                             {
 
-                                if (kwicEnd > r9.a)
-                                { kwicEnd = r9.a; }
-                                if (kwicStart < r9.a)
-                                { kwicStart = r9.a; }
+                                if (kwicEnd > token.a)
+                                { kwicEnd = token.a; }
+                                if (kwicStart < token.a)
+                                { kwicStart = token.a; }
                             }
 
                             // Each bound moves by tupleOcl toward the other and is then clamped
@@ -222,7 +222,7 @@ namespace App.Scheduling
                                     // A term not found in the index becomes a rare entry. A found
                                     // term is listed only when OclRareLimit exceeds countOcl9, and
                                     // only found terms are extended further.
-                                    if (!TryFindKeyword(TermHelper.A(nohighOcl) + t9, ref countOcl9, is_texttyp))
+                                    if (!TryFindKeyword(TermHelper.TermPrefix(hasHighOcl) + tupleText, ref countOcl9, is_texttyp))
                                     {
                                         // Whether the set is already listed depends on
                                         // KeywordsetObject equality. The entry IndexOf finds below
@@ -244,21 +244,21 @@ namespace App.Scheduling
                                             // nothing.
                                             if (partAFormAverbList != null)
                                             {
-                                                foreach (Token r11 in partAFormAverbList)
+                                                foreach (Token verbToken in partAFormAverbList)
                                                 {
-                                                    if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                    if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
                                                     {
-                                                        keywordsetObject9.keywordList.Add(r11.afz);
+                                                        keywordsetObject9.keywordList.Add(verbToken.afz);
                                                     }
                                                 }
                                             }
                                             if (partAFormBverbList != null)
                                             {
-                                                foreach (Token r11 in partAFormBverbList)
+                                                foreach (Token verbToken in partAFormBverbList)
                                                 {
-                                                    if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                    if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
                                                     {
-                                                        keywordsetObject9.keywordList.Add(r11.afz);
+                                                        keywordsetObject9.keywordList.Add(verbToken.afz);
                                                     }
                                                 }
                                             }
@@ -280,18 +280,18 @@ namespace App.Scheduling
                                             // The blob is built only after the word list is
                                             // complete and covers the whole list.
                                             KeywordBlobWriter blobWriter = new KeywordBlobWriter(keywordsetObject9.keywordList, Threshold);
-                                            keywordsetObject9.blob = blobWriter.a();
+                                            keywordsetObject9.blob = blobWriter.ToPackedBytes();
                                             keywordsetObject9.typ |= typ;
                                             // count starts at 1 for a new entry, even when the
                                             // keep rule below drops it.
                                             keywordsetObject9.count++;
                                             keywordsetObject9.rare = true;
                                             // A new entry is kept only for titles, when is_texttyp
-                                            // is false, or when IndexOptions.axz is off. Even
+                                            // is false, or when IndexOptions.TitlesOnly is off. Even
                                             // then, it is kept only if no token passed
-                                            // TermHelper.C or the document is a homepage.
+                                            // TermHelper.IsHighOccurrence or the document is a homepage.
                                             // Otherwise the object is discarded.
-                                            if (((typ & types.typTitle) == types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                            if (((typ & types.typTitle) == types.typTitle || (!is_texttyp || !IndexOptions.TitlesOnly)) && (!hasHighOcl || is_homepage))
                                             {
                                                 noRareKeywordsetList.Add(keywordsetObject9);                                            
                                             }
@@ -300,31 +300,31 @@ namespace App.Scheduling
                                         {
                                             // For an existing entry, new words are merged into its
                                             // list rather than replacing it.
-                                            int indexer9 = noRareKeywordsetList.IndexOf(keywordsetObject9);
+                                            int existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject9);
                                             for (int existingWordIndex = kwicStart; existingWordIndex <= kwicEnd; existingWordIndex++)
                                             {
-                                                if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingWordIndex].afz))
+                                                if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingWordIndex].afz))
                                                 {
-                                                    noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingWordIndex].afz);
+                                                    noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingWordIndex].afz);
                                                 }
                                             }
                                             if (partAFormAverbList != null)
                                             {
-                                                foreach (Token r11 in partAFormAverbList)
+                                                foreach (Token verbToken in partAFormAverbList)
                                                 {
-                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
                                                     {
-                                                        noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
                                                     }
                                                 }
                                             }
                                             if (partAFormBverbList != null)
                                             {
-                                                foreach (Token r11 in partAFormBverbList)
+                                                foreach (Token verbToken in partAFormBverbList)
                                                 {
-                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
                                                     {
-                                                        noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
                                                     }
                                                 }
                                             }
@@ -332,38 +332,38 @@ namespace App.Scheduling
                                             {
                                                 for (int existingPairIndex = kwicStart; existingPairIndex < kwicEnd; existingPairIndex++)
                                                 {
-                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
                                                     {
-                                                        noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
                                                     }
                                                 }
                                             }
                                             // Rebuilt from the whole merged list, so the blob
                                             // reflects words from every merged occurrence.
-                                            KeywordBlobWriter blobWriter2 = new KeywordBlobWriter(noRareKeywordsetList[indexer9].keywordList, Threshold);
-                                            noRareKeywordsetList[indexer9].blob = blobWriter2.a();
+                                            KeywordBlobWriter blobWriter2 = new KeywordBlobWriter(noRareKeywordsetList[existingIndex].keywordList, Threshold);
+                                            noRareKeywordsetList[existingIndex].blob = blobWriter2.ToPackedBytes();
                                             // A text snippet replaces the stored one only when the
                                             // stored one equals StringEntry6 or came from an entry
                                             // without typText. The first text snippet therefore
                                             // stays.
                                             if ((typ & types.typText) == types.typText)
                                             {
-                                                if (noRareKeywordsetList[indexer9].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[indexer9].typ & types.typText) != types.typText)
+                                                if (noRareKeywordsetList[existingIndex].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[existingIndex].typ & types.typText) != types.typText)
                                                 {
-                                                    noRareKeywordsetList[indexer9].kwic = keywordsetObject9.kwic;
+                                                    noRareKeywordsetList[existingIndex].kwic = keywordsetObject9.kwic;
                                                 }
                                             }
                                             // This must come after the snippet check above, which
                                             // needs the old typ flags.
-                                            noRareKeywordsetList[indexer9].typ |= typ;
+                                            noRareKeywordsetList[existingIndex].typ |= typ;
                                             // Rises once for each occurrence merged into this
                                             // entry.
-                                            noRareKeywordsetList[indexer9].count++;
+                                            noRareKeywordsetList[existingIndex].count++;
                                         }
                                     }
                                     else
                                     {
-                                        int indexer9;
+                                        int existingIndex;
                                         int existingWordIndex;
                                         // A found term is listed only when OclRareLimit is above
                                         // countOcl9. Either way, the tuple may still be extended
@@ -381,21 +381,21 @@ namespace App.Scheduling
                                                 }
                                                 if (partAFormAverbList != null)
                                                 {
-                                                    foreach (Token r11 in partAFormAverbList)
+                                                    foreach (Token verbToken in partAFormAverbList)
                                                     {
-                                                        if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                        if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
                                                         {
-                                                            keywordsetObject9.keywordList.Add(r11.afz);
+                                                            keywordsetObject9.keywordList.Add(verbToken.afz);
                                                         }
                                                     }
                                                 }
                                                 if (partAFormBverbList != null)
                                                 {
-                                                    foreach (Token r11 in partAFormBverbList)
+                                                    foreach (Token verbToken in partAFormBverbList)
                                                     {
-                                                        if (!keywordsetObject9.keywordList.Contains(r11.afz))
+                                                        if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
                                                         {
-                                                            keywordsetObject9.keywordList.Add(r11.afz);
+                                                            keywordsetObject9.keywordList.Add(verbToken.afz);
                                                         }
                                                     }
                                                 }
@@ -410,44 +410,44 @@ namespace App.Scheduling
                                                     }
                                                 }
                                                 KeywordBlobWriter blobWriter3 = new KeywordBlobWriter(keywordsetObject9.keywordList, Threshold);
-                                                keywordsetObject9.blob = blobWriter3.a();
+                                                keywordsetObject9.blob = blobWriter3.ToPackedBytes();
                                                 keywordsetObject9.typ |= typ;
                                                 keywordsetObject9.count++;
                                                 // The term was found in the index, so the entry is
                                                 // not rare.
                                                 keywordsetObject9.rare = false;
-                                                if (((typ & types.typTitle) == types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                                if (((typ & types.typTitle) == types.typTitle || (!is_texttyp || !IndexOptions.TitlesOnly)) && (!hasHighOcl || is_homepage))
                                                 {
                                                     noRareKeywordsetList.Add(keywordsetObject9);
                                                 }
                                             }
                                             else
                                             {
-                                                indexer9 = noRareKeywordsetList.IndexOf(keywordsetObject9);
+                                                existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject9);
                                                 for (existingWordIndex = kwicStart; existingWordIndex <= kwicEnd; existingWordIndex++)
                                                 {
-                                                    if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingWordIndex].afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingWordIndex].afz))
                                                     {
-                                                        noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingWordIndex].afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingWordIndex].afz);
                                                     }
                                                 }
                                                 if (partAFormAverbList != null)
                                                 {
-                                                    foreach (Token r11 in partAFormAverbList)
+                                                    foreach (Token verbToken in partAFormAverbList)
                                                     {
-                                                        if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
                                                         {
-                                                            noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                            noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
                                                         }
                                                     }
                                                 }
                                                 if (partAFormBverbList != null)
                                                 {
-                                                    foreach (Token r11 in partAFormBverbList)
+                                                    foreach (Token verbToken in partAFormBverbList)
                                                     {
-                                                        if (!noRareKeywordsetList[indexer9].keywordList.Contains(r11.afz))
+                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
                                                         {
-                                                            noRareKeywordsetList[indexer9].keywordList.Add(r11.afz);
+                                                            noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
                                                         }
                                                     }
                                                 }
@@ -455,42 +455,42 @@ namespace App.Scheduling
                                                 {
                                                     for (int existingPairIndex = kwicStart; existingPairIndex < kwicEnd; existingPairIndex++)
                                                     {
-                                                        if (!noRareKeywordsetList[indexer9].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
+                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
                                                         {
-                                                            noRareKeywordsetList[indexer9].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
+                                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
                                                         }
                                                     }
                                                 }
-                                                KeywordBlobWriter blobWriter4 = new KeywordBlobWriter(noRareKeywordsetList[indexer9].keywordList, Threshold);
-                                                noRareKeywordsetList[indexer9].blob = blobWriter4.a();
+                                                KeywordBlobWriter blobWriter4 = new KeywordBlobWriter(noRareKeywordsetList[existingIndex].keywordList, Threshold);
+                                                noRareKeywordsetList[existingIndex].blob = blobWriter4.ToPackedBytes();
                                                 if ((typ & types.typText) == types.typText)
                                                 {
-                                                    if (noRareKeywordsetList[indexer9].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[indexer9].typ & types.typText) != types.typText)
+                                                    if (noRareKeywordsetList[existingIndex].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[existingIndex].typ & types.typText) != types.typText)
                                                     {
-                                                        noRareKeywordsetList[indexer9].kwic = keywordsetObject9.kwic;
+                                                        noRareKeywordsetList[existingIndex].kwic = keywordsetObject9.kwic;
                                                     }
                                                 }
-                                                noRareKeywordsetList[indexer9].typ |= typ;
-                                                noRareKeywordsetList[indexer9].count++;
+                                                noRareKeywordsetList[existingIndex].typ |= typ;
+                                                noRareKeywordsetList[existingIndex].count++;
                                             }
                                         }
-                                        // keywordList9 holds i + 1 tokens, so recursion happens
+                                        // extendedList holds depth + 1 tokens, so recursion happens
                                         // only while that count is below tupleMaxLen.
-                                        if (i < tupleMaxLen - 1)
+                                        if (depth < tupleMaxLen - 1)
                                         {
                                             // Levels after the first pass their search end on
                                             // unchanged.
-                                            int iScanStart = arrsize;
-                                            if (i == 0)
+                                            int nextScanLimit = scanLimit;
+                                            if (depth == 0)
                                             {
                                                 // The second token must come before scanEnd +
                                                 // tupleKwicRange, and deeper tokens stay below that
                                                 // same end. Example: a first token at 10 with
                                                 // tupleKwicRange 5 limits later tokens to positions
                                                 // 11 through 14.
-                                                iScanStart = Math.Min(scanEnd + tupleKwicRange, allKeywordList.Count);
+                                                nextScanLimit = Math.Min(scanEnd + tupleKwicRange, allKeywordList.Count);
                                             }
-                                            ScanTuples(obj, txtcontent, allKeywordList, ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, iScanStart, i + 1, scanEnd + 1, keywordList9, spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
+                                            ScanTuples(obj, txtcontent, allKeywordList, ref noRareKeywordsetList, tupleMaxLen, tupleKwicRange, tupleOcl, nextScanLimit, depth + 1, scanEnd + 1, extendedList, spacechars, OclRareLimit, typ, is_texttyp, is_homepage, fullcfg);
                                         }
 
                                     }
@@ -578,19 +578,19 @@ namespace App.Scheduling
             // fewer than two tokens nothing happens.
             for (int i = 0; i < n - 1; i++)
             {
-                if (ContainsKeyword(TermHelper.A(TermHelper.C(allKeywordList[i].afz)) + allKeywordList[i].afz, is_texttyp))
+                if (ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[i].afz)) + allKeywordList[i].afz, is_texttyp))
                 {
-                    string t0 = allKeywordList[i].afz;
+                    string phraseText = allKeywordList[i].afz;
 
-                    List<Token> sk = new List<Token>();
-                    sk.Add(allKeywordList[i]);
+                    List<Token> phraseTokens = new List<Token>();
+                    phraseTokens.Add(allKeywordList[i]);
                     // j reaches at most two tokens past i. This gives a two-word entry and then,
                     // if allowed, a three-word entry.
                     for (int j = i + 1; j <= i + 2 && j < n; j++)
                     {
 
                         // A repeated token ends the phrase for this start position.
-                        if (sk.Contains(allKeywordList[j]))
+                        if (phraseTokens.Contains(allKeywordList[j]))
                         {
                             break;
                         }
@@ -600,32 +600,32 @@ namespace App.Scheduling
                             // pair key keeps text order, not sorted order.
                             if (j == i + 2)
                             {
-                                if (!ContainsKeyword(TermHelper.A(TermHelper.C(allKeywordList[j - 1].afz) || TermHelper.C(allKeywordList[j].afz)) + allKeywordList[j - 1].afz + spacechars + allKeywordList[j].afz, is_texttyp))
+                                if (!ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[j - 1].afz) || TermHelper.IsHighOccurrence(allKeywordList[j].afz)) + allKeywordList[j - 1].afz + spacechars + allKeywordList[j].afz, is_texttyp))
                                 {
                                     break;
                                 }
                             }
                         }
 
-                        // t0 and sk grow before the entry is built, so the three-word entry
+                        // phraseText and phraseTokens grow before the entry is built, so the three-word entry
                         // extends the two-word text.
-                        t0 = t0 + spacechars + allKeywordList[j].afz;
-                        sk.Add(allKeywordList[j]);
+                        phraseText = phraseText + spacechars + allKeywordList[j].afz;
+                        phraseTokens.Add(allKeywordList[j]);
 
 
                         localindex.index.KeywordsetObject keywordsetObject0 = new localindex.index.KeywordsetObject();
-                        // Only the first and last words decide nohighOcl; the middle word is not
+                        // Only the first and last words decide hasHighOcl; the middle word is not
                         // checked.
-                        bool nohighOcl = TermHelper.C(allKeywordList[i].afz) || TermHelper.C(allKeywordList[j].afz);
-                        keywordsetObject0.term = TermHelper.A(nohighOcl) + t0;
-                        int kwicEnd = sk[0].a;
-                        int kwicStart = sk[0].a;
-                        foreach (Token r0 in sk)
+                        bool hasHighOcl = TermHelper.IsHighOccurrence(allKeywordList[i].afz) || TermHelper.IsHighOccurrence(allKeywordList[j].afz);
+                        keywordsetObject0.term = TermHelper.TermPrefix(hasHighOcl) + phraseText;
+                        int kwicEnd = phraseTokens[0].a;
+                        int kwicStart = phraseTokens[0].a;
+                        foreach (Token token in phraseTokens)
                         {
-                            if (kwicEnd > r0.a)
-                            { kwicEnd = r0.a; }
-                            if (kwicStart < r0.a)
-                            { kwicStart = r0.a; }
+                            if (kwicEnd > token.a)
+                            { kwicEnd = token.a; }
+                            if (kwicStart < token.a)
+                            { kwicStart = token.a; }
                         }
 
                         // Same widening as in ScanTuples, but by tupleKwicRange. kwicEnd again
@@ -651,64 +651,64 @@ namespace App.Scheduling
                             // Same snippet rule as in ScanTuples: 160 characters, or 80 for the
                             // StringEntry155 language, cut early at StringEntry62 when that falls
                             // below 1.25 times the limit.
-                            int num;
-                            num = 160;
+                            int snippetLength;
+                            snippetLength = 160;
 
                             if (obj.language == StringTable.StringEntry155())
                             {
 
-                                num = 80;
+                                snippetLength = 80;
                             }
-                            if (obj.content.Length < num)
+                            if (obj.content.Length < snippetLength)
                             {
                                 keywordsetObject0.kwic = obj.content;
                             }
                             else
                             {
-                                int templength = obj.content.IndexOf(StringTable.StringEntry62(), num);
-                                if (templength != -1 && templength < num * 1.25)
+                                int cutPosition = obj.content.IndexOf(StringTable.StringEntry62(), snippetLength);
+                                if (cutPosition != -1 && cutPosition < snippetLength * 1.25)
                                 {
-                                    keywordsetObject0.kwic = obj.content.Substring(0, templength);
+                                    keywordsetObject0.kwic = obj.content.Substring(0, cutPosition);
                                 }
                                 else
                                 {
-                                    keywordsetObject0.kwic = obj.content.Substring(0, num);
+                                    keywordsetObject0.kwic = obj.content.Substring(0, snippetLength);
                                 }
                             }
                         }
                         double countOcl0 = 0d;
                         // A term not found becomes a rare entry. A found term is listed only when
                         // OclRareLimit exceeds countOcl0.
-                        if (!TryFindKeyword(TermHelper.A(nohighOcl) + t0, ref countOcl0, is_texttyp))
+                        if (!TryFindKeyword(TermHelper.TermPrefix(hasHighOcl) + phraseText, ref countOcl0, is_texttyp))
                         {
                             if (!noRareKeywordsetList.Contains(keywordsetObject0))
                             {
-                                for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                 {
 
-                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[k0].afz))
+                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[wordIndex].afz))
                                     {
-                                        keywordsetObject0.keywordList.Add(allKeywordList[k0].afz);
+                                        keywordsetObject0.keywordList.Add(allKeywordList[wordIndex].afz);
                                     }
                                 }
                                 // Adjacent pairs are always added here; there is no fullcfg
                                 // switch.
-                                for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                 {
-                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
                                     {
-                                        keywordsetObject0.keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                        keywordsetObject0.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
                                     }
                                 }
-                                KeywordBlobWriter keywordlist = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
-                                keywordsetObject0.blob = keywordlist.a();
+                                KeywordBlobWriter blobWriter = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
+                                keywordsetObject0.blob = blobWriter.ToPackedBytes();
                                 keywordsetObject0.typ |= typ;
                                 keywordsetObject0.count++;
                                 keywordsetObject0.rare = true;
                                 // Same keep rule as in ScanTuples: title, is_texttyp false, or
-                                // IndexOptions.axz off, and no TermHelper.C word unless the
+                                // IndexOptions.TitlesOnly off, and no TermHelper.IsHighOccurrence word unless the
                                 // document is a homepage.
-                                if (((typ & localindex.index.types.typTitle) == localindex.index.types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                if (((typ & localindex.index.types.typTitle) == localindex.index.types.typTitle || (!is_texttyp || !IndexOptions.TitlesOnly)) && (!hasHighOcl || is_homepage))
                                 {
                                     noRareKeywordsetList.Add(keywordsetObject0);
                                 }
@@ -717,35 +717,35 @@ namespace App.Scheduling
                             else
                             {
 
-                                int index0 = noRareKeywordsetList.IndexOf(keywordsetObject0);
-                                for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                int existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject0);
+                                for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                 {
-                                    if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[k0].afz))
+                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[wordIndex].afz))
                                     {
-                                        noRareKeywordsetList[index0].keywordList.Add(allKeywordList[k0].afz);
+                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[wordIndex].afz);
                                     }
                                 }
-                                for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                 {
-                                    if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
                                     {
-                                        noRareKeywordsetList[index0].keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
                                     }
                                 }
-                                KeywordBlobWriter keywordlist = new KeywordBlobWriter(noRareKeywordsetList[index0].keywordList, Threshold);
-                                noRareKeywordsetList[index0].blob = keywordlist.a();
+                                KeywordBlobWriter blobWriter = new KeywordBlobWriter(noRareKeywordsetList[existingIndex].keywordList, Threshold);
+                                noRareKeywordsetList[existingIndex].blob = blobWriter.ToPackedBytes();
                                 // Replaces the stored snippet only when it equals StringEntry6 or
                                 // lacks typText. typ is ORed afterwards so this check sees the old
                                 // flags.
                                 if ((typ & localindex.index.types.typText) == localindex.index.types.typText)
                                 {
-                                    if (noRareKeywordsetList[index0].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[index0].typ & localindex.index.types.typText) != localindex.index.types.typText)
+                                    if (noRareKeywordsetList[existingIndex].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[existingIndex].typ & localindex.index.types.typText) != localindex.index.types.typText)
                                     {
-                                        noRareKeywordsetList[index0].kwic = keywordsetObject0.kwic;
+                                        noRareKeywordsetList[existingIndex].kwic = keywordsetObject0.kwic;
                                     }
                                 }
-                                noRareKeywordsetList[index0].typ |= typ;
-                                noRareKeywordsetList[index0].count++;
+                                noRareKeywordsetList[existingIndex].typ |= typ;
+                                noRareKeywordsetList[existingIndex].count++;
                             }
                         }
                         else
@@ -754,26 +754,26 @@ namespace App.Scheduling
                             {
                                 if (!noRareKeywordsetList.Contains(keywordsetObject0))
                                 {
-                                    for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                    for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                     {
-                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[k0].afz))
+                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[wordIndex].afz))
                                         {
-                                            keywordsetObject0.keywordList.Add(allKeywordList[k0].afz);
+                                            keywordsetObject0.keywordList.Add(allKeywordList[wordIndex].afz);
                                         }
                                     }
-                                    for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                    for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                     {
-                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
                                         {
-                                            keywordsetObject0.keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                            keywordsetObject0.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
                                         }
                                     }
-                                    KeywordBlobWriter keywordlist = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
-                                    keywordsetObject0.blob = keywordlist.a();
+                                    KeywordBlobWriter blobWriter = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
+                                    keywordsetObject0.blob = blobWriter.ToPackedBytes();
                                     keywordsetObject0.typ |= typ;
                                     keywordsetObject0.count++;
                                     keywordsetObject0.rare = false;
-                                    if (((typ & localindex.index.types.typTitle) == localindex.index.types.typTitle || (!is_texttyp || !IndexOptions.axz)) && (!nohighOcl || is_homepage))
+                                    if (((typ & localindex.index.types.typTitle) == localindex.index.types.typTitle || (!is_texttyp || !IndexOptions.TitlesOnly)) && (!hasHighOcl || is_homepage))
                                     {
                                         noRareKeywordsetList.Add(keywordsetObject0);
                                     }
@@ -782,32 +782,32 @@ namespace App.Scheduling
                                 else
                                 {
 
-                                    int index0 = noRareKeywordsetList.IndexOf(keywordsetObject0);
-                                    for (int k0 = kwicStart; k0 <= kwicEnd; k0++)
+                                    int existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject0);
+                                    for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                     {
-                                        if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[k0].afz))
+                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[wordIndex].afz))
                                         {
-                                            noRareKeywordsetList[index0].keywordList.Add(allKeywordList[k0].afz);
+                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[wordIndex].afz);
                                         }
                                     }
-                                    for (int i2 = kwicStart; i2 < kwicEnd; i2++)
+                                    for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                     {
-                                        if (!noRareKeywordsetList[index0].keywordList.Contains(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz))
+                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
                                         {
-                                            noRareKeywordsetList[index0].keywordList.Add(allKeywordList[i2].afz + StringTable.eU() + allKeywordList[i2 + 1].afz);
+                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
                                         }
                                     }
-                                    KeywordBlobWriter keywordlist = new KeywordBlobWriter(noRareKeywordsetList[index0].keywordList, Threshold);
-                                    noRareKeywordsetList[index0].blob = keywordlist.a();
+                                    KeywordBlobWriter blobWriter = new KeywordBlobWriter(noRareKeywordsetList[existingIndex].keywordList, Threshold);
+                                    noRareKeywordsetList[existingIndex].blob = blobWriter.ToPackedBytes();
                                     if ((typ & localindex.index.types.typText) == localindex.index.types.typText)
                                     {
-                                        if (noRareKeywordsetList[index0].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[index0].typ & localindex.index.types.typText) != localindex.index.types.typText)
+                                        if (noRareKeywordsetList[existingIndex].kwic == StringTable.StringEntry6() || (noRareKeywordsetList[existingIndex].typ & localindex.index.types.typText) != localindex.index.types.typText)
                                         {
-                                            noRareKeywordsetList[index0].kwic = keywordsetObject0.kwic;
+                                            noRareKeywordsetList[existingIndex].kwic = keywordsetObject0.kwic;
                                         }
                                     }
-                                    noRareKeywordsetList[index0].typ |= typ;
-                                    noRareKeywordsetList[index0].count++;
+                                    noRareKeywordsetList[existingIndex].typ |= typ;
+                                    noRareKeywordsetList[existingIndex].count++;
                                 }
                             }
                         }
@@ -860,19 +860,19 @@ namespace App.Scheduling
         /// </summary>
         public static bool ContainsKeyword(string txt, bool is_texttyp)
         {
-            string str;
+            string table;
             
             if (is_texttyp)
             {
-                str = StringTable.eJ();
+                table = StringTable.eJ();
             }
             else
             {
                 
-                str = StringTable.en();
+                table = StringTable.en();
             }
             KeywordRecord keywordRecord = new KeywordRecord();
-            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            keywordRecord = (KeywordRecord)localindex.index.a(table, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
             return keywordRecord != null;
         }
 
@@ -882,19 +882,19 @@ namespace App.Scheduling
         /// </summary>
         public static bool TryFindKeyword(string txt, ref double ocl, bool is_texttyp)
         {
-            string str;
+            string table;
             
             if (is_texttyp)
             {
-                str = StringTable.eJ();
+                table = StringTable.eJ();
             }
             else
             {
                 
-                str = StringTable.en();
+                table = StringTable.en();
             }
             KeywordRecord keywordRecord = new KeywordRecord();
-            keywordRecord = (KeywordRecord)localindex.index.a(str, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            keywordRecord = (KeywordRecord)localindex.index.a(table, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
             if (keywordRecord != null) ocl = keywordRecord.ocl;
             return keywordRecord != null;
         }

@@ -37,7 +37,7 @@ namespace App.Scheduling
 		{
 			uint range = this.range;
 			uint code = this.code;
-			uint num = 0u;
+			uint result = 0u;
 			int i = numTotalBits;
 			while (i > 0)
 			{
@@ -45,11 +45,11 @@ namespace App.Scheduling
 				{
 
 					range >>= 1;
-					// num2 is 1 when code is below range, because the subtraction wraps and sets
+					// zeroFlag is 1 when code is below range, because the subtraction wraps and sets
 					// bit 31. range is therefore subtracted only for a 1 bit.
-					uint num2 = code - range >> 31;
-					code -= (range & num2 - 1u);
-					num = (num << 1 | 1u - num2);
+					uint zeroFlag = code - range >> 31;
+					code -= (range & zeroFlag - 1u);
+					result = (result << 1 | 1u - zeroFlag);
 					if (range < 16777216u)
 					{
 
@@ -61,7 +61,7 @@ namespace App.Scheduling
 			}
 			this.range = range;
 			this.code = code;
-			return num;
+			return result;
 		}
 	}
 }

@@ -56,28 +56,28 @@ namespace App.Scheduling
 			// Loads the last min(Length, windowSize) bytes into the window from position 0 and
 			// marks them as written. Example: Length 100 with windowSize 64 reads bytes 36 to 99.
 			// Returns false if the stream ends early.
-			uint num = (length < (long)((ulong)this.windowSize)) ? ((uint)length) : this.windowSize;
-			this.readSize = num;
-			stream.Position = length - (long)((ulong)num);
+			uint remaining = (length < (long)((ulong)this.windowSize)) ? ((uint)length) : this.windowSize;
+			this.readSize = remaining;
+			stream.Position = length - (long)((ulong)remaining);
 			this.streamPos = (this.pos = 0u);
-			while (num > 0u)
+			while (remaining > 0u)
 			{
 
-				uint num2 = this.windowSize - this.pos;
-				if (num < num2)
+				uint chunk = this.windowSize - this.pos;
+				if (remaining < chunk)
 				{
 
-					num2 = num;
+					chunk = remaining;
 				}
-				int num3 = stream.Read(this.buffer, (int)this.pos, (int)num2);
-				if (num3 == 0)
+				int bytesRead = stream.Read(this.buffer, (int)this.pos, (int)chunk);
+				if (bytesRead == 0)
 				{
 
 					return false;
 				}
-				num -= (uint)num3;
-				this.pos += (uint)num3;
-				this.streamPos += (uint)num3;
+				remaining -= (uint)bytesRead;
+				this.pos += (uint)bytesRead;
+				this.streamPos += (uint)bytesRead;
 				if (this.pos == this.windowSize)
 				{
 
@@ -96,13 +96,13 @@ namespace App.Scheduling
 
 		public void FlushWindow()
 		{
-			uint num = this.pos - this.streamPos;
-			if (num == 0u)
+			uint pending = this.pos - this.streamPos;
+			if (pending == 0u)
 			{
 
 				return;
 			}
-			this.stream.Write(this.buffer, (int)this.streamPos, (int)num);
+			this.stream.Write(this.buffer, (int)this.streamPos, (int)pending);
 			if (this.pos >= this.windowSize)
 			{
 
@@ -116,21 +116,21 @@ namespace App.Scheduling
 			// Unsigned arithmetic: when pos is below distance + 1 the result wraps, and adding
 			// windowSize brings it back into range. Example: windowSize 16, pos 2, distance 4
 			// gives 13. Copying byte by byte lets len exceed distance + 1 and repeat a pattern.
-			uint num = this.pos - distance - 1u;
-			if (num >= this.windowSize)
+			uint sourcePos = this.pos - distance - 1u;
+			if (sourcePos >= this.windowSize)
 			{
 
-				num += this.windowSize;
+				sourcePos += this.windowSize;
 			}
 			while (len > 0u)
 			{
 
-				if (num >= this.windowSize)
+				if (sourcePos >= this.windowSize)
 				{
 
-					num = 0u;
+					sourcePos = 0u;
 				}
-				this.buffer[this.pos++] = this.buffer[num++];
+				this.buffer[this.pos++] = this.buffer[sourcePos++];
 				// Flushing on a full window also wraps pos back to 0.
 				if (this.pos >= this.windowSize)
 				{
@@ -153,13 +153,13 @@ namespace App.Scheduling
 
 		public byte GetByte(uint distance)
 		{
-			uint num = this.pos - distance - 1u;
-			if (num >= this.windowSize)
+			uint sourcePos = this.pos - distance - 1u;
+			if (sourcePos >= this.windowSize)
 			{
 
-				num += this.windowSize;
+				sourcePos += this.windowSize;
 			}
-			return this.buffer[num];
+			return this.buffer[sourcePos];
 		}
 	}
 }

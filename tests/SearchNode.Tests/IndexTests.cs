@@ -82,8 +82,8 @@ namespace SearchNode.Tests
         [Fact]
         public void AKeywordBlobReadsBackToTheSameBits()
         {
-            byte[] blob = new KeywordBlobWriter(new List<string> { "alpha", "beta", "alpha beta" }, KeywordIndexer.Threshold).a();
-            byte[] again = new KeywordBlobWriter(blob, KeywordIndexer.Threshold, true).a();
+            byte[] blob = new KeywordBlobWriter(new List<string> { "alpha", "beta", "alpha beta" }, KeywordIndexer.Threshold).ToPackedBytes();
+            byte[] again = new KeywordBlobWriter(blob, KeywordIndexer.Threshold, true).ToPackedBytes();
             Assert.Equal(blob, again);
         }
     }
