@@ -19,11 +19,11 @@ namespace App.Forms
     {
         public static MainForm instance;
 
-        public global::A.g receiver;
+        public global::App.Network.DatagramReceiver receiver;
         public overlay.dht node;
-        public global::A.N all;
+        public global::App.Network.N all;
         public M alm;
-        public global::A.A transport;
+        public global::App.Network.Transport transport;
         public LinkFormatter urlText;
         public localindex.index localIndex;
         public App.Scheduling.FeedReader feedReader;

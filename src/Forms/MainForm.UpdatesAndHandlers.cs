@@ -198,14 +198,14 @@ namespace App.Forms
         {
             try
             {
-                string downloadLink = downloadAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.bek.nodeID + StringTable.ResolveString1113()
+                string downloadLink = downloadAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.localNode.nodeID + StringTable.ResolveString1113()
                     + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + instance.alt.D.ToString() + StringTable.ResolveString1115() + instance.alt.A.ToString() + StringTable.ResolveString1116() + instance.alt.B.ToString()
                     + StringTable.ResolveString1117() + instance.alt.b.ToString() + StringTable.ResolveString1118() + instance.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
-                    + StringTable.ResolveString1120() + instance.node.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.bek.startCount.ToString() + StringTable.ResolveString1123() + instance.node.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.bek.uptimeSum.TotalMinutes).ToString()
-                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.bek.isUpnp)
-                    + StringTable.ResolveString1130() + instance.node.bek.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.bek.region + StringTable.ResolveString1132() + instance.node.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
-                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(instance.node.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
-                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
+                    + StringTable.ResolveString1120() + instance.node.localNode.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.localNode.startCount.ToString() + StringTable.ResolveString1123() + instance.node.localNode.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.localNode.uptimeSum.TotalMinutes).ToString()
+                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.localNode.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.localNode.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.localNode.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.localNode.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.localNode.isUpnp)
+                    + StringTable.ResolveString1130() + instance.node.localNode.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.localNode.region + StringTable.ResolveString1132() + instance.node.localNode.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
+                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::App.Network.Transport.IsIPAddress(instance.node.localNode.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
+                    + StringTable.ResolveString1139() + SelectText(overlay.dht.joined, StringTable.CachedString510(), overlay.dht.peerCount.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.localNode.ip6) + StringTable.ResolveString1141() + overlay.dht.datagramsSent + StringTable.ResolveString1142() + overlay.dht.datagramsReceived + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
 
                 string updatefile = System.IO.Path.GetTempPath() + StringTable.ResolveString1145();
 
@@ -238,14 +238,14 @@ namespace App.Forms
         {
             try
             {
-                string downloadLink = filterAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.bek.nodeID + StringTable.ResolveString1113()
+                string downloadLink = filterAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.localNode.nodeID + StringTable.ResolveString1113()
                     + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + instance.alt.D.ToString() + StringTable.ResolveString1115() + instance.alt.A.ToString() + StringTable.ResolveString1116() + instance.alt.B.ToString()
                     + StringTable.ResolveString1117() + instance.alt.b.ToString() + StringTable.ResolveString1118() + instance.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
-                    + StringTable.ResolveString1120() + instance.node.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.bek.startCount.ToString() + StringTable.ResolveString1123() + instance.node.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.bek.uptimeSum.TotalMinutes).ToString()
-                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.bek.isUpnp)
-                    + StringTable.ResolveString1130() + instance.node.bek.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.bek.region + StringTable.ResolveString1132() + instance.node.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
-                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(instance.node.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
-                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
+                    + StringTable.ResolveString1120() + instance.node.localNode.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.localNode.startCount.ToString() + StringTable.ResolveString1123() + instance.node.localNode.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.localNode.uptimeSum.TotalMinutes).ToString()
+                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.localNode.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.localNode.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.localNode.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.localNode.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.localNode.isUpnp)
+                    + StringTable.ResolveString1130() + instance.node.localNode.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.localNode.region + StringTable.ResolveString1132() + instance.node.localNode.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
+                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::App.Network.Transport.IsIPAddress(instance.node.localNode.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
+                    + StringTable.ResolveString1139() + SelectText(overlay.dht.joined, StringTable.CachedString510(), overlay.dht.peerCount.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.localNode.ip6) + StringTable.ResolveString1141() + overlay.dht.datagramsSent + StringTable.ResolveString1142() + overlay.dht.datagramsReceived + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
 
                 string updatefile = System.IO.Path.GetTempPath() + StringTable.CachedString512();
 
@@ -270,14 +270,14 @@ namespace App.Forms
                 Trace.WriteLine(tempTime.ToString() + StringTable.ResolveString1149() + updateAddresses[updateAddressIndex]);
                 avc = updateAddressIndex;
 
-                string downloadLink = updateAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.bek.nodeID + StringTable.ResolveString1113()
+                string downloadLink = updateAddresses[updateAddressIndex] + StringTable.ResolveString1112() + instance.node.localNode.nodeID + StringTable.ResolveString1113()
                     + Application.ProductVersion.ToString() + StringTable.ResolveString1114() + instance.alt.D.ToString() + StringTable.ResolveString1115() + instance.alt.A.ToString() + StringTable.ResolveString1116() + instance.alt.B.ToString()
                     + StringTable.ResolveString1117() + instance.alt.b.ToString() + StringTable.ResolveString1118() + instance.alt.ahl.ToString() + StringTable.ResolveString1119() + ((int)(GetStorageLimit() / 1000000)).ToString()
-                    + StringTable.ResolveString1120() + instance.node.bek.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.bek.startCount.ToString() + StringTable.ResolveString1123() + instance.node.bek.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.bek.uptimeSum.TotalMinutes).ToString()
-                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.bek.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.bek.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.bek.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.bek.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.bek.isUpnp)
-                    + StringTable.ResolveString1130() + instance.node.bek.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.bek.region + StringTable.ResolveString1132() + instance.node.bek.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
-                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::A.A.c(instance.node.bek.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
-                    + StringTable.ResolveString1139() + SelectText(overlay.dht.bfl, StringTable.CachedString510(), overlay.dht.bfi.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.bek.ip6) + StringTable.ResolveString1141() + overlay.dht.bfa + StringTable.ResolveString1142() + overlay.dht.bez + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
+                    + StringTable.ResolveString1120() + instance.node.localNode.installDate.ToUniversalTime().ToString(StringTable.ResolveString1121()) + StringTable.ResolveString1122() + instance.node.localNode.startCount.ToString() + StringTable.ResolveString1123() + instance.node.localNode.shutdownCount.ToString() + StringTable.ResolveString1124() + ((int)node.localNode.uptimeSum.TotalMinutes).ToString()
+                    + StringTable.ResolveString1125() + this.BoolToStatusText(instance.node.localNode.active) + StringTable.ResolveString1126() + BoolToStatusText(instance.node.localNode.isDynamic) + StringTable.ResolveString1127() + BoolToStatusText(instance.node.localNode.full) + StringTable.ResolveString1128() + BoolToStatusText(instance.node.localNode.nat) + StringTable.ResolveString1129() + BoolToStatusText(instance.node.localNode.isUpnp)
+                    + StringTable.ResolveString1130() + instance.node.localNode.internalPort.ToString() + StringTable.ResolveString1131() + instance.node.localNode.region + StringTable.ResolveString1132() + instance.node.localNode.vendor.ToString() + StringTable.ResolveString1133() + ((int)Environment.OSVersion.Platform).ToString() + StringTable.StringEntry100() + Environment.OSVersion.Version.Major
+                    + StringTable.StringEntry100() + Environment.OSVersion.Version.Minor + StringTable.ResolveString1134() + instance.alt.ahm + StringTable.ResolveString1135() + BoolToStatusText(global::App.Network.Transport.IsIPAddress(instance.node.localNode.externalIP)) + StringTable.ResolveString1136() + atr.ToString() + StringTable.ResolveString1137() + ato.ToString() + StringTable.ResolveString1138() + BoolToStatusText(instance.atx)
+                    + StringTable.ResolveString1139() + SelectText(overlay.dht.joined, StringTable.CachedString510(), overlay.dht.peerCount.ToString()) + StringTable.ResolveString1140() + BoolToStatusText(instance.node.localNode.ip6) + StringTable.ResolveString1141() + overlay.dht.datagramsSent + StringTable.ResolveString1142() + overlay.dht.datagramsReceived + StringTable.ResolveString1143() + aul.ToString() + StringTable.ResolveString1144() + nodePort.ToString();
 
                 downloadLink = HttpUtility.UrlDecode(downloadLink);
 
@@ -395,8 +395,8 @@ namespace App.Forms
 
             foreach (PeerEntry entry in peers)
             {
-                BitArray localdistance = instance.node.A(instance.node.d(countryCode), instance.node.B(entry.nodeID));
-                if (instance.node.a(highdistance, localdistance) > 0)
+                BitArray localdistance = instance.node.Distance(instance.node.KeyBits(countryCode), instance.node.IdBits(entry.nodeID));
+                if (instance.node.CompareDistances(highdistance, localdistance) > 0)
                 {
                     closest = entry;
                     highdistance = localdistance;
@@ -429,12 +429,12 @@ namespace App.Forms
         }
         private void OnLeaveClicked(object sender, EventArgs e)
         {
-            instance.node.e();
+            instance.node.LeaveOverlay();
         }
 
         private void OnStopClicked(object sender, EventArgs e)
         {
-            instance.node.E();
+            instance.node.Stop();
         }
 
         private void OnLaunchClientClicked(object sender, EventArgs e)
@@ -444,9 +444,9 @@ namespace App.Forms
 
         private void OnStartNodeClicked(object sender, EventArgs e)
         {
-            overlay.dht.bfj = 3;
+            overlay.dht.joinRoundsLeft = 3;
             avj = 0;
-            Thread t = new Thread(new ThreadStart(instance.node.d));
+            Thread t = new Thread(new ThreadStart(instance.node.Join));
             t.IsBackground = true;
             t.Priority = ThreadPriority.Lowest;
             t.Start();
@@ -465,7 +465,7 @@ namespace App.Forms
         {
             try
             {
-                if (instance != null && instance.node != null) startMenuItem.Enabled = !instance.node.H();
+                if (instance != null && instance.node != null) startMenuItem.Enabled = !instance.node.IsJoined();
             }
             catch { }
         }
@@ -529,7 +529,7 @@ namespace App.Forms
         public void RunNetworkQuery()
         {
             Interlocked.Increment(ref runningQueries);
-            instance.transport.abh(StringTable.StringEntry137(), 15000, auc, aud, aue, true, false);
+            instance.transport.Query(StringTable.StringEntry137(), 15000, auc, aud, aue, true, false);
             Interlocked.Decrement(ref runningQueries);
         }
 
@@ -538,7 +538,7 @@ namespace App.Forms
         {
             while (true)
             {
-                while (global::A.A.abe > 5) Thread.Sleep(10);
+                while (global::App.Network.Transport.queriesRunning > 5) Thread.Sleep(10);
                 Thread t = new Thread(new ThreadStart(RunNetworkQuery));
                 t.IsBackground = true;
                 t.Priority = ThreadPriority.Lowest;
@@ -558,7 +558,7 @@ namespace App.Forms
                 {
                     e.DrawBackground();
                     if (e.Index < routingTableList.Items.Count)
-                        e.Graphics.DrawString(instance.node.E(((overlay.dht.PeerObject)routingTableList.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
+                        e.Graphics.DrawString(instance.node.ShortId(((overlay.dht.PeerObject)routingTableList.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
                             e.Font, System.Drawing.Brushes.Black, e.Bounds, StringFormat.GenericDefault);
                     e.DrawFocusRectangle();
                 }
@@ -572,7 +572,7 @@ namespace App.Forms
                 {
                     e.DrawBackground();
                     if (e.Index < lookupResultList.Items.Count)
-                        e.Graphics.DrawString(instance.node.E(((overlay.dht.PeerObject)lookupResultList.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
+                        e.Graphics.DrawString(instance.node.ShortId(((overlay.dht.PeerObject)lookupResultList.Items[e.Index]).nodeID) + StringTable.ResolveString1167() + System.DateTime.Now.ToLongTimeString(),
                             e.Font, System.Drawing.Brushes.Black, e.Bounds, StringFormat.GenericDefault);
                     e.DrawFocusRectangle();
                 }
@@ -585,11 +585,11 @@ namespace App.Forms
         {
             switch (crawlPauseSlider.Value)
             {
-                case 0: instance.localIndex.afc = 500; break;
-                case 1: instance.localIndex.afc = 2000; break;
-                case 2: instance.localIndex.afc = 5000; break;
-                case 3: instance.localIndex.afc = 10000; break;
-                default: instance.localIndex.afc = 1000; break;
+                case 0: instance.localIndex.crawlDelay = 500; break;
+                case 1: instance.localIndex.crawlDelay = 2000; break;
+                case 2: instance.localIndex.crawlDelay = 5000; break;
+                case 3: instance.localIndex.crawlDelay = 10000; break;
+                default: instance.localIndex.crawlDelay = 1000; break;
             }
         }
 
@@ -597,23 +597,23 @@ namespace App.Forms
         {
             while (true)
             {
-                if (node.H() == false) instance.node.d();
+                if (node.IsJoined() == false) instance.node.Join();
                 else
                 {
-                    if (index.afj >= 10) Thread.Sleep(100);
+                    if (index.crawlWorkers >= 10) Thread.Sleep(100);
                     else
                     {
-                        Thread thread = new Thread(new ParameterizedThreadStart(instance.localIndex.a));
+                        Thread thread = new Thread(new ParameterizedThreadStart(instance.localIndex.Crawl));
                         thread.IsBackground = true;
                         thread.Priority = ThreadPriority.Lowest;
-                        thread.Start(instance.node.b());
+                        thread.Start(instance.node.NextCrawlUrl());
                     }
                 }
             }
         }
         private void OnResetClicked(object sender, EventArgs e)
         {
-            instance.node.e();
+            instance.node.LeaveOverlay();
             MessageBox.Show(StringTable.ResolveString1168());
         }
 
@@ -627,7 +627,7 @@ namespace App.Forms
 
         private void OnBootstrapClicked(object sender, EventArgs e)
         {
-            receiver = new global::A.g();
+            receiver = new global::App.Network.DatagramReceiver();
         }
         private void NoOpHandlerTwentySix(object sender, EventArgs e)
         {
@@ -637,7 +637,7 @@ namespace App.Forms
         {
             try
             {
-                index.a(instance.crawlQueue, GetUserDataRoot() + StringTable.ResolveString1169(), StringTable.StringEntry6());
+                index.WriteXmlFile(instance.crawlQueue, GetUserDataRoot() + StringTable.ResolveString1169(), StringTable.StringEntry6());
                 System.Diagnostics.Process.Start(StringTable.ResolveString1170(), GetUserDataRoot() + StringTable.ResolveString1169());
             }
             catch { }
@@ -698,7 +698,7 @@ namespace App.Forms
         {
             try
             {
-                return index.B();
+                return index.GetSizeOnDisk();
             }
             catch
             {

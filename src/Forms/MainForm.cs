@@ -81,28 +81,28 @@ namespace App.Forms
 
                 // Flags are raised before anything is stopped or saved, so that other code can see
                 // the shutdown has begun.
-                global::A.A.aai = true;
+                global::App.Network.Transport.shuttingDown = true;
 
                 instance.scheduler.state = 2;
 
-                node.e();
-                node.E();
+                node.LeaveOverlay();
+                node.Stop();
 
                 // The same five objects under the same names that InitializeMainWindow loads. They
                 // are written under the node ID, so a different ID at the next start would not
                 // find them.
-                localindex.index.A(StringTable.jc(), StringTable.jD(), alt, node.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.jd(), alu, node.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.jE(), alv, node.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.je(), instance.crawlQueue, node.bek.nodeID, true);
-                localindex.index.A(StringTable.jc(), StringTable.hj(), instance.profile, node.bek.nodeID, true);
+                localindex.index.Save(StringTable.jc(), StringTable.jD(), alt, node.localNode.nodeID, true);
+                localindex.index.Save(StringTable.jc(), StringTable.jd(), alu, node.localNode.nodeID, true);
+                localindex.index.Save(StringTable.jc(), StringTable.jE(), alv, node.localNode.nodeID, true);
+                localindex.index.Save(StringTable.jc(), StringTable.je(), instance.crawlQueue, node.localNode.nodeID, true);
+                localindex.index.Save(StringTable.jc(), StringTable.hj(), instance.profile, node.localNode.nodeID, true);
                 // Called only after all five objects are stored.
-                localindex.index.a();
-                transport.abh();
+                localindex.index.Close();
+                transport.Close();
                 this.trayIcon.Visible = false;
                 // Incremented before SaveSettings so the new count is written. LoadSettings reads
                 // it back without changing it.
-                node.bek.shutdownCount++;
+                node.localNode.shutdownCount++;
                 this.SaveSettings();
 
                 clientWindow.Close ();
@@ -236,15 +236,15 @@ namespace App.Forms
                 // Written in the invariant culture's date format, which LoadSettings parses back.
                 key.SetValue(StringTable.jX(), scheduler.lastUpdateCheck.ToString(CultureInfo.InvariantCulture));
                 key.SetValue(StringTable.jx(), scheduler.lastRefresh.ToString(CultureInfo.InvariantCulture));
-                key.SetValue(StringTable.jY(), transport.aau);
-                key.SetValue(StringTable.jy(), transport.aav);
-                key.SetValue(StringTable.jZ(), transport.aaw);
+                key.SetValue(StringTable.jY(), transport.bootstrapPeers);
+                key.SetValue(StringTable.jy(), transport.moreBootstrapPeers);
+                key.SetValue(StringTable.jZ(), transport.language);
                 // Only an ID of exactly 28 characters is stored. This is the same length
                 // LoadSettings requires before it accepts an ID.
-                if (node.bek.nodeID.Length == 28)
+                if (node.localNode.nodeID.Length == 28)
                 {
-                    key.SetValue(StringTable.jz(), node.bek.nodeID);
-                    key.SetValue(StringTable.KA(), node.bek.nodeIDSig);
+                    key.SetValue(StringTable.jz(), node.localNode.nodeID);
+                    key.SetValue(StringTable.KA(), node.localNode.nodeIDSig);
                 }
                 key.SetValue(StringTable.Ka(), storageLimitSlider.Value);
                 key.SetValue(StringTable.KB(), crawlPauseSlider.Value);
@@ -259,27 +259,27 @@ namespace App.Forms
                 key.SetValue(StringTable.KE(), alt.D);
                 key.SetValue(StringTable.Ke(), alt.ahl);
                 key.SetValue(StringTable.KF(), alt.ahm);
-                if (!string.IsNullOrEmpty(node.bek.externalIP))
+                if (!string.IsNullOrEmpty(node.localNode.externalIP))
                 {
-                    key.SetValue(StringTable.Kf(), node.bek.externalIP);
+                    key.SetValue(StringTable.Kf(), node.localNode.externalIP);
                 }
-                key.SetValue(StringTable.KG(), node.bek.isDynamic.ToString());
-                key.SetValue(StringTable.Kg(), node.bek.installDate.ToString());
-                key.SetValue(StringTable.KH(), node.bek.startDate.ToString());
-                key.SetValue(StringTable.Kh(), node.bek.startCount);
-                key.SetValue(StringTable.KI(), node.bek.shutdownCount);
-                key.SetValue(StringTable.Ki(), node.bek.isUpnp.ToString());
-                key.SetValue(StringTable.KJ(), node.bek.full.ToString());
-                key.SetValue(StringTable.Kj(), node.bek.nat.ToString());
+                key.SetValue(StringTable.KG(), node.localNode.isDynamic.ToString());
+                key.SetValue(StringTable.Kg(), node.localNode.installDate.ToString());
+                key.SetValue(StringTable.KH(), node.localNode.startDate.ToString());
+                key.SetValue(StringTable.Kh(), node.localNode.startCount);
+                key.SetValue(StringTable.KI(), node.localNode.shutdownCount);
+                key.SetValue(StringTable.Ki(), node.localNode.isUpnp.ToString());
+                key.SetValue(StringTable.KJ(), node.localNode.full.ToString());
+                key.SetValue(StringTable.Kj(), node.localNode.nat.ToString());
                 // The stored uptime is the earlier total plus the minutes since startDate, clamped
                 // at zero. For example, 120 stored minutes plus 45 minutes running gives 165. The
                 // result is truncated to whole minutes.
-                key.SetValue(StringTable.KK(), (int)storedUptime.Add(TimeSpan.FromMinutes(Math.Max(0d, DateTime.UtcNow.Subtract(instance.node.bek.startDate).TotalMinutes))).TotalMinutes);
-                key.SetValue(StringTable.Kk(), instance.node.bek.mode);
-                key.SetValue(StringTable.StringEntry202(), node.bek.active.ToString());
-                key.SetValue(StringTable.KL(), node.bek.region);
-                key.SetValue(StringTable.Kl(), node.bek.alias);
-                key.SetValue(StringTable.KM(), node.bek.team);
+                key.SetValue(StringTable.KK(), (int)storedUptime.Add(TimeSpan.FromMinutes(Math.Max(0d, DateTime.UtcNow.Subtract(instance.node.localNode.startDate).TotalMinutes))).TotalMinutes);
+                key.SetValue(StringTable.Kk(), instance.node.localNode.mode);
+                key.SetValue(StringTable.StringEntry202(), node.localNode.active.ToString());
+                key.SetValue(StringTable.KL(), node.localNode.region);
+                key.SetValue(StringTable.Kl(), node.localNode.alias);
+                key.SetValue(StringTable.KM(), node.localNode.team);
                 key.Close();
             }
             catch (Exception exc)
@@ -348,12 +348,12 @@ namespace App.Forms
                 // which goes through the same Parse step.
                 scheduler.lastUpdateCheck = DateTime.Parse(key.GetValue(StringTable.jX(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
                 scheduler.lastRefresh = DateTime.Parse(key.GetValue(StringTable.jx(), DateTime.FromFileTime(0L).ToString(CultureInfo.InvariantCulture)).ToString(), CultureInfo.InvariantCulture);
-                transport.aau = key.GetValue(StringTable.jY(), StringTable.StringEntry0()).ToString();
-                transport.aav = key.GetValue(StringTable.jy(), StringTable.StringEntry1()).ToString();
-                transport.aaw = key.GetValue(StringTable.jZ(), Application.CurrentCulture.Name.ToLower()).ToString();
-                node.bek.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
-                node.bek.nodeIDBits = node.B(node.bek.nodeID);
-                node.bek.nodeIDSig = key.GetValue(StringTable.KA(), StringTable.StringEntry6()).ToString();
+                transport.bootstrapPeers = key.GetValue(StringTable.jY(), StringTable.StringEntry0()).ToString();
+                transport.moreBootstrapPeers = key.GetValue(StringTable.jy(), StringTable.StringEntry1()).ToString();
+                transport.language = key.GetValue(StringTable.jZ(), Application.CurrentCulture.Name.ToLower()).ToString();
+                node.localNode.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
+                node.localNode.nodeIDBits = node.IdBits(node.localNode.nodeID);
+                node.localNode.nodeIDSig = key.GetValue(StringTable.KA(), StringTable.StringEntry6()).ToString();
                 crawlPauseSlider.Value = (int)key.GetValue(StringTable.KB(), 0);
                 atl = (int)key.GetValue(StringTable.Kc(), 0);
                 atm = (int)key.GetValue(StringTable.KD(), 0);
@@ -363,53 +363,53 @@ namespace App.Forms
                 atu = (int)key.GetValue(StringTable.KE(), 0);
                 atv = long.Parse((string)key.GetValue(StringTable.Ke(), StringTable.eV()));
                 atw = long.Parse((string)key.GetValue(StringTable.KF(), StringTable.eV()));
-                node.bek.lastExternalIP = key.GetValue(StringTable.Kf(), StringTable.StringEntry6()).ToString();
-                node.bek.isDynamic = bool.Parse((string)key.GetValue(StringTable.KG(), StringTable.KN()));
+                node.localNode.lastExternalIP = key.GetValue(StringTable.Kf(), StringTable.StringEntry6()).ToString();
+                node.localNode.isDynamic = bool.Parse((string)key.GetValue(StringTable.KG(), StringTable.KN()));
                 // Inner try block. A bad value among these fields is only traced, and the node-ID
                 // checks below still run.
                 try
                 {
                     // The date is written back at once. The first start therefore keeps its
                     // install date even if the application never reaches a normal shutdown.
-                    node.bek.installDate = DateTime.Parse(key.GetValue(StringTable.Kg(), DateTime.Now.ToUniversalTime()).ToString());
-                    key.SetValue(StringTable.Kg(), node.bek.installDate.ToString());
-                    node.bek.startCount = long.Parse((string)key.GetValue(StringTable.Kh(), StringTable.eV()));
+                    node.localNode.installDate = DateTime.Parse(key.GetValue(StringTable.Kg(), DateTime.Now.ToUniversalTime()).ToString());
+                    key.SetValue(StringTable.Kg(), node.localNode.installDate.ToString());
+                    node.localNode.startCount = long.Parse((string)key.GetValue(StringTable.Kh(), StringTable.eV()));
                     // Counted and stored at start. shutdownCount is counted only at shutdown, so
                     // comparing the two shows how many runs did not end normally.
-                    node.bek.startCount++;
-                    key.SetValue(StringTable.Kh(), node.bek.startCount);
-                    node.bek.shutdownCount = long.Parse((string)key.GetValue(StringTable.KI(), StringTable.eV()));
-                    // A zero value leaves bek.vendor unchanged. InitializeMainWindow later sets
-                    // bek.vendor to 0 in any case.
+                    node.localNode.startCount++;
+                    key.SetValue(StringTable.Kh(), node.localNode.startCount);
+                    node.localNode.shutdownCount = long.Parse((string)key.GetValue(StringTable.KI(), StringTable.eV()));
+                    // A zero value leaves localNode.vendor unchanged. InitializeMainWindow later sets
+                    // localNode.vendor to 0 in any case.
                     int vendor = (int)key.GetValue(StringTable.Kn(), 0);
                     if (vendor != 0)
                     {
-                        node.bek.vendor = vendor;
+                        node.localNode.vendor = vendor;
                     }
-                    node.bek.isUpnp = bool.Parse((string)key.GetValue(StringTable.Ki(), StringTable.KN()));
-                    node.bek.full = bool.Parse((string)key.GetValue(StringTable.KJ(), StringTable.KN()));
-                    node.bek.nat = bool.Parse((string)key.GetValue(StringTable.Kj(), StringTable.StringEntry238()));
+                    node.localNode.isUpnp = bool.Parse((string)key.GetValue(StringTable.Ki(), StringTable.KN()));
+                    node.localNode.full = bool.Parse((string)key.GetValue(StringTable.KJ(), StringTable.KN()));
+                    node.localNode.nat = bool.Parse((string)key.GetValue(StringTable.Kj(), StringTable.StringEntry238()));
                     // Negative stored minutes are clamped to 0. This total is the base that
                     // SaveSettings adds the current session to.
                     storedUptime = TimeSpan.FromMinutes(Math.Max((int)key.GetValue(StringTable.KK(), 0), 0));
-                    node.bek.uptimeSum = storedUptime;
-                    global::A.A.abh(node.bek);
-                    node.bek.mode = (string)key.GetValue(StringTable.Kk(), StringTable.StringEntry213());
+                    node.localNode.uptimeSum = storedUptime;
+                    global::App.Network.Transport.SetNodeInfo(node.localNode);
+                    node.localNode.mode = (string)key.GetValue(StringTable.Kk(), StringTable.StringEntry213());
                     // The stored mode is handed to ContentFilter.SetMode, and the in-memory mode is then reset to
                     // StringEntry213.
-                    ContentFilter.SetMode(instance.node.bek.mode);
-                    instance.node.bek.mode = StringTable.StringEntry213();
-                    node.bek.region = key.GetValue(StringTable.KL(), RegionInfo.CurrentRegion.TwoLetterISORegionName).ToString();
-                    node.bek.alias = key.GetValue(StringTable.Kl(), StringTable.StringEntry6()).ToString();
+                    ContentFilter.SetMode(instance.node.localNode.mode);
+                    instance.node.localNode.mode = StringTable.StringEntry213();
+                    node.localNode.region = key.GetValue(StringTable.KL(), RegionInfo.CurrentRegion.TwoLetterISORegionName).ToString();
+                    node.localNode.alias = key.GetValue(StringTable.Kl(), StringTable.StringEntry6()).ToString();
                     // Alias and team are cut to at most 16 characters.
-                    if (node.bek.alias.Length > 16)
+                    if (node.localNode.alias.Length > 16)
                     {
-                        node.bek.alias = node.bek.alias.Substring(0, 16);
+                        node.localNode.alias = node.localNode.alias.Substring(0, 16);
                     }
-                    node.bek.team = key.GetValue(StringTable.KM(), StringTable.StringEntry6()).ToString();
-                    if (node.bek.team.Length > 16)
+                    node.localNode.team = key.GetValue(StringTable.KM(), StringTable.StringEntry6()).ToString();
+                    if (node.localNode.team.Length > 16)
                     {
-                        node.bek.team = node.bek.team.Substring(0, 16);
+                        node.localNode.team = node.localNode.team.Substring(0, 16);
                     }
                 }
                 catch (Exception exc)
@@ -417,36 +417,36 @@ namespace App.Forms
                     Trace.WriteLine(DateTime.Now.ToString() + StringTable.KO() + exc.Message);
                 }
                 key.Close();
-                // When a signature was stored, the ID is passed through node.C, and its signature
+                // When a signature was stored, the ID is passed through node.ValidOrNewId, and its signature
                 // and bits are recomputed from the result.
-                if (node.bek.nodeIDSig != StringTable.StringEntry6())
+                if (node.localNode.nodeIDSig != StringTable.StringEntry6())
                 {
-                    node.bek.nodeID = node.C(node.bek.nodeID);
-                    node.bek.nodeIDSig = node.b(node.bek.nodeID);
-                    node.bek.nodeIDBits = node.B(node.bek.nodeID);
+                    node.localNode.nodeID = node.ValidOrNewId(node.localNode.nodeID);
+                    node.localNode.nodeIDSig = node.SignId(node.localNode.nodeID);
+                    node.localNode.nodeIDBits = node.IdBits(node.localNode.nodeID);
                 }
                 // Fallback for an ID without the required 28 characters. First the machine-wide
                 // key is tried, and its failure, for example a missing key, is ignored. Then a new
-                // ID is made with node.C.
-                if (node.bek.nodeID.Length != 28)
+                // ID is made with node.ValidOrNewId.
+                if (node.localNode.nodeID.Length != 28)
                 {
                     try
                     {
                         key = Registry.LocalMachine.OpenSubKey(StringTable.jG() + settingsKeyName);
-                        node.bek.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
+                        node.localNode.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
                         key.Close();
                     }
                     catch
                     {
                     }
-                    if (node.bek.nodeID.Length != 28)
+                    if (node.localNode.nodeID.Length != 28)
                     {
-                        node.bek.nodeID = node.C(StringTable.StringEntry6());
-                        node.bek.nodeIDSig = node.b(node.bek.nodeID);
+                        node.localNode.nodeID = node.ValidOrNewId(StringTable.StringEntry6());
+                        node.localNode.nodeIDSig = node.SignId(node.localNode.nodeID);
                     }
                     // Bits are recomputed from whichever ID was kept, so nodeIDBits always matches
                     // the final nodeID.
-                    node.bek.nodeIDBits = node.B(node.bek.nodeID);
+                    node.localNode.nodeIDBits = node.IdBits(node.localNode.nodeID);
                 }
             }
             catch (Exception exc)
@@ -457,7 +457,7 @@ namespace App.Forms
 
         /// <summary>
         /// Called before node is created, which is why node is checked for null. If node is null, the
-        /// node.bek.nat read in the tooltip throws, and the empty catch ends the method at that
+        /// node.localNode.nat read in the tooltip throws, and the empty catch ends the method at that
         /// point.
         /// </summary>
         public void RefreshNetworkAddresses()
@@ -466,10 +466,10 @@ namespace App.Forms
             {
                 IPAddress[] addresses = Dns.Resolve(Dns.GetHostName()).AddressList;
                 allAddresses = StringTable.StringEntry6();
-                internalAddress = global::A.A.D();
+                internalAddress = global::App.Network.Transport.GetLocalIPv4();
                 foreach (IPAddress address in addresses)
                 {
-                    // The first resolved address is used only when A.D() returned StringEntry6.
+                    // The first resolved address is used only when Transport.GetLocalIPv4() returned StringEntry6.
                     // allAddresses collects all addresses, each followed by StringEntry62.
                     if (internalAddress == StringTable.StringEntry6())
                     {
@@ -479,23 +479,23 @@ namespace App.Forms
                 }
                 if (node != null)
                 {
-                    node.bek.internalIP = internalAddress;
+                    node.localNode.internalIP = internalAddress;
                 }
                 internalAddressLabel.Text = internalAddress;
                 if (node != null)
                 {
-                    instance.externalPortLabel.Text = node.bek.externalPort.ToString();
+                    instance.externalPortLabel.Text = node.localNode.externalPort.ToString();
                 }
-                if (global::A.A.a())
+                if (global::App.Network.Transport.IsNetworkAvailable())
                 {
-                    // Runs only when A.a() is true. nat is the negation of A.D(internalAddress).
-                    node.bek.nat = !global::A.A.D(internalAddress);
-                    if (!node.bek.nat && auq == StringTable.StringEntry6())
+                    // Runs only when Transport.IsNetworkAvailable() is true. nat is the negation of Transport.IsPublicIPv4(internalAddress).
+                    node.localNode.nat = !global::App.Network.Transport.IsPublicIPv4(internalAddress);
+                    if (!node.localNode.nat && auq == StringTable.StringEntry6())
                     {
                         ContentFilter.SetAddress(internalAddress);
                     }
                 }
-                toolTip.SetToolTip(natLabel, StringTable.KP() + node.bek.nat.ToString() + StringTable.Kp() + global::A.A.a().ToString());
+                toolTip.SetToolTip(natLabel, StringTable.KP() + node.localNode.nat.ToString() + StringTable.Kp() + global::App.Network.Transport.IsNetworkAvailable().ToString());
             }
             catch
             {
@@ -518,7 +518,7 @@ namespace App.Forms
                 // the end.
                 if (arguments.Length > 0 && arguments.GetValue(0).ToString().IndexOf(StringTable.jb()) != -1)
                 {
-                    overlay.dht.bfk = true;
+                    overlay.dht.startedWithArgument = true;
                 }
                 if (arguments.Length > 0 && arguments.GetValue(0).ToString().IndexOf(StringTable.KQ()) != -1)
                 {
@@ -568,13 +568,13 @@ namespace App.Forms
 
                 Application.AddMessageFilter(this);
                 alm = new M();
-                transport = new global::A.A();
+                transport = new global::App.Network.Transport();
                 node = new overlay.dht();
                 urlText = new LinkFormatter();
                 localIndex = new localindex.index();
                 scheduler = new App.Scheduling.Scheduler();
                 feedReader = new App.Scheduling.FeedReader();
-                all = new global::A.N();
+                all = new global::App.Network.N();
                 arr = new u();
                 contentFilter = new ContentFilter();
                 languages = this.GetAvailableLanguages();
@@ -583,29 +583,29 @@ namespace App.Forms
                 WordNormalizer.LoadKnownWords();
                 WordNormalizer.LoadWordGroups();
                 WordNormalizer.LoadStopWords();
-                localindex.index.D();
+                localindex.index.Open();
                 WordNormalizer.LoadRawWords();
                 ContentFilter.LoadWords(dorrimex.Properties.Resources.Cw());
                 LoadSettings();
                 this.DetectDataDirectory();
-                localindex.index.A();
+                localindex.index.CreateDataFolder();
 
                 alt = new localindex.index.W();
                 // A stored object that is missing or cannot be read comes back as null and is
                 // replaced by a new, empty one. The same applies to each of the loads below.
-                alt = (localindex.index.W)localindex.index.a(StringTable.jc(), StringTable.jD(), alt, node.bek.nodeID, true);
+                alt = (localindex.index.W)localindex.index.Load(StringTable.jc(), StringTable.jD(), alt, node.localNode.nodeID, true);
                 if (alt == null)
                 {
                     alt = new localindex.index.W();
                 }
                 alu = new localindex.index.WordListObject();
-                alu = (localindex.index.WordListObject)localindex.index.a(StringTable.jc(), StringTable.jd(), alu, node.bek.nodeID, true);
+                alu = (localindex.index.WordListObject)localindex.index.Load(StringTable.jc(), StringTable.jd(), alu, node.localNode.nodeID, true);
                 if (alu == null)
                 {
                     alu = new localindex.index.WordListObject();
                 }
                 alv = new localindex.index.WordListObject();
-                alv = (localindex.index.WordListObject)localindex.index.a(StringTable.jc(), StringTable.jE(), alv, node.bek.nodeID, true);
+                alv = (localindex.index.WordListObject)localindex.index.Load(StringTable.jc(), StringTable.jE(), alv, node.localNode.nodeID, true);
                 if (alv == null)
                 {
                     alv = new localindex.index.WordListObject();
@@ -630,7 +630,7 @@ namespace App.Forms
                 instance.BF.Text = instance.alt.ahm.ToString(StringTable.KT());
 
                 crawlQueue = new localindex.index.CrawlQueueObject();
-                crawlQueue = (localindex.index.CrawlQueueObject)localindex.index.a(StringTable.jc(), StringTable.je(), crawlQueue, node.bek.nodeID, true);
+                crawlQueue = (localindex.index.CrawlQueueObject)localindex.index.Load(StringTable.jc(), StringTable.je(), crawlQueue, node.localNode.nodeID, true);
                 if (crawlQueue == null)
                 {
                     crawlQueue = new localindex.index.CrawlQueueObject();
@@ -646,19 +646,19 @@ namespace App.Forms
                     }
                 }
                 profile = new localindex.index.ProfileObject();
-                profile = (localindex.index.ProfileObject)localindex.index.a(StringTable.jc(), StringTable.hj(), profile, node.bek.nodeID, true);
+                profile = (localindex.index.ProfileObject)localindex.index.Load(StringTable.jc(), StringTable.hj(), profile, node.localNode.nodeID, true);
                 if (profile == null)
                 {
                     profile = new localindex.index.ProfileObject();
                 }
 
                 // Overrides any vendor value read by LoadSettings.
-                node.bek.vendor = 0;
-                node.bek.tested = 2;
-                node.bek.programVersion = Application.ProductVersion.ToString();
-                node.bek.wordCountDht = alt.b;
-                node.bek.docCountCrawler = alt.ahl;
-                node.bek.searchCountDht = alt.E;
+                node.localNode.vendor = 0;
+                node.localNode.tested = 2;
+                node.localNode.programVersion = Application.ProductVersion.ToString();
+                node.localNode.wordCountDht = alt.b;
+                node.localNode.docCountCrawler = alt.ahl;
+                node.localNode.searchCountDht = alt.E;
                 this.StartIndexLoop();
 
                 // Only these revisions get an extra label. Any other revision shows the version
@@ -702,24 +702,24 @@ namespace App.Forms
                 // The first link is replaced by one that covers the whole label text.
                 linkLabel.Links.Remove(linkLabel.Links[0]);
                 linkLabel.Links.Add(0, linkLabel.Text.Length, StringTable.KX());
-                nodeIdLabel.Text = node.bek.nodeID;
+                nodeIdLabel.Text = node.localNode.nodeID;
 
-                transport.zy = new FileInfo(GetPortFilePath());
-                transport.abh(ref nodePort, ref auj, ref clientPort, ref aul, ref aum);
+                transport.portFile = new FileInfo(GetPortFilePath());
+                transport.OpenPorts(ref nodePort, ref auj, ref clientPort, ref aul, ref aum);
                 nodePortLabel.Text = nodePort.ToString();
-                node.bek.internalPort = nodePort;
-                node.bek.internalIP = internalAddress;
-                // External port is set to the internal port only when A.D accepts the internal IP.
-                if (global::A.A.D(node.bek.internalIP))
+                node.localNode.internalPort = nodePort;
+                node.localNode.internalIP = internalAddress;
+                // External port is set to the internal port only when Transport.IsPublicIPv4 accepts the internal IP.
+                if (global::App.Network.Transport.IsPublicIPv4(node.localNode.internalIP))
                 {
-                    node.bek.externalPort = nodePort;
+                    node.localNode.externalPort = nodePort;
                 }
 
                 if (Socket.OSSupportsIPv6)
                 {
                     try
                     {
-                        ipv6Address = global::A.A.C().ToString();
+                        ipv6Address = global::App.Network.Transport.GetLocalIPv6().ToString();
                         // The hex digit at index 17 of the IPv6 text is read as flags. Bit 8 is
                         // tested last, so it wins over bit 4. If the string is too short or not
                         // hex, an exception is thrown, and its message goes to ipv6Error.
@@ -745,12 +745,12 @@ namespace App.Forms
                 }
                 // IPv6 is reported whenever ipv6Address differs from StringEntry6, including when the
                 // scope test above failed after ipv6Address was set.
-                node.bek.ip6 = ipv6Address != StringTable.StringEntry6();
+                node.localNode.ip6 = ipv6Address != StringTable.StringEntry6();
                 ipv6Label.Text = GetIpv6Text();
                 // A port of 0 means no g instance is created.
                 if (nodePort != 0)
                 {
-                    receiver = new global::A.g();
+                    receiver = new global::App.Network.DatagramReceiver();
                 }
                 startButton.Enabled = true;
 
@@ -784,13 +784,13 @@ namespace App.Forms
                 }
 
                 overlay.dht.zs message = new overlay.dht.zs();
-                byte[] payload = localindex.index.a(message, overlay.dht.bej);
+                byte[] payload = localindex.index.ToXmlBytes(message, overlay.dht.codePage);
                 // The serialized message is discarded, and a one-byte payload is what gets sent. A
                 // failure to send is ignored.
                 payload = new byte[1];
                 try
                 {
-                    instance.transport.abh(payload, StringTable.StringEntry22(), nodePort, (byte)2);
+                    instance.transport.Send(payload, StringTable.StringEntry22(), nodePort, (byte)2);
                 }
                 catch
                 {

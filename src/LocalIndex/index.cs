@@ -22,11 +22,11 @@ namespace localindex
     public class index
     {
         /// <summary>Crawl workers running.</summary>
-        public static int afj;
+        public static int crawlWorkers;
         private static bool closed;
 
         /// <summary>Pause of a crawl worker after each document, in milliseconds.</summary>
-        public int afc = 1000;
+        public int crawlDelay = 1000;
 
         /// <summary>The node's counters.</summary>
         public class W
@@ -83,27 +83,27 @@ namespace localindex
         }
 
         /// <summary>
-        /// A word of a document: afz the word, a its place among the words, aga its offset in the
-        /// text and B its length there. Tokens are equal and sorted by their word.
+        /// A word of a document: the word, its position among the words, its offset in the
+        /// text and its length there. Tokens are equal and sorted by their word.
         /// </summary>
         public class Token : IComparable
         {
-            public string afz;
-            public int a, aga, B;
+            public string word;
+            public int position, offset, length;
 
             public int CompareTo(object other)
             {
-                return string.CompareOrdinal(afz, ((Token)other).afz);
+                return string.CompareOrdinal(word, ((Token)other).word);
             }
 
             public override bool Equals(object other)
             {
-                return other is Token && ((Token)other).afz == afz;
+                return other is Token && ((Token)other).word == word;
             }
 
             public override int GetHashCode()
             {
-                return afz.GetHashCode();
+                return word.GetHashCode();
             }
         }
 
@@ -128,7 +128,7 @@ namespace localindex
         }
 
         /// <summary>Stores the object under the folder, node ID and name; a failure is traced.</summary>
-        public static void A(string folder, string name, object obj, string nodeID, bool compress)
+        public static void Save(string folder, string name, object obj, string nodeID, bool compress)
         {
             try
             {
@@ -147,7 +147,7 @@ namespace localindex
         }
 
         /// <summary>Loads an object of obj's type back; null when it is missing or unreadable.</summary>
-        public static object a(string folder, string name, object obj, string nodeID, bool compress)
+        public static object Load(string folder, string name, object obj, string nodeID, bool compress)
         {
             try
             {
@@ -164,7 +164,7 @@ namespace localindex
         }
 
         /// <summary>Writes the object to a file as XML in the given namespace.</summary>
-        public static void a(object obj, string file, string ns)
+        public static void WriteXmlFile(object obj, string file, string ns)
         {
             using (Stream stream = File.Create(file))
             {
@@ -173,7 +173,7 @@ namespace localindex
         }
 
         /// <summary>A message as XML in the encoding of the given code page.</summary>
-        public static byte[] a(object message, int codePage)
+        public static byte[] ToXmlBytes(object message, int codePage)
         {
             MemoryStream stream = new MemoryStream();
             using (StreamWriter writer = new StreamWriter(stream, Encoding.GetEncoding(codePage)))
@@ -184,37 +184,37 @@ namespace localindex
         }
 
         /// <summary>Opens the index for crawl workers.</summary>
-        public static void D()
+        public static void Open()
         {
             closed = false;
         }
 
         /// <summary>Makes the index's folder under the data directory chosen in the settings.</summary>
-        public static void A()
+        public static void CreateDataFolder()
         {
             Directory.CreateDirectory(MainForm.GetNodeDataPath());
         }
 
         /// <summary>Closes the index: crawl workers start no further document.</summary>
-        public static void a()
+        public static void Close()
         {
             closed = true;
         }
 
         /// <summary>The size of the index on disk, in bytes.</summary>
-        public static long B()
+        public static long GetSizeOnDisk()
         {
             return new DirectoryInfo(MainForm.GetNodeDataPath()).GetFiles("*", SearchOption.AllDirectories).Sum(file => file.Length);
         }
 
         /// <summary>
         /// The crawl worker: fetches the document at the address it is given, indexes its words
-        /// with KeywordIndexer, adds each entry's count to its term's record and pauses afc
+        /// with KeywordIndexer, adds each entry's count to its term's record and pauses crawlDelay
         /// milliseconds.
         /// </summary>
-        public void a(object item)
+        public void Crawl(object item)
         {
-            Interlocked.Increment(ref afj);
+            Interlocked.Increment(ref crawlWorkers);
             try
             {
                 string url = item as string;
@@ -233,23 +233,23 @@ namespace localindex
                 {
                     bool matched = false;
                     Token token = new Token();
-                    token.afz = WordNormalizer.Normalize(WordNormalizer.MatchVariant(TextNormalizer.RemoveDiacritics(word.Value.ToLower()), ref matched));
-                    token.a = tokens.Count;
-                    token.aga = word.Index;
-                    token.B = word.Length;
+                    token.word = WordNormalizer.Normalize(WordNormalizer.MatchVariant(TextNormalizer.RemoveDiacritics(word.Value.ToLower()), ref matched));
+                    token.position = tokens.Count;
+                    token.offset = word.Index;
+                    token.length = word.Length;
                     tokens.Add(token);
                 }
                 List<KeywordsetObject> entries = new List<KeywordsetObject>();
                 KeywordIndexer.IndexDocument(doc, doc.content, tokens, ref entries, 3, 5, 2, " ", 1d, types.typText, true, false, false);
                 foreach (KeywordsetObject entry in entries)
                 {
-                    KeywordRecord record = (KeywordRecord)a(StringTable.eJ(), MainForm.instance.node.c(entry.term), new KeywordRecord(), StringTable.StringEntry6(), true) ?? new KeywordRecord();
+                    KeywordRecord record = (KeywordRecord)Load(StringTable.eJ(), MainForm.instance.node.KeyOf(entry.term), new KeywordRecord(), StringTable.StringEntry6(), true) ?? new KeywordRecord();
                     record.ocl += entry.count;
-                    A(StringTable.eJ(), MainForm.instance.node.c(entry.term), record, StringTable.StringEntry6(), true);
+                    Save(StringTable.eJ(), MainForm.instance.node.KeyOf(entry.term), record, StringTable.StringEntry6(), true);
                 }
                 MainForm.instance.alt.ahl++;
                 MainForm.instance.alt.b += entries.Count;
-                Thread.Sleep(afc);
+                Thread.Sleep(crawlDelay);
             }
             catch (Exception exc)
             {
@@ -257,7 +257,7 @@ namespace localindex
             }
             finally
             {
-                Interlocked.Decrement(ref afj);
+                Interlocked.Decrement(ref crawlWorkers);
             }
         }
     }

@@ -23,22 +23,22 @@ namespace overlay
     public class dht
     {
         /// <summary>Code page in which messages are written.</summary>
-        public static int bej = 65001;
+        public static int codePage = 65001;
         /// <summary>Datagrams received and sent.</summary>
-        public static long bez, bfa;
-        /// <summary>Peers in the routing table, once the node has joined (bfl).</summary>
-        public static int bfi;
-        public static bool bfl;
+        public static long datagramsReceived, datagramsSent;
+        /// <summary>Peers in the routing table, once the node has joined.</summary>
+        public static int peerCount;
+        public static bool joined;
         /// <summary>Join rounds left; the start button gives three more.</summary>
-        public static int bfj = 3;
+        public static int joinRoundsLeft = 3;
         /// <summary>Set when the program was started with a command-line argument.</summary>
-        public static bool bfk;
+        public static bool startedWithArgument;
 
         private const int K = 8, Alpha = 3, TableSize = 64;
         private const byte Find = 3, Found = 4, Leave = 5;
 
-        public DhtNode bek = new DhtNode();
-        internal global::A.A transport;
+        public DhtNode localNode = new DhtNode();
+        internal global::App.Network.Transport transport;
         private readonly List<PeerObject> peers = new List<PeerObject>();
         private readonly List<Candidate> waiting = new List<Candidate>();
 
@@ -77,7 +77,7 @@ namespace overlay
         }
 
         /// <summary>The ID itself when it is one, else a new random ID.</summary>
-        public string C(string id)
+        public string ValidOrNewId(string id)
         {
             if (id.Length == 28)
             {
@@ -101,18 +101,18 @@ namespace overlay
         }
 
         /// <summary>The ID's signature on this machine.</summary>
-        public string b(string id)
+        public string SignId(string id)
         {
-            return c(Environment.MachineName + id);
+            return KeyOf(Environment.MachineName + id);
         }
 
-        public BitArray B(string id)
+        public BitArray IdBits(string id)
         {
             return new BitArray(Convert.FromBase64String(id));
         }
 
         /// <summary>The key of a text: its SHA-1 as an ID.</summary>
-        public string c(string text)
+        public string KeyOf(string text)
         {
             using (SHA1 sha = SHA1.Create())
             {
@@ -120,18 +120,18 @@ namespace overlay
             }
         }
 
-        public BitArray d(string text)
+        public BitArray KeyBits(string text)
         {
-            return B(c(text));
+            return IdBits(KeyOf(text));
         }
 
-        public BitArray A(BitArray x, BitArray y)
+        public BitArray Distance(BitArray x, BitArray y)
         {
             return new BitArray(x).Xor(y);
         }
 
         /// <summary>Compares two distances: above 0 when x is the greater.</summary>
-        public int a(BitArray x, BitArray y)
+        public int CompareDistances(BitArray x, BitArray y)
         {
             for (int i = 0; i < x.Length; i++)
             {
@@ -145,13 +145,13 @@ namespace overlay
         }
 
         /// <summary>The text of an ID in the peer lists.</summary>
-        public string E(string id)
+        public string ShortId(string id)
         {
             return id.Length > 8 ? id.Substring(0, 8) : id;
         }
 
         /// <summary>Whether the node has joined: its routing table is not empty.</summary>
-        public bool H()
+        public bool IsJoined()
         {
             lock (peers)
             {
@@ -163,30 +163,30 @@ namespace overlay
         /// One join round, while rounds are left: asks the bootstrap peers for the peers closest
         /// to this node, then looks up its own ID among the peers that answered.
         /// </summary>
-        public void d()
+        public void Join()
         {
             try
             {
-                if (bfj > 0 && transport != null)
+                if (joinRoundsLeft > 0 && transport != null)
                 {
-                    bfj--;
-                    foreach (string entry in (transport.aau + " " + transport.aav).Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+                    joinRoundsLeft--;
+                    foreach (string entry in (transport.bootstrapPeers + " " + transport.moreBootstrapPeers).Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         int colon = entry.LastIndexOf(':');
                         int port;
                         if (colon > 0 && int.TryParse(entry.Substring(colon + 1), out port))
                         {
-                            Send(Find, bek.nodeID, new List<DhtPeer>(), entry.Substring(0, colon), port);
+                            Send(Find, localNode.nodeID, new List<DhtPeer>(), entry.Substring(0, colon), port);
                         }
                     }
-                    for (int i = 0; i < 20 && !H(); i++)
+                    for (int i = 0; i < 20 && !IsJoined(); i++)
                     {
                         Thread.Sleep(100);
                     }
-                    if (H())
+                    if (IsJoined())
                     {
-                        FindClosest(bek.nodeID);
-                        bfj = 3;
+                        FindClosest(localNode.nodeID);
+                        joinRoundsLeft = 3;
                         return;
                     }
                 }
@@ -204,7 +204,7 @@ namespace overlay
         /// </summary>
         public List<DhtNode> FindClosest(string key)
         {
-            BitArray target = B(key);
+            BitArray target = IdBits(key);
             List<Candidate> candidates = new List<Candidate>();
             lock (peers)
             {
@@ -243,7 +243,7 @@ namespace overlay
                     {
                         foreach (DhtPeer peer in candidate.Pending)
                         {
-                            if (peer.nodeID != bek.nodeID && !candidates.Any(known => known.Node.nodeID == peer.nodeID))
+                            if (peer.nodeID != localNode.nodeID && !candidates.Any(known => known.Node.nodeID == peer.nodeID))
                             {
                                 candidates.Add(NewCandidate(target, peer));
                             }
@@ -259,7 +259,7 @@ namespace overlay
         private Candidate NewCandidate(BitArray target, DhtPeer peer)
         {
             Candidate candidate = new Candidate();
-            BitArray distance = A(target, B(peer.nodeID));
+            BitArray distance = Distance(target, IdBits(peer.nodeID));
             for (int i = 0; i < 63; i++)
             {
                 candidate.Distance = (candidate.Distance << 1) | (distance[i ^ 7] ? 1L : 0L);
@@ -272,7 +272,7 @@ namespace overlay
         /// The next work item for the crawler: the first link of the crawl queue, waited for
         /// while the queue is empty.
         /// </summary>
-        public object b()
+        public object NextCrawlUrl()
         {
             while (true)
             {
@@ -294,14 +294,14 @@ namespace overlay
         }
 
         /// <summary>Leaves the overlay: tells every peer and empties the routing table.</summary>
-        public void e()
+        public void LeaveOverlay()
         {
             List<PeerObject> known;
             lock (peers)
             {
                 known = new List<PeerObject>(peers);
                 peers.Clear();
-                bfi = 0;
+                peerCount = 0;
             }
             foreach (PeerObject peer in known)
             {
@@ -311,15 +311,15 @@ namespace overlay
         }
 
         /// <summary>Stops the node: no further join rounds until the start button.</summary>
-        public void E()
+        public void Stop()
         {
-            bfj = 0;
+            joinRoundsLeft = 0;
         }
 
         /// <summary>Handles a datagram that reached the node's port.</summary>
         internal void Receive(byte[] datagram, IPEndPoint from)
         {
-            Interlocked.Increment(ref bez);
+            Interlocked.Increment(ref datagramsReceived);
             try
             {
                 zs message = (zs)new XmlSerializer(typeof(zs)).Deserialize(new MemoryStream(datagram, 1, datagram.Length - 1));
@@ -331,7 +331,7 @@ namespace overlay
                 }
                 if (datagram[0] == Find && message.key != null)
                 {
-                    BitArray target = B(message.key);
+                    BitArray target = IdBits(message.key);
                     List<DhtPeer> closest;
                     lock (peers)
                     {
@@ -354,7 +354,7 @@ namespace overlay
                         }
                     }
                 }
-                if (message.nodeID != null && message.nodeID.Length == 28 && message.nodeID != bek.nodeID)
+                if (message.nodeID != null && message.nodeID.Length == 28 && message.nodeID != localNode.nodeID)
                 {
                     Update(peer => peer.nodeID != message.nodeID, new PeerObject { nodeID = message.nodeID, ip = ip, port = from.Port });
                 }
@@ -377,13 +377,13 @@ namespace overlay
                 if (added != null)
                 {
                     peers.Add(added);
-                    bfl = true;
+                    joined = true;
                 }
-                if (peers.Count > TableSize && bek.nodeID.Length == 28)
+                if (peers.Count > TableSize && localNode.nodeID.Length == 28)
                 {
-                    peers.Remove(peers.OrderBy(peer => NewCandidate(bek.nodeIDBits, peer).Distance).Last());
+                    peers.Remove(peers.OrderBy(peer => NewCandidate(localNode.nodeIDBits, peer).Distance).Last());
                 }
-                bfi = peers.Count;
+                peerCount = peers.Count;
                 table = peers.ToArray();
             }
             Show(MainForm.instance == null ? null : MainForm.instance.routingTableList, table);
@@ -408,16 +408,16 @@ namespace overlay
 
         private void Send(byte type, string key, List<DhtPeer> found, string host, int port)
         {
-            global::A.A link = transport;
+            global::App.Network.Transport link = transport;
             if (link == null)
             {
                 return;
             }
             try
             {
-                zs message = new zs { nodeID = bek.nodeID, key = key, peers = found };
-                link.abh(localindex.index.a(message, bej), host, port, type);
-                Interlocked.Increment(ref bfa);
+                zs message = new zs { nodeID = localNode.nodeID, key = key, peers = found };
+                link.Send(localindex.index.ToXmlBytes(message, codePage), host, port, type);
+                Interlocked.Increment(ref datagramsSent);
             }
             catch (Exception exc)
             {

@@ -86,15 +86,15 @@ namespace App.Scheduling
 
                 // At the first level any token may start a tuple. Deeper levels only add a token
                 // that is known on its own.
-                if (depth <= 0 || ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[scanEnd].afz)) + allKeywordList[scanEnd].afz, is_texttyp))
+                if (depth <= 0 || ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[scanEnd].word)) + allKeywordList[scanEnd].word, is_texttyp))
                 {
                     // When a third token is added, it must also form a known pair with each of the
                     // two tokens already present.
                     if (depth == 2)
                     {
                         List<string> firstPair = new List<string>();
-                        firstPair.Add(keywordList[0].afz);
-                        firstPair.Add(allKeywordList[scanEnd].afz);
+                        firstPair.Add(keywordList[0].word);
+                        firstPair.Add(allKeywordList[scanEnd].word);
                         // Pair keys use string sort order. "b" then "a" is looked up as "a" +
                         // spacechars + "b", whatever order the tokens appear in.
                         firstPair.Sort();
@@ -103,8 +103,8 @@ namespace App.Scheduling
                         { continue; }
 
                         List<string> secondPair = new List<string>();
-                        secondPair.Add(keywordList[1].afz);
-                        secondPair.Add(allKeywordList[scanEnd].afz);
+                        secondPair.Add(keywordList[1].word);
+                        secondPair.Add(allKeywordList[scanEnd].word);
                         secondPair.Sort();
 
                         if (!ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(secondPair[0]) || TermHelper.IsHighOccurrence(secondPair[1])) + secondPair[0] + spacechars + secondPair[1], is_texttyp))
@@ -127,16 +127,16 @@ namespace App.Scheduling
                     {
                         if (tupleText == StringTable.StringEntry6())
                         {
-                            tupleText += token.afz;
+                            tupleText += token.word;
                         }
                         else
                         {
-                            tupleText = tupleText + spacechars + token.afz;
+                            tupleText = tupleText + spacechars + token.word;
                         }
                         // hasHighOcl becomes true if any token in the tuple passes TermHelper.IsHighOccurrence. It
                         // feeds both the term prefix and the keep rule applied before the list
                         // add.
-                        if (TermHelper.IsHighOccurrence(token.afz))
+                        if (TermHelper.IsHighOccurrence(token.word))
                         {
                             hasHighOcl = true;
                         }
@@ -145,22 +145,22 @@ namespace App.Scheduling
                     KeywordsetObject keywordsetObject9 = new KeywordsetObject();
                     keywordsetObject9.term = TermHelper.TermPrefix(hasHighOcl) + tupleText;
                     {
-                        // Before widening, kwicEnd holds the smallest .a and kwicStart the
+                        // Before widening, kwicEnd holds the smallest position and kwicStart the
                         // largest, whatever their names suggest.
-                        int kwicEnd = extendedList[0].a;
+                        int kwicEnd = extendedList[0].position;
                         {
-                            int kwicStart = extendedList[0].a;
+                            int kwicStart = extendedList[0].position;
                             foreach (Token token in extendedList)
                             {
 
-                                if (kwicEnd > token.a)
-                                { kwicEnd = token.a; }
-                                if (kwicStart < token.a)
-                                { kwicStart = token.a; }
+                                if (kwicEnd > token.position)
+                                { kwicEnd = token.position; }
+                                if (kwicStart < token.position)
+                                { kwicStart = token.position; }
                             }
 
                             // Each bound moves by tupleOcl toward the other and is then clamped
-                            // into 0..Count-1. Example: .a values 3 and 9 with tupleOcl 2 give
+                            // into 0..Count-1. Example: position values 3 and 9 with tupleOcl 2 give
                             // kwicEnd 5 and kwicStart 7.
                             kwicEnd += tupleOcl;
                             kwicEnd = Math.Min(kwicEnd, allKeywordList.Count - 1);
@@ -174,11 +174,11 @@ namespace App.Scheduling
                             {
                                 if (kwicStart == 0)
                                 {
-                                    keywordsetObject9.kwic = obj.content.Substring(0, allKeywordList[kwicEnd].aga + allKeywordList[kwicEnd].B);
+                                    keywordsetObject9.kwic = obj.content.Substring(0, allKeywordList[kwicEnd].offset + allKeywordList[kwicEnd].length);
                                 }
                                 else
                                 {
-                                    keywordsetObject9.kwic = obj.content.Substring(allKeywordList[kwicStart].aga, allKeywordList[kwicEnd].aga - allKeywordList[kwicStart].aga + allKeywordList[kwicEnd].B);
+                                    keywordsetObject9.kwic = obj.content.Substring(allKeywordList[kwicStart].offset, allKeywordList[kwicEnd].offset - allKeywordList[kwicStart].offset + allKeywordList[kwicEnd].length);
                                 }
                             }
                             else if (!string.IsNullOrEmpty(obj.content))
@@ -235,9 +235,9 @@ namespace App.Scheduling
                                             for (wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                             {
 
-                                                if (!keywordsetObject9.keywordList.Contains(allKeywordList[wordIndex].afz))
+                                                if (!keywordsetObject9.keywordList.Contains(allKeywordList[wordIndex].word))
                                                 {
-                                                    keywordsetObject9.keywordList.Add(allKeywordList[wordIndex].afz);
+                                                    keywordsetObject9.keywordList.Add(allKeywordList[wordIndex].word);
                                                 }
                                             }
                                             // Both verb lists are optional; a null list adds
@@ -246,9 +246,9 @@ namespace App.Scheduling
                                             {
                                                 foreach (Token verbToken in partAFormAverbList)
                                                 {
-                                                    if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
+                                                    if (!keywordsetObject9.keywordList.Contains(verbToken.word))
                                                     {
-                                                        keywordsetObject9.keywordList.Add(verbToken.afz);
+                                                        keywordsetObject9.keywordList.Add(verbToken.word);
                                                     }
                                                 }
                                             }
@@ -256,9 +256,9 @@ namespace App.Scheduling
                                             {
                                                 foreach (Token verbToken in partAFormBverbList)
                                                 {
-                                                    if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
+                                                    if (!keywordsetObject9.keywordList.Contains(verbToken.word))
                                                     {
-                                                        keywordsetObject9.keywordList.Add(verbToken.afz);
+                                                        keywordsetObject9.keywordList.Add(verbToken.word);
                                                     }
                                                 }
                                             }
@@ -271,9 +271,9 @@ namespace App.Scheduling
                                             {
                                                 for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                                 {
-                                                    if (!keywordsetObject9.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                                    if (!keywordsetObject9.keywordList.Contains(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word))
                                                     {
-                                                        keywordsetObject9.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                                        keywordsetObject9.keywordList.Add(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word);
                                                     }
                                                 }
                                             }
@@ -303,18 +303,18 @@ namespace App.Scheduling
                                             int existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject9);
                                             for (int existingWordIndex = kwicStart; existingWordIndex <= kwicEnd; existingWordIndex++)
                                             {
-                                                if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingWordIndex].afz))
+                                                if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingWordIndex].word))
                                                 {
-                                                    noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingWordIndex].afz);
+                                                    noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingWordIndex].word);
                                                 }
                                             }
                                             if (partAFormAverbList != null)
                                             {
                                                 foreach (Token verbToken in partAFormAverbList)
                                                 {
-                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.word))
                                                     {
-                                                        noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.word);
                                                     }
                                                 }
                                             }
@@ -322,9 +322,9 @@ namespace App.Scheduling
                                             {
                                                 foreach (Token verbToken in partAFormBverbList)
                                                 {
-                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.word))
                                                     {
-                                                        noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.word);
                                                     }
                                                 }
                                             }
@@ -332,9 +332,9 @@ namespace App.Scheduling
                                             {
                                                 for (int existingPairIndex = kwicStart; existingPairIndex < kwicEnd; existingPairIndex++)
                                                 {
-                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingPairIndex].word + StringTable.eU() + allKeywordList[existingPairIndex + 1].word))
                                                     {
-                                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingPairIndex].word + StringTable.eU() + allKeywordList[existingPairIndex + 1].word);
                                                     }
                                                 }
                                             }
@@ -374,18 +374,18 @@ namespace App.Scheduling
                                             {
                                                 for (wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                                 {
-                                                    if (!keywordsetObject9.keywordList.Contains(allKeywordList[wordIndex].afz))
+                                                    if (!keywordsetObject9.keywordList.Contains(allKeywordList[wordIndex].word))
                                                     {
-                                                        keywordsetObject9.keywordList.Add(allKeywordList[wordIndex].afz);
+                                                        keywordsetObject9.keywordList.Add(allKeywordList[wordIndex].word);
                                                     }
                                                 }
                                                 if (partAFormAverbList != null)
                                                 {
                                                     foreach (Token verbToken in partAFormAverbList)
                                                     {
-                                                        if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
+                                                        if (!keywordsetObject9.keywordList.Contains(verbToken.word))
                                                         {
-                                                            keywordsetObject9.keywordList.Add(verbToken.afz);
+                                                            keywordsetObject9.keywordList.Add(verbToken.word);
                                                         }
                                                     }
                                                 }
@@ -393,9 +393,9 @@ namespace App.Scheduling
                                                 {
                                                     foreach (Token verbToken in partAFormBverbList)
                                                     {
-                                                        if (!keywordsetObject9.keywordList.Contains(verbToken.afz))
+                                                        if (!keywordsetObject9.keywordList.Contains(verbToken.word))
                                                         {
-                                                            keywordsetObject9.keywordList.Add(verbToken.afz);
+                                                            keywordsetObject9.keywordList.Add(verbToken.word);
                                                         }
                                                     }
                                                 }
@@ -403,9 +403,9 @@ namespace App.Scheduling
                                                 {
                                                     for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                                     {
-                                                        if (!keywordsetObject9.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                                        if (!keywordsetObject9.keywordList.Contains(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word))
                                                         {
-                                                            keywordsetObject9.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                                            keywordsetObject9.keywordList.Add(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word);
                                                         }
                                                     }
                                                 }
@@ -426,18 +426,18 @@ namespace App.Scheduling
                                                 existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject9);
                                                 for (existingWordIndex = kwicStart; existingWordIndex <= kwicEnd; existingWordIndex++)
                                                 {
-                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingWordIndex].afz))
+                                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingWordIndex].word))
                                                     {
-                                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingWordIndex].afz);
+                                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingWordIndex].word);
                                                     }
                                                 }
                                                 if (partAFormAverbList != null)
                                                 {
                                                     foreach (Token verbToken in partAFormAverbList)
                                                     {
-                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
+                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.word))
                                                         {
-                                                            noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
+                                                            noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.word);
                                                         }
                                                     }
                                                 }
@@ -445,9 +445,9 @@ namespace App.Scheduling
                                                 {
                                                     foreach (Token verbToken in partAFormBverbList)
                                                     {
-                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.afz))
+                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(verbToken.word))
                                                         {
-                                                            noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.afz);
+                                                            noRareKeywordsetList[existingIndex].keywordList.Add(verbToken.word);
                                                         }
                                                     }
                                                 }
@@ -455,9 +455,9 @@ namespace App.Scheduling
                                                 {
                                                     for (int existingPairIndex = kwicStart; existingPairIndex < kwicEnd; existingPairIndex++)
                                                     {
-                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz))
+                                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[existingPairIndex].word + StringTable.eU() + allKeywordList[existingPairIndex + 1].word))
                                                         {
-                                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingPairIndex].afz + StringTable.eU() + allKeywordList[existingPairIndex + 1].afz);
+                                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[existingPairIndex].word + StringTable.eU() + allKeywordList[existingPairIndex + 1].word);
                                                         }
                                                     }
                                                 }
@@ -578,9 +578,9 @@ namespace App.Scheduling
             // fewer than two tokens nothing happens.
             for (int i = 0; i < n - 1; i++)
             {
-                if (ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[i].afz)) + allKeywordList[i].afz, is_texttyp))
+                if (ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[i].word)) + allKeywordList[i].word, is_texttyp))
                 {
-                    string phraseText = allKeywordList[i].afz;
+                    string phraseText = allKeywordList[i].word;
 
                     List<Token> phraseTokens = new List<Token>();
                     phraseTokens.Add(allKeywordList[i]);
@@ -600,7 +600,7 @@ namespace App.Scheduling
                             // pair key keeps text order, not sorted order.
                             if (j == i + 2)
                             {
-                                if (!ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[j - 1].afz) || TermHelper.IsHighOccurrence(allKeywordList[j].afz)) + allKeywordList[j - 1].afz + spacechars + allKeywordList[j].afz, is_texttyp))
+                                if (!ContainsKeyword(TermHelper.TermPrefix(TermHelper.IsHighOccurrence(allKeywordList[j - 1].word) || TermHelper.IsHighOccurrence(allKeywordList[j].word)) + allKeywordList[j - 1].word + spacechars + allKeywordList[j].word, is_texttyp))
                                 {
                                     break;
                                 }
@@ -609,27 +609,27 @@ namespace App.Scheduling
 
                         // phraseText and phraseTokens grow before the entry is built, so the three-word entry
                         // extends the two-word text.
-                        phraseText = phraseText + spacechars + allKeywordList[j].afz;
+                        phraseText = phraseText + spacechars + allKeywordList[j].word;
                         phraseTokens.Add(allKeywordList[j]);
 
 
                         localindex.index.KeywordsetObject keywordsetObject0 = new localindex.index.KeywordsetObject();
                         // Only the first and last words decide hasHighOcl; the middle word is not
                         // checked.
-                        bool hasHighOcl = TermHelper.IsHighOccurrence(allKeywordList[i].afz) || TermHelper.IsHighOccurrence(allKeywordList[j].afz);
+                        bool hasHighOcl = TermHelper.IsHighOccurrence(allKeywordList[i].word) || TermHelper.IsHighOccurrence(allKeywordList[j].word);
                         keywordsetObject0.term = TermHelper.TermPrefix(hasHighOcl) + phraseText;
-                        int kwicEnd = phraseTokens[0].a;
-                        int kwicStart = phraseTokens[0].a;
+                        int kwicEnd = phraseTokens[0].position;
+                        int kwicStart = phraseTokens[0].position;
                         foreach (Token token in phraseTokens)
                         {
-                            if (kwicEnd > token.a)
-                            { kwicEnd = token.a; }
-                            if (kwicStart < token.a)
-                            { kwicStart = token.a; }
+                            if (kwicEnd > token.position)
+                            { kwicEnd = token.position; }
+                            if (kwicStart < token.position)
+                            { kwicStart = token.position; }
                         }
 
                         // Same widening as in ScanTuples, but by tupleKwicRange. kwicEnd again
-                        // starts from the smallest .a.
+                        // starts from the smallest position.
                         kwicEnd += tupleKwicRange;
                         kwicEnd = Math.Min(kwicEnd, allKeywordList.Count - 1);
                         kwicStart -= tupleKwicRange;
@@ -638,11 +638,11 @@ namespace App.Scheduling
                         {
                             if (kwicStart == 0)
                             {
-                                keywordsetObject0.kwic = obj.content.Substring(0, allKeywordList[kwicEnd].aga + allKeywordList[kwicEnd].B);
+                                keywordsetObject0.kwic = obj.content.Substring(0, allKeywordList[kwicEnd].offset + allKeywordList[kwicEnd].length);
                             }
                             else
                             {
-                                keywordsetObject0.kwic = obj.content.Substring(allKeywordList[kwicStart].aga, allKeywordList[kwicEnd].aga - allKeywordList[kwicStart].aga + allKeywordList[kwicEnd].B);
+                                keywordsetObject0.kwic = obj.content.Substring(allKeywordList[kwicStart].offset, allKeywordList[kwicEnd].offset - allKeywordList[kwicStart].offset + allKeywordList[kwicEnd].length);
                             }
                         }
                         else if (!string.IsNullOrEmpty(obj.content))
@@ -686,18 +686,18 @@ namespace App.Scheduling
                                 for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                 {
 
-                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[wordIndex].afz))
+                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[wordIndex].word))
                                     {
-                                        keywordsetObject0.keywordList.Add(allKeywordList[wordIndex].afz);
+                                        keywordsetObject0.keywordList.Add(allKeywordList[wordIndex].word);
                                     }
                                 }
                                 // Adjacent pairs are always added here; there is no fullcfg
                                 // switch.
                                 for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                 {
-                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                    if (!keywordsetObject0.keywordList.Contains(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word))
                                     {
-                                        keywordsetObject0.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                        keywordsetObject0.keywordList.Add(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word);
                                     }
                                 }
                                 KeywordBlobWriter blobWriter = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
@@ -720,16 +720,16 @@ namespace App.Scheduling
                                 int existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject0);
                                 for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                 {
-                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[wordIndex].afz))
+                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[wordIndex].word))
                                     {
-                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[wordIndex].afz);
+                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[wordIndex].word);
                                     }
                                 }
                                 for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                 {
-                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                    if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word))
                                     {
-                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                        noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word);
                                     }
                                 }
                                 KeywordBlobWriter blobWriter = new KeywordBlobWriter(noRareKeywordsetList[existingIndex].keywordList, Threshold);
@@ -756,16 +756,16 @@ namespace App.Scheduling
                                 {
                                     for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                     {
-                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[wordIndex].afz))
+                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[wordIndex].word))
                                         {
-                                            keywordsetObject0.keywordList.Add(allKeywordList[wordIndex].afz);
+                                            keywordsetObject0.keywordList.Add(allKeywordList[wordIndex].word);
                                         }
                                     }
                                     for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                     {
-                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                        if (!keywordsetObject0.keywordList.Contains(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word))
                                         {
-                                            keywordsetObject0.keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                            keywordsetObject0.keywordList.Add(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word);
                                         }
                                     }
                                     KeywordBlobWriter blobWriter = new KeywordBlobWriter(keywordsetObject0.keywordList, Threshold);
@@ -785,16 +785,16 @@ namespace App.Scheduling
                                     int existingIndex = noRareKeywordsetList.IndexOf(keywordsetObject0);
                                     for (int wordIndex = kwicStart; wordIndex <= kwicEnd; wordIndex++)
                                     {
-                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[wordIndex].afz))
+                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[wordIndex].word))
                                         {
-                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[wordIndex].afz);
+                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[wordIndex].word);
                                         }
                                     }
                                     for (int pairIndex = kwicStart; pairIndex < kwicEnd; pairIndex++)
                                     {
-                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz))
+                                        if (!noRareKeywordsetList[existingIndex].keywordList.Contains(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word))
                                         {
-                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[pairIndex].afz + StringTable.eU() + allKeywordList[pairIndex + 1].afz);
+                                            noRareKeywordsetList[existingIndex].keywordList.Add(allKeywordList[pairIndex].word + StringTable.eU() + allKeywordList[pairIndex + 1].word);
                                         }
                                     }
                                     KeywordBlobWriter blobWriter = new KeywordBlobWriter(noRareKeywordsetList[existingIndex].keywordList, Threshold);
@@ -825,7 +825,7 @@ namespace App.Scheduling
         public static int GetDocumentCount(string txt, bool is_texttyp)
         {
             IndexNode indexNode = new IndexNode();
-            indexNode = (IndexNode)localindex.index.a(StringTable.eN(), MainForm.instance.node.c(txt), indexNode, StringTable.StringEntry6(), true);
+            indexNode = (IndexNode)localindex.index.Load(StringTable.eN(), MainForm.instance.node.KeyOf(txt), indexNode, StringTable.StringEntry6(), true);
             if (indexNode != null)
             {
 
@@ -872,7 +872,7 @@ namespace App.Scheduling
                 table = StringTable.en();
             }
             KeywordRecord keywordRecord = new KeywordRecord();
-            keywordRecord = (KeywordRecord)localindex.index.a(table, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            keywordRecord = (KeywordRecord)localindex.index.Load(table, MainForm.instance.node.KeyOf(txt), keywordRecord, StringTable.StringEntry6(), true);
             return keywordRecord != null;
         }
 
@@ -894,7 +894,7 @@ namespace App.Scheduling
                 table = StringTable.en();
             }
             KeywordRecord keywordRecord = new KeywordRecord();
-            keywordRecord = (KeywordRecord)localindex.index.a(table, MainForm.instance.node.c(txt), keywordRecord, StringTable.StringEntry6(), true);
+            keywordRecord = (KeywordRecord)localindex.index.Load(table, MainForm.instance.node.KeyOf(txt), keywordRecord, StringTable.StringEntry6(), true);
             if (keywordRecord != null) ocl = keywordRecord.ocl;
             return keywordRecord != null;
         }

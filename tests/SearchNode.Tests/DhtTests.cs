@@ -13,13 +13,13 @@ namespace SearchNode.Tests
         {
             port = Given.FreePort();
             var form = Given.Form();
-            form.transport = new global::A.A();
-            form.transport.zy = Given.PortFile(port);
+            form.transport = new global::App.Network.Transport();
+            form.transport.portFile = Given.PortFile(port);
             int node = 0, second = 0, client = 0, fourth = 0, fifth = 0;
-            form.transport.abh(ref node, ref second, ref client, ref fourth, ref fifth);
-            form.node.bek.nodeID = form.node.C(string.Empty);
-            form.node.bek.nodeIDBits = form.node.B(form.node.bek.nodeID);
-            form.receiver = new global::A.g();
+            form.transport.OpenPorts(ref node, ref second, ref client, ref fourth, ref fifth);
+            form.node.localNode.nodeID = form.node.ValidOrNewId(string.Empty);
+            form.node.localNode.nodeIDBits = form.node.IdBits(form.node.localNode.nodeID);
+            form.receiver = new global::App.Network.DatagramReceiver();
             return form.node;
         }
 
@@ -30,18 +30,18 @@ namespace SearchNode.Tests
             overlay.dht first = Node(out firstPort);
             overlay.dht second = Node(out secondPort);
             overlay.dht third = Node(out thirdPort);
-            second.transport.aau = IPAddress.Loopback + ":" + firstPort;
-            third.transport.aau = IPAddress.Loopback + ":" + firstPort;
+            second.transport.bootstrapPeers = IPAddress.Loopback + ":" + firstPort;
+            third.transport.bootstrapPeers = IPAddress.Loopback + ":" + firstPort;
 
-            overlay.dht.bfj = 3;
-            second.d();
-            overlay.dht.bfj = 3;
-            third.d();
+            overlay.dht.joinRoundsLeft = 3;
+            second.Join();
+            overlay.dht.joinRoundsLeft = 3;
+            third.Join();
 
-            Assert.True(second.H());
-            Assert.True(first.H());
-            Assert.Equal(first.bek.nodeID, second.FindClosest(first.bek.nodeID)[0].nodeID);
-            Assert.Equal(third.bek.nodeID, second.FindClosest(third.bek.nodeID)[0].nodeID);
+            Assert.True(second.IsJoined());
+            Assert.True(first.IsJoined());
+            Assert.Equal(first.localNode.nodeID, second.FindClosest(first.localNode.nodeID)[0].nodeID);
+            Assert.Equal(third.localNode.nodeID, second.FindClosest(third.localNode.nodeID)[0].nodeID);
 
         }
 
@@ -51,19 +51,19 @@ namespace SearchNode.Tests
             int firstPort, secondPort;
             overlay.dht first = Node(out firstPort);
             overlay.dht second = Node(out secondPort);
-            second.transport.aau = IPAddress.Loopback + ":" + firstPort;
-            overlay.dht.bfj = 3;
-            second.d();
-            Assert.True(first.H());
+            second.transport.bootstrapPeers = IPAddress.Loopback + ":" + firstPort;
+            overlay.dht.joinRoundsLeft = 3;
+            second.Join();
+            Assert.True(first.IsJoined());
 
-            second.e();
-            for (int i = 0; i < 20 && first.H(); i++)
+            second.LeaveOverlay();
+            for (int i = 0; i < 20 && first.IsJoined(); i++)
             {
                 Thread.Sleep(100);
             }
 
-            Assert.False(first.H());
-            Assert.False(second.H());
+            Assert.False(first.IsJoined());
+            Assert.False(second.IsJoined());
         }
 
         [Fact]
@@ -71,26 +71,26 @@ namespace SearchNode.Tests
         {
             int port;
             overlay.dht node = Node(out port);
-            node.transport.aau = "not-a-peer";
-            overlay.dht.bfj = 1;
-            node.d();
-            Assert.False(node.H());
-            Assert.Equal(0, overlay.dht.bfj);
-            node.E();
-            Assert.Equal(0, overlay.dht.bfj);
+            node.transport.bootstrapPeers = "not-a-peer";
+            overlay.dht.joinRoundsLeft = 1;
+            node.Join();
+            Assert.False(node.IsJoined());
+            Assert.Equal(0, overlay.dht.joinRoundsLeft);
+            node.Stop();
+            Assert.Equal(0, overlay.dht.joinRoundsLeft);
         }
 
         [Fact]
         public void IdsKeysAndDistancesFollowTheirRules()
         {
             var node = new overlay.dht();
-            string id = node.C(string.Empty);
+            string id = node.ValidOrNewId(string.Empty);
             Assert.Equal(28, id.Length);
-            Assert.Equal(id, node.C(id));
-            Assert.NotEqual(id, node.C(string.Empty));
-            Assert.Equal(28, node.C("not an id").Length);
-            Assert.Equal(160, node.B(id).Length);
-            Assert.Equal(node.B(node.c("word")), node.d("word"));
+            Assert.Equal(id, node.ValidOrNewId(id));
+            Assert.NotEqual(id, node.ValidOrNewId(string.Empty));
+            Assert.Equal(28, node.ValidOrNewId("not an id").Length);
+            Assert.Equal(160, node.IdBits(id).Length);
+            Assert.Equal(node.IdBits(node.KeyOf("word")), node.KeyBits("word"));
 
             // The first bit counts most: a difference in it outweighs one in every later bit.
             var zero = new BitArray(160);
@@ -98,10 +98,10 @@ namespace SearchNode.Tests
             firstBit[7] = true;
             var laterBits = new BitArray(160, true);
             laterBits[7] = false;
-            Assert.True(node.a(firstBit, laterBits) > 0);
-            Assert.True(node.a(laterBits, firstBit) < 0);
-            Assert.Equal(0, node.a(node.A(firstBit, zero), firstBit));
-            Assert.True(node.a(node.A(node.B(id), node.B(id)), node.A(node.B(id), node.d("word"))) < 0);
+            Assert.True(node.CompareDistances(firstBit, laterBits) > 0);
+            Assert.True(node.CompareDistances(laterBits, firstBit) < 0);
+            Assert.Equal(0, node.CompareDistances(node.Distance(firstBit, zero), firstBit));
+            Assert.True(node.CompareDistances(node.Distance(node.IdBits(id), node.IdBits(id)), node.Distance(node.IdBits(id), node.KeyBits("word"))) < 0);
         }
     }
 }

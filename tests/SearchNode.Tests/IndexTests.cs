@@ -19,16 +19,16 @@ namespace SearchNode.Tests
             var queue = new index.CrawlQueueObject();
             queue.links.Add(new index.Link { url = "file:///a" });
 
-            index.A("objects", "counters", counters, "node/ID+", true);
-            index.A("objects", "queue", queue, "node/ID+", true);
+            index.Save("objects", "counters", counters, "node/ID+", true);
+            index.Save("objects", "queue", queue, "node/ID+", true);
 
-            var loaded = (index.W)index.a("objects", "counters", new index.W(), "node/ID+", true);
+            var loaded = (index.W)index.Load("objects", "counters", new index.W(), "node/ID+", true);
             Assert.Equal(7, loaded.ahl);
             Assert.Equal(3, loaded.b);
-            Assert.Equal("file:///a", ((index.CrawlQueueObject)index.a("objects", "queue", new index.CrawlQueueObject(), "node/ID+", true)).links[0].url);
-            Assert.Null(index.a("objects", "counters", new index.W(), "other node", true));
-            Assert.Null(index.a("objects", "queue", new index.W(), "node/ID+", true));
-            Assert.True(index.B() > 0);
+            Assert.Equal("file:///a", ((index.CrawlQueueObject)index.Load("objects", "queue", new index.CrawlQueueObject(), "node/ID+", true)).links[0].url);
+            Assert.Null(index.Load("objects", "counters", new index.W(), "other node", true));
+            Assert.Null(index.Load("objects", "queue", new index.W(), "node/ID+", true));
+            Assert.True(index.GetSizeOnDisk() > 0);
         }
 
         [Fact]
@@ -54,17 +54,17 @@ namespace SearchNode.Tests
             var form = Given.Form();
             form.alt = new index.W();
             WordNormalizer.LoadWordGroups();
-            var crawler = new index { afc = 0 };
+            var crawler = new index { crawlDelay = 0 };
             string first = Path.Combine(folder, "first.txt"), second = Path.Combine(folder, "second.txt"), empty = Path.Combine(folder, "empty.txt");
             File.WriteAllText(first, "alpha beta gamma");
             File.WriteAllText(second, "alpha beta delta");
             File.WriteAllText(empty, string.Empty);
 
-            crawler.a(new Uri(first).AbsoluteUri);
+            crawler.Crawl(new Uri(first).AbsoluteUri);
             Assert.True(KeywordIndexer.ContainsKeyword("alpha", true));
             Assert.False(KeywordIndexer.ContainsKeyword("alpha beta", true));
 
-            crawler.a(new Uri(second).AbsoluteUri);
+            crawler.Crawl(new Uri(second).AbsoluteUri);
             double count = 0;
             Assert.True(KeywordIndexer.TryFindKeyword("alpha beta", ref count, true));
             Assert.Equal(1d, count);
@@ -73,7 +73,7 @@ namespace SearchNode.Tests
 
             var entries = new List<index.KeywordsetObject>();
             KeywordIndexer.IndexDocument(new index.DocObject(), string.Empty, new List<index.Token>(), ref entries, 3, 5, 2, " ", 1d, index.types.typText, true, false, false);
-            crawler.a(new Uri(empty).AbsoluteUri);
+            crawler.Crawl(new Uri(empty).AbsoluteUri);
             Assert.Empty(entries);
             Assert.Equal(3, form.alt.ahl);
             Assert.Equal(5, form.alt.b);

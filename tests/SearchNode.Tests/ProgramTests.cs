@@ -32,9 +32,9 @@ namespace SearchNode.Tests
 
             // The scheduler's run refreshes the network tab: address, port and the NAT flag.
             form.scheduler.RunNow();
-            Assert.Equal(form.node.bek.internalIP, form.internalAddressLabel.Text);
-            Assert.Equal(form.node.bek.externalPort.ToString(), form.externalPortLabel.Text);
-            Assert.Contains(form.node.bek.nat.ToString(), form.toolTip.GetToolTip(form.natLabel));
+            Assert.Equal(form.node.localNode.internalIP, form.internalAddressLabel.Text);
+            Assert.Equal(form.node.localNode.externalPort.ToString(), form.externalPortLabel.Text);
+            Assert.Contains(form.node.localNode.nat.ToString(), form.toolTip.GetToolTip(form.natLabel));
 
             form.Show();
             form.Close();
@@ -42,13 +42,13 @@ namespace SearchNode.Tests
             Assert.False(form.IsDisposed);
 
             form.trayIcon.ContextMenuStrip.Items[2].PerformClick();
-            global::A.A.aai = false;
+            global::App.Network.Transport.shuttingDown = false;
 
             Assert.True(form.scheduler.AllowClose);
             Assert.True(form.IsDisposed);
             Assert.False(form.trayIcon.Visible);
             Assert.Null(form.transport.socket);
-            Assert.Equal(1L, form.node.bek.shutdownCount);
+            Assert.Equal(1L, form.node.localNode.shutdownCount);
             Assert.NotNull(Registry.CurrentUser.OpenSubKey(form.settingsKeyName));
         }
 
@@ -63,7 +63,7 @@ namespace SearchNode.Tests
             Assert.True(form.trayIcon.Visible);
 
             Assert.Equal((IntPtr)1, Send(form, MainForm.WM_ENDSESSION).Result);
-            global::A.A.aai = false;
+            global::App.Network.Transport.shuttingDown = false;
             Assert.True(form.scheduler.AllowClose);
             Assert.False(form.trayIcon.Visible);
             Assert.Null(form.transport.socket);

@@ -8,28 +8,28 @@ using System.Threading;
 using App.Forms;
 using App.Resources;
 
-namespace A
+namespace App.Network
 {
     /// <summary>
     /// The node's UDP transport on the node's port, and what this machine's addresses are.
     /// </summary>
-    public class A
+    public class Transport
     {
         /// <summary>Set when the shutdown has begun.</summary>
-        public static bool aai;
+        public static bool shuttingDown;
         /// <summary>Network queries running.</summary>
-        public static int abe;
+        public static int queriesRunning;
         /// <summary>The node's information with its totals, handed over by LoadSettings.</summary>
         public static overlay.dht.DhtNode nodeInfo;
 
         /// <summary>The bootstrap peers, each host:port, in two lists, and the node's language.</summary>
-        public string aau = string.Empty, aav = string.Empty, aaw = string.Empty;
+        public string bootstrapPeers = string.Empty, moreBootstrapPeers = string.Empty, language = string.Empty;
         /// <summary>The port file: one port a line.</summary>
-        public FileInfo zy;
+        public FileInfo portFile;
         internal UdpClient socket;
-        internal g receiver;
+        internal DatagramReceiver receiver;
 
-        public static void abh(overlay.dht.DhtNode node)
+        public static void SetNodeInfo(overlay.dht.DhtNode node)
         {
             nodeInfo = node;
         }
@@ -38,14 +38,14 @@ namespace A
         /// Reads the node's five ports from the port file, which is made with the defaults when
         /// missing, and opens the node's socket on the first of them unless it is 0.
         /// </summary>
-        public void abh(ref int node, ref int second, ref int client, ref int fourth, ref int fifth)
+        public void OpenPorts(ref int node, ref int second, ref int client, ref int fourth, ref int fifth)
         {
-            if (!zy.Exists)
+            if (!portFile.Exists)
             {
-                Directory.CreateDirectory(zy.DirectoryName);
-                File.WriteAllLines(zy.FullName, new string[] { "8120", "0", "0", "0", "0" });
+                Directory.CreateDirectory(portFile.DirectoryName);
+                File.WriteAllLines(portFile.FullName, new string[] { "8120", "0", "0", "0", "0" });
             }
-            int[] ports = File.ReadAllLines(zy.FullName).Select(int.Parse).ToArray();
+            int[] ports = File.ReadAllLines(portFile.FullName).Select(int.Parse).ToArray();
             node = ports[0];
             second = ports[1];
             client = ports[2];
@@ -58,7 +58,7 @@ namespace A
         }
 
         /// <summary>Sends the payload as one datagram, after a byte that gives its type.</summary>
-        public void abh(byte[] payload, string host, int port, byte type)
+        public void Send(byte[] payload, string host, int port, byte type)
         {
             IPAddress address;
             if (!IPAddress.TryParse(host, out address))
@@ -86,9 +86,9 @@ namespace A
         /// A network query: fetches the address followed by path and query, by GET or else by
         /// POST of the body, directly or through the system's proxy. Null when it fails.
         /// </summary>
-        public string abh(string address, int timeout, string path, string query, string body, bool get, bool proxy)
+        public string Query(string address, int timeout, string path, string query, string body, bool get, bool proxy)
         {
-            Interlocked.Increment(ref abe);
+            Interlocked.Increment(ref queriesRunning);
             try
             {
                 using (TimedWebClient client = new TimedWebClient(timeout))
@@ -107,7 +107,7 @@ namespace A
             }
             finally
             {
-                Interlocked.Decrement(ref abe);
+                Interlocked.Decrement(ref queriesRunning);
             }
         }
 
@@ -129,7 +129,7 @@ namespace A
         }
 
         /// <summary>Closes the node's socket.</summary>
-        public void abh()
+        public void Close()
         {
             UdpClient open = socket;
             socket = null;
@@ -147,7 +147,7 @@ namespace A
         }
 
         /// <summary>This machine's IPv4 address, or StringEntry6 when it has none.</summary>
-        public static string D()
+        public static string GetLocalIPv4()
         {
             foreach (UnicastIPAddressInformation unicast in Addresses())
             {
@@ -160,7 +160,7 @@ namespace A
         }
 
         /// <summary>Whether the text is a public IPv4 address, outside the private and local ranges.</summary>
-        public static bool D(string ip)
+        public static bool IsPublicIPv4(string ip)
         {
             IPAddress address;
             if (!IPAddress.TryParse(ip, out address) || address.AddressFamily != AddressFamily.InterNetwork)
@@ -176,19 +176,19 @@ namespace A
         }
 
         /// <summary>This machine's IPv6 address; throws when it has none beyond link-local ones.</summary>
-        public static IPAddress C()
+        public static IPAddress GetLocalIPv6()
         {
             return Addresses().Select(u => u.Address).First(a => a.AddressFamily == AddressFamily.InterNetworkV6 && !a.IsIPv6LinkLocal && !IPAddress.IsLoopback(a));
         }
 
         /// <summary>Whether this machine is on a network.</summary>
-        public static bool a()
+        public static bool IsNetworkAvailable()
         {
             return NetworkInterface.GetIsNetworkAvailable();
         }
 
         /// <summary>Whether the text is an IP address.</summary>
-        public static bool c(string ip)
+        public static bool IsIPAddress(string ip)
         {
             IPAddress address;
             return IPAddress.TryParse(ip, out address);
@@ -199,12 +199,12 @@ namespace A
     /// Receives the datagrams that reach the node's port and hands them to the DHT node. A new
     /// instance takes over from the one before it.
     /// </summary>
-    public class g
+    public class DatagramReceiver
     {
-        private readonly A transport;
+        private readonly Transport transport;
         private readonly overlay.dht node;
 
-        public g()
+        public DatagramReceiver()
         {
             transport = MainForm.instance.transport;
             node = MainForm.instance.node;
@@ -217,7 +217,7 @@ namespace A
 
         private void Receive()
         {
-            while (transport.receiver == this && !A.aai)
+            while (transport.receiver == this && !Transport.shuttingDown)
             {
                 UdpClient socket = transport.socket;
                 if (socket == null)
