@@ -94,8 +94,8 @@ namespace App.Forms
             this.logLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.OnLogLinkClicked);
             AddTo(this.indexPage, this.logLinkLabel);
             this.storageLimitSlider = AddSlider(this.indexPage, 7);
-            this.crawlPauseSlider = AddSlider(this.indexPage, 4);
-            this.crawlPauseSlider.ValueChanged += new System.EventHandler(this.OnCrawlPauseChanged);
+            this.crawlDelaySlider = AddSlider(this.indexPage, 4);
+            this.crawlDelaySlider.ValueChanged += new System.EventHandler(this.OnCrawlDelayChanged);
             // The scheduler's commands.
             AddButton(this.indexPage, "Pause", this.OnPauseClicked);
             AddButton(this.indexPage, "Resume", this.OnResumeClicked);
@@ -302,7 +302,7 @@ namespace App.Forms
         internal ListBox crawlQueueList;
         private LinkLabel logLinkLabel;
         internal TrackBar storageLimitSlider;
-        internal TrackBar crawlPauseSlider;
+        internal TrackBar crawlDelaySlider;
         internal CheckBox aip;
         internal CheckBox akw;
         internal CheckBox alf;

@@ -29,7 +29,7 @@ namespace App.Forms
         public App.Scheduling.FeedReader feedReader;
         public App.Scheduling.Scheduler scheduler;
         public ContentFilter contentFilter;
-        public localindex.index.W alt;
+        public localindex.index.W counters;
         public localindex.index.WordListObject alu;
         public localindex.index.WordListObject alv;
         public localindex.index.CrawlQueueObject crawlQueue;

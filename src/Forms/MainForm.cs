@@ -91,7 +91,7 @@ namespace App.Forms
                 // The same five objects under the same names that InitializeMainWindow loads. They
                 // are written under the node ID, so a different ID at the next start would not
                 // find them.
-                localindex.index.Save(StringTable.jc(), StringTable.jD(), alt, node.localNode.nodeID, true);
+                localindex.index.Save(StringTable.jc(), StringTable.jD(), counters, node.localNode.nodeID, true);
                 localindex.index.Save(StringTable.jc(), StringTable.jd(), alu, node.localNode.nodeID, true);
                 localindex.index.Save(StringTable.jc(), StringTable.jE(), alv, node.localNode.nodeID, true);
                 localindex.index.Save(StringTable.jc(), StringTable.je(), instance.crawlQueue, node.localNode.nodeID, true);
@@ -247,18 +247,18 @@ namespace App.Forms
                     key.SetValue(StringTable.KA(), node.localNode.nodeIDSig);
                 }
                 key.SetValue(StringTable.Ka(), storageLimitSlider.Value);
-                key.SetValue(StringTable.KB(), crawlPauseSlider.Value);
+                key.SetValue(StringTable.KB(), crawlDelaySlider.Value);
                 // Ratio stored as a whole percentage. The multiply is done in long before the
                 // divide, so atp=3 and atq=4 give 300/4 = 75. If atq is 0 the divide throws, and
                 // the rest of the save is skipped.
                 key.SetValue(StringTable.Kb(), (int)(atp * 100L / atq));
                 key.SetValue(StringTable.KC(), (int)(ats * 100L / att));
-                key.SetValue(StringTable.Kc(), alt.b);
-                key.SetValue(StringTable.KD(), alt.B);
-                key.SetValue(StringTable.Kd(), alt.A);
-                key.SetValue(StringTable.KE(), alt.D);
-                key.SetValue(StringTable.Ke(), alt.ahl);
-                key.SetValue(StringTable.KF(), alt.ahm);
+                key.SetValue(StringTable.Kc(), counters.b);
+                key.SetValue(StringTable.KD(), counters.B);
+                key.SetValue(StringTable.Kd(), counters.A);
+                key.SetValue(StringTable.KE(), counters.D);
+                key.SetValue(StringTable.Ke(), counters.ahl);
+                key.SetValue(StringTable.KF(), counters.ahm);
                 if (!string.IsNullOrEmpty(node.localNode.externalIP))
                 {
                     key.SetValue(StringTable.Kf(), node.localNode.externalIP);
@@ -354,7 +354,7 @@ namespace App.Forms
                 node.localNode.nodeID = key.GetValue(StringTable.jz(), StringTable.StringEntry6()).ToString();
                 node.localNode.nodeIDBits = node.IdBits(node.localNode.nodeID);
                 node.localNode.nodeIDSig = key.GetValue(StringTable.KA(), StringTable.StringEntry6()).ToString();
-                crawlPauseSlider.Value = (int)key.GetValue(StringTable.KB(), 0);
+                crawlDelaySlider.Value = (int)key.GetValue(StringTable.KB(), 0);
                 atl = (int)key.GetValue(StringTable.Kc(), 0);
                 atm = (int)key.GetValue(StringTable.KD(), 0);
                 atn = (int)key.GetValue(StringTable.Kd(), 0);
@@ -590,13 +590,13 @@ namespace App.Forms
                 this.DetectDataDirectory();
                 localindex.index.CreateDataFolder();
 
-                alt = new localindex.index.W();
+                counters = new localindex.index.W();
                 // A stored object that is missing or cannot be read comes back as null and is
                 // replaced by a new, empty one. The same applies to each of the loads below.
-                alt = (localindex.index.W)localindex.index.Load(StringTable.jc(), StringTable.jD(), alt, node.localNode.nodeID, true);
-                if (alt == null)
+                counters = (localindex.index.W)localindex.index.Load(StringTable.jc(), StringTable.jD(), counters, node.localNode.nodeID, true);
+                if (counters == null)
                 {
-                    alt = new localindex.index.W();
+                    counters = new localindex.index.W();
                 }
                 alu = new localindex.index.WordListObject();
                 alu = (localindex.index.WordListObject)localindex.index.Load(StringTable.jc(), StringTable.jd(), alu, node.localNode.nodeID, true);
@@ -612,22 +612,22 @@ namespace App.Forms
                 }
                 // Values stored in the registry act as a lower bound. The counters never go below
                 // their last saved value, even if the stored object is older.
-                if (alt.D < atu)
+                if (counters.D < atu)
                 {
-                    alt.D = atu;
+                    counters.D = atu;
                 }
-                if (alt.ahl < atv)
+                if (counters.ahl < atv)
                 {
-                    alt.ahl = atv;
+                    counters.ahl = atv;
                 }
-                if (alt.ahm < atw)
+                if (counters.ahm < atw)
                 {
-                    alt.ahm = atw;
+                    counters.ahm = atw;
                 }
                 instance.anj.Text = instance.alu.wordList.Count.ToString();
                 instance.ann.Text = instance.alv.wordList.Count.ToString();
-                instance.apt.Text = instance.alt.ahl.ToString(StringTable.KT());
-                instance.BF.Text = instance.alt.ahm.ToString(StringTable.KT());
+                instance.apt.Text = instance.counters.ahl.ToString(StringTable.KT());
+                instance.BF.Text = instance.counters.ahm.ToString(StringTable.KT());
 
                 crawlQueue = new localindex.index.CrawlQueueObject();
                 crawlQueue = (localindex.index.CrawlQueueObject)localindex.index.Load(StringTable.jc(), StringTable.je(), crawlQueue, node.localNode.nodeID, true);
@@ -656,9 +656,9 @@ namespace App.Forms
                 node.localNode.vendor = 0;
                 node.localNode.tested = 2;
                 node.localNode.programVersion = Application.ProductVersion.ToString();
-                node.localNode.wordCountDht = alt.b;
-                node.localNode.docCountCrawler = alt.ahl;
-                node.localNode.searchCountDht = alt.E;
+                node.localNode.wordCountDht = counters.b;
+                node.localNode.docCountCrawler = counters.ahl;
+                node.localNode.searchCountDht = counters.E;
                 this.StartIndexLoop();
 
                 // Only these revisions get an extra label. Any other revision shows the version

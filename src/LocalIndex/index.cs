@@ -247,8 +247,8 @@ namespace localindex
                     record.ocl += entry.count;
                     Save(StringTable.eJ(), MainForm.instance.node.KeyOf(entry.term), record, StringTable.StringEntry6(), true);
                 }
-                MainForm.instance.alt.ahl++;
-                MainForm.instance.alt.b += entries.Count;
+                MainForm.instance.counters.ahl++;
+                MainForm.instance.counters.b += entries.Count;
                 Thread.Sleep(crawlDelay);
             }
             catch (Exception exc)

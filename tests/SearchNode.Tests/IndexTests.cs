@@ -52,7 +52,7 @@ namespace SearchNode.Tests
         {
             string folder = Given.DataDirectory();
             var form = Given.Form();
-            form.alt = new index.W();
+            form.counters = new index.W();
             WordNormalizer.LoadWordGroups();
             var crawler = new index { crawlDelay = 0 };
             string first = Path.Combine(folder, "first.txt"), second = Path.Combine(folder, "second.txt"), empty = Path.Combine(folder, "empty.txt");
@@ -69,14 +69,14 @@ namespace SearchNode.Tests
             Assert.True(KeywordIndexer.TryFindKeyword("alpha beta", ref count, true));
             Assert.Equal(1d, count);
             Assert.True(KeywordIndexer.ContainsKeyword("delta", true));
-            Assert.Equal(2, form.alt.ahl);
+            Assert.Equal(2, form.counters.ahl);
 
             var entries = new List<index.KeywordsetObject>();
             KeywordIndexer.IndexDocument(new index.DocObject(), string.Empty, new List<index.Token>(), ref entries, 3, 5, 2, " ", 1d, index.types.typText, true, false, false);
             crawler.Crawl(new Uri(empty).AbsoluteUri);
             Assert.Empty(entries);
-            Assert.Equal(3, form.alt.ahl);
-            Assert.Equal(5, form.alt.b);
+            Assert.Equal(3, form.counters.ahl);
+            Assert.Equal(5, form.counters.b);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace SearchNode.Tests
         {
             Given.DataDirectory();
             var form = Given.Form();
-            form.alt = new index.W();
+            form.counters = new index.W();
             form.storageLimitSlider = new TrackBar();
             form.arguments = new string[0];
             form.updateAddresses = new[] { string.Empty, string.Empty };
