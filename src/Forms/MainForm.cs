@@ -143,7 +143,7 @@ namespace App.Forms
 
         }
 
-        #region overlayj
+        #region Timer and scheduler handlers
         private void OnSyncTick(object sender, EventArgs e)
         {
             scheduler.Tick();

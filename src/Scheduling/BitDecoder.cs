@@ -16,22 +16,19 @@ namespace App.Scheduling
 
 		public void Init()
 		{
-
 			this.prob = 1024u;
 		}
 
 		public uint Decode(RangeDecoder rangeDecoder)
 		{
-			uint bound = (rangeDecoder.range >> 11) * this.prob;
+			uint bound = (rangeDecoder.range >> NumBitModelTotalBits) * this.prob;
 			// A code below the split decodes as 0, matching the encoder's lower part for 0.
 			if (rangeDecoder.code < bound)
 			{
-
 				rangeDecoder.range = bound;
-				this.prob += 2048u - this.prob >> 5;
-				if (rangeDecoder.range < 16777216u)
+				this.prob += BitModelTotal - this.prob >> NumMoveBits;
+				if (rangeDecoder.range < RangeDecoder.TopValue)
 				{
-
 					rangeDecoder.code = (rangeDecoder.code << 8 | (byte)rangeDecoder.stream.ReadByte());
 					rangeDecoder.range <<= 8;
 				}
@@ -39,10 +36,9 @@ namespace App.Scheduling
 			}
 			rangeDecoder.range -= bound;
 			rangeDecoder.code -= bound;
-			this.prob -= this.prob >> 5;
-			if (rangeDecoder.range < 16777216u)
+			this.prob -= this.prob >> NumMoveBits;
+			if (rangeDecoder.range < RangeDecoder.TopValue)
 			{
-
 				rangeDecoder.code = (rangeDecoder.code << 8 | (byte)rangeDecoder.stream.ReadByte());
 				rangeDecoder.range <<= 8;
 			}

@@ -29,14 +29,12 @@ namespace App.Scheduling
 			int wholeBits = 8;
 			while (wholeBits >= 0)
 			{
-
 				uint bandStart = 1u << 9 - wholeBits - 1;
 				uint bandEnd = 1u << 9 - wholeBits;
 				uint index = bandStart;
 				while (index < bandEnd)
 				{
-
-					BitEncoder.ProbPrices[(int)index] = (uint)((int)wholeBits << 6) + (bandEnd - index << 6 >> 9 - wholeBits - 1);
+					BitEncoder.ProbPrices[index] = (uint)(wholeBits << BitPriceShiftBits) + (bandEnd - index << BitPriceShiftBits >> 9 - wholeBits - 1);
 					index += 1u;
 				}
 				wholeBits--;
@@ -45,30 +43,26 @@ namespace App.Scheduling
 
 		public void Init()
 		{
-
 			this.prob = 1024u;
 		}
 
 		public void Encode(RangeEncoder encoder, uint symbol)
 		{
 			// A 0 takes the lower part of the range, split in proportion to prob.
-			uint bound = (encoder.range >> 11) * this.prob;
+			uint bound = (encoder.range >> NumBitModelTotalBits) * this.prob;
 			if (symbol == 0u)
 			{
-
 				encoder.range = bound;
-				this.prob += 2048u - this.prob >> 5;
+				this.prob += BitModelTotal - this.prob >> NumMoveBits;
 			}
 			else
 			{
-
-				encoder.low += (ulong)bound;
+				encoder.low += bound;
 				encoder.range -= bound;
-				this.prob -= this.prob >> 5;
+				this.prob -= this.prob >> NumMoveBits;
 			}
-			if (encoder.range < 16777216u)
+			if (encoder.range < RangeEncoder.TopValue)
 			{
-
 				encoder.range <<= 8;
 				encoder.ShiftLow();
 			}
@@ -78,17 +72,17 @@ namespace App.Scheduling
 		{
 			// Branch-free choice: symbol 0 indexes by prob and symbol 1 by 2048 - prob. symbol
 			// must be 0 or 1.
-			return BitEncoder.ProbPrices[(((long)(this.prob - symbol) ^ -(int)symbol) & 2047L) >> 2];
+			return BitEncoder.ProbPrices[(((long)(this.prob - symbol) ^ -(int)symbol) & 2047L) >> NumMoveReducingBits];
 		}
 
 		public uint GetPrice0()
 		{
-			return BitEncoder.ProbPrices[this.prob >> 2];
+			return BitEncoder.ProbPrices[this.prob >> NumMoveReducingBits];
 		}
 
 		public uint GetPrice1()
 		{
-			return BitEncoder.ProbPrices[2048u - this.prob >> 2];
+			return BitEncoder.ProbPrices[BitModelTotal - this.prob >> NumMoveReducingBits];
 		}
 	}
 }

@@ -20,30 +20,26 @@ namespace App.Scheduling
 				{
 					if ((entry & 1u) != 0u)
 					{
-
 						entry = (entry >> 1 ^ 3988292384u);
 					}
 					else
 					{
-
 						entry >>= 1;
 					}
 				}
-				Crc32.Table[(int)index] = entry;
+				Crc32.Table[index] = entry;
 			}
 		}
 
 		public void Reset()
 		{
-
 			this.value = uint.MaxValue;
 		}
 
 		public void Update(byte b)
 		{
-
 			// The table index is the low byte of the register XORed with the input byte.
-			this.value = (Crc32.Table[(int)((byte)this.value) ^ (int)b] ^ this.value >> 8);
+			this.value = (Crc32.Table[(byte)this.value ^ b] ^ this.value >> 8);
 		}
 
 		/// <summary>
@@ -53,8 +49,7 @@ namespace App.Scheduling
 		{
 			for (uint i = 0u; i < size; i += 1u)
 			{
-
-				this.value = (Crc32.Table[(int)((byte)this.value) ^ (int)data[offset + i]] ^ this.value >> 8);
+				this.value = (Crc32.Table[(byte)this.value ^ data[offset + i]] ^ this.value >> 8);
 			}
 		}
 
@@ -72,7 +67,6 @@ namespace App.Scheduling
 
 		private static bool VerifyDigest(uint digest, byte[] data, uint offset, uint size)
 		{
-
 			return Crc32.CalculateDigest(data, offset, size) == digest;
 		}
 	}

@@ -13,7 +13,6 @@ namespace App.Scheduling
 
 		public void Init(Stream stream)
 		{
-
 			this.stream = stream;
 			this.code = 0u;
 			this.range = uint.MaxValue;
@@ -22,14 +21,12 @@ namespace App.Scheduling
 			// 0xFF.
 			for (int i = 0; i < 5; i++)
 			{
-
 				this.code = (this.code << 8 | (byte)this.stream.ReadByte());
 			}
 		}
 
 		public void ReleaseStream()
 		{
-
 			this.stream = null;
 		}
 
@@ -43,16 +40,14 @@ namespace App.Scheduling
 			{
 				unchecked
 				{
-
 					range >>= 1;
 					// zeroFlag is 1 when code is below range, because the subtraction wraps and sets
 					// bit 31. range is therefore subtracted only for a 1 bit.
 					uint zeroFlag = code - range >> 31;
 					code -= (range & zeroFlag - 1u);
 					result = (result << 1 | 1u - zeroFlag);
-					if (range < 16777216u)
+					if (range < TopValue)
 					{
-
 						code = (code << 8 | (byte)this.stream.ReadByte());
 						range <<= 8;
 					}

@@ -23,19 +23,16 @@ namespace App.Scheduling
 
 		public void SetStream(Stream stream)
 		{
-
 			this.stream = stream;
 		}
 
 		public void ReleaseStream()
 		{
-
 			this.stream = null;
 		}
 
 		public void Init()
 		{
-
 			// cacheSize 1 with cache 0 makes the first ShiftLow emit a leading zero byte.
 			// RangeDecoder.Init reads that byte and shifts it out.
 			this.startPosition = this.stream.Position;
@@ -50,14 +47,12 @@ namespace App.Scheduling
 			// Five shifts push out the cached byte and all four bytes of low.
 			for (int i = 0; i < 5; i++)
 			{
-
 				this.ShiftLow();
 			}
 		}
 
 		public void Flush()
 		{
-
 			this.stream.Flush();
 		}
 
@@ -70,11 +65,9 @@ namespace App.Scheduling
 				byte temp = this.cache;
 				while (true)
 				{
-
 					this.stream.WriteByte((byte)(temp + (this.low >> 32)));
 					temp = byte.MaxValue;
-					uint num = this.cacheSize = this.cacheSize - 1u;
-					if (num == 0u)
+					if (--this.cacheSize == 0u)
 						break;
 				}
 				this.cache = (byte)((uint)this.low >> 24);
@@ -82,7 +75,7 @@ namespace App.Scheduling
 			this.cacheSize++;
 			// Keeps the low 24 bits, moved up one byte. The cast drops the carry, which has
 			// already been written.
-			this.low = (ulong)((uint)this.low << 8);
+			this.low = (uint)this.low << 8;
 		}
 
 		public void EncodeDirectBits(uint value, int numTotalBits)
@@ -90,16 +83,13 @@ namespace App.Scheduling
 			// Writes bits high first at even odds, halving range for each bit.
 			for (int i = numTotalBits - 1; i >= 0; i--)
 			{
-
 				this.range >>= 1;
 				if ((value >> i & 1u) == 1u)
 				{
-
-					this.low += (ulong)this.range;
+					this.low += this.range;
 				}
-				if (this.range < 16777216u)
+				if (this.range < TopValue)
 				{
-
 					this.range <<= 8;
 					this.ShiftLow();
 				}
@@ -110,7 +100,7 @@ namespace App.Scheduling
 		{
 			// Includes the 4 bytes still held in low and the pending cached bytes. Example: 10
 			// bytes written with cacheSize 1 gives 15.
-			return (long)((ulong)this.cacheSize + (ulong)this.stream.Position - (ulong)this.startPosition + 4uL);
+			return this.cacheSize + this.stream.Position - this.startPosition + 4L;
 		}
 	}
 }

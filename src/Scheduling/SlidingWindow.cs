@@ -25,7 +25,6 @@ namespace App.Scheduling
 			// size keeps the old bytes.
 			if (this.windowSize != windowSize)
 			{
-
 				this.buffer = new byte[windowSize];
 			}
 			this.windowSize = windowSize;
@@ -35,14 +34,12 @@ namespace App.Scheduling
 
 		public void Init(Stream stream, bool solid)
 		{
-
 			// Flushes pending bytes to the previous stream first. A solid start keeps the
 			// positions, so earlier bytes stay reachable.
 			this.ReleaseStream();
 			this.stream = stream;
 			if (!solid)
 			{
-
 				this.streamPos = 0u;
 				this.pos = 0u;
 				this.readSize = 0u;
@@ -51,28 +48,24 @@ namespace App.Scheduling
 
 		public bool ReadBlock(Stream stream)
 		{
-
 			long length = stream.Length;
 			// Loads the last min(Length, windowSize) bytes into the window from position 0 and
 			// marks them as written. Example: Length 100 with windowSize 64 reads bytes 36 to 99.
 			// Returns false if the stream ends early.
-			uint remaining = (length < (long)((ulong)this.windowSize)) ? ((uint)length) : this.windowSize;
+			uint remaining = (length < this.windowSize) ? ((uint)length) : this.windowSize;
 			this.readSize = remaining;
-			stream.Position = length - (long)((ulong)remaining);
+			stream.Position = length - remaining;
 			this.streamPos = (this.pos = 0u);
 			while (remaining > 0u)
 			{
-
 				uint chunk = this.windowSize - this.pos;
 				if (remaining < chunk)
 				{
-
 					chunk = remaining;
 				}
 				int bytesRead = stream.Read(this.buffer, (int)this.pos, (int)chunk);
 				if (bytesRead == 0)
 				{
-
 					return false;
 				}
 				remaining -= (uint)bytesRead;
@@ -80,7 +73,6 @@ namespace App.Scheduling
 				this.streamPos += (uint)bytesRead;
 				if (this.pos == this.windowSize)
 				{
-
 					this.streamPos = (this.pos = 0u);
 				}
 			}
@@ -89,7 +81,6 @@ namespace App.Scheduling
 
 		public void ReleaseStream()
 		{
-
 			this.FlushWindow();
 			this.stream = null;
 		}
@@ -99,13 +90,11 @@ namespace App.Scheduling
 			uint pending = this.pos - this.streamPos;
 			if (pending == 0u)
 			{
-
 				return;
 			}
 			this.stream.Write(this.buffer, (int)this.streamPos, (int)pending);
 			if (this.pos >= this.windowSize)
 			{
-
 				this.pos = 0u;
 			}
 			this.streamPos = this.pos;
@@ -119,22 +108,18 @@ namespace App.Scheduling
 			uint sourcePos = this.pos - distance - 1u;
 			if (sourcePos >= this.windowSize)
 			{
-
 				sourcePos += this.windowSize;
 			}
 			while (len > 0u)
 			{
-
 				if (sourcePos >= this.windowSize)
 				{
-
 					sourcePos = 0u;
 				}
 				this.buffer[this.pos++] = this.buffer[sourcePos++];
 				// Flushing on a full window also wraps pos back to 0.
 				if (this.pos >= this.windowSize)
 				{
-
 					this.FlushWindow();
 				}
 				len -= 1u;
@@ -146,7 +131,6 @@ namespace App.Scheduling
 			this.buffer[this.pos++] = b;
 			if (this.pos >= this.windowSize)
 			{
-
 				this.FlushWindow();
 			}
 		}
@@ -156,7 +140,6 @@ namespace App.Scheduling
 			uint sourcePos = this.pos - distance - 1u;
 			if (sourcePos >= this.windowSize)
 			{
-
 				sourcePos += this.windowSize;
 			}
 			return this.buffer[sourcePos];
