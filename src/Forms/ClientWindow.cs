@@ -1,5 +1,5 @@
 // Stand-in for the program's client window (an embedded browser that shows the client pages).
-// No browser engine is rebuilt here: a(url) hands the address to the system's browser.
+// No browser engine is rebuilt here: Open(url) hands the address to the system's browser.
 using System;
 using System.Diagnostics;
 
@@ -9,7 +9,7 @@ namespace App.Forms
     {
         private Process browser;
 
-        public void a(string url)
+        public void Open(string url)
         {
             try
             {

@@ -47,8 +47,8 @@ namespace App.Forms
 
         public void ForwardCommand(string command)
         {
-            if (clientPort != 0) clientWindow.a(StringTable.StringEntry340() + clientHost + StringTable.StringEntry58() + clientPort.ToString() + StringTable.StringEntry108() + command);
-            else clientWindow.a(GetStartupExecutablePath() + StringTable.ResolveString1099());
+            if (clientPort != 0) clientWindow.Open(StringTable.StringEntry340() + clientHost + StringTable.StringEntry58() + clientPort.ToString() + StringTable.StringEntry108() + command);
+            else clientWindow.Open(GetStartupExecutablePath() + StringTable.ResolveString1099());
         }
         public static void LaunchClient(string command)
         {
